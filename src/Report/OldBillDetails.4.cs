@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace SalesShop.Report
+{
+    public partial class OldBillDetails : Form
+    {
+        /// <summary>
+        /// Closes only this details window, leaving the rest of the application running.
+        /// </summary>
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
