@@ -746,10 +746,9 @@ namespace SalesShop
                     cmd121.ExecuteNonQuery();
 
 
-                    // This insert lists no columns, so the two values go to the first two
-                    // non-identity columns in table order.
-                    string sql122 = "insert into ResetBillNo_tbl values('Status','Reseted')";
+                    string sql122 = "insert into ResetBillNo_tbl values(@dt,'Reseted')";
                     SqlCommand cmd122 = new SqlCommand(sql122, DataBase.con);
+                    cmd122.Parameters.AddWithValue("@dt", DateTime.Today);
                     cmd122.ExecuteNonQuery();
                 }
 

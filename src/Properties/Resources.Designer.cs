@@ -697,5 +697,19 @@ namespace SalesShop.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static System.Drawing.Bitmap New_MiriRo {
+            get {
+                object obj = ResourceManager.GetObject("New_MiriRo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap miriro_1 {
+            get {
+                object obj = ResourceManager.GetObject("miriro_1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

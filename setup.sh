@@ -1,0 +1,19 @@
+#!/bin/bash
+# Installs what a fresh Debian machine lacks for SalesShop and starts the services it uses:
+# Mono, Xvfb, CUPS with the cups-pdf queue "PDF" as the default printer, and the local
+# stand-ins of the outside services (see README.md).
+set -e
+cd "$(dirname "$0")"
+export DEBIAN_FRONTEND=noninteractive
+need=""
+for p in mono-complete xvfb xauth cups printer-driver-cups-pdf gcc libcups2-dev; do
+  dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
+done
+if [ -n "$need" ]; then
+  apt-get update -qq
+  apt-get install -y -qq $need >/dev/null
+fi
+pgrep -x cupsd >/dev/null || cupsd
+for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+lpadmin -d PDF

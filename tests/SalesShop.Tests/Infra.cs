@@ -1,0 +1,71 @@
+extern alias shop;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Sql = shop::System.Data.SqlClient;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SalesShop.Tests
+{
+    // A fresh database per test, opened as the program opens it, and queries on it.
+    public static class Env
+    {
+        public static string Fresh()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "salesshop-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            new shop::SalesShop.DataBase().db();
+            new shop::SalesShop.Script().Scripts();
+            return dir;
+        }
+
+        static Sql.SqlCommand Command(string sql, object[] args)
+        {
+            var cmd = new Sql.SqlCommand(sql, shop::SalesShop.DataBase.con);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            return cmd;
+        }
+
+        public static int Exec(string sql, params object[] args) => Command(sql, args).ExecuteNonQuery();
+
+        public static object Scalar(string sql, params object[] args) => Command(sql, args).ExecuteScalar();
+
+        public static DataTable Rows(string sql, params object[] args)
+        {
+            var table = new DataTable();
+            new Sql.SqlDataAdapter(Command(sql, args)).Fill(table);
+            return table;
+        }
+    }
+
+    // Answers the modal MessageBox windows an action opens, so a test never hangs.
+    public static class Dialogs
+    {
+        public static List<string> Answer(Action action, DialogResult answer = DialogResult.Yes)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                    texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
+                    f.DialogResult = answer;
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+    }
+}
