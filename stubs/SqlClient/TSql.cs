@@ -50,7 +50,7 @@ namespace System.Data.SqlClient
             affected = -1;
             lock (con)
                 foreach (string batch in Regex.Split(text, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
-                    foreach (List<Tok> statement in Split(Lex(batch), ";"))
+                    foreach (List<Tok> statement in Statements(Lex(batch)))
                         foreach (string sql in Translate(con, statement, values))
                             using (var cmd = new SqliteCommand(sql, con.Db))
                             {
@@ -233,6 +233,22 @@ namespace System.Data.SqlClient
             return parts.Where(p => p.Count > 0).ToList();
         }
 
+        // A batch's statements: split at ';' and, as T-SQL needs no ';', before each word that
+        // only starts a statement.
+        static List<List<Tok>> Statements(List<Tok> t)
+        {
+            var parts = new List<List<Tok>> { new List<Tok>() };
+            for (int i = 0, depth = 0; i < t.Count; i++)
+            {
+                depth += Op(t, i, "(") ? 1 : Op(t, i, ")") ? -1 : 0;
+                if (depth == 0 && (Op(t, i, ";") || (i > 0 && Is(t, i, "create", "alter", "drop", "insert", "update", "delete", "backup") && !Is(t, i - 1, "on"))))
+                    parts.Add(new List<Tok>());
+                if (!Op(t, i, ";"))
+                    parts[parts.Count - 1].Add(t[i]);
+            }
+            return parts.Where(p => p.Count > 0).ToList();
+        }
+
         static List<string> Translate(SqlConnection con, List<Tok> t, Dictionary<string, object> values)
         {
             for (int i = t.Count - 1; i >= 0; i--)
@@ -257,8 +273,6 @@ namespace System.Data.SqlClient
                 else if (t[i].Kind == 'i' && Op(t, i + 1, "("))
                     Function(t, i);
             var statements = new List<List<Tok>> { t };
-            if (t.Count == 0)
-                return new List<string>();
             if (Is(t, 0, "create", "alter", "drop"))
                 con.SchemaChanged();
             if (Is(t, 0, "backup"))
@@ -298,9 +312,11 @@ namespace System.Data.SqlClient
             }
             else if ((name == "year" || name == "month" || name == "day") && a.Count == 1)
                 r = L("CAST(strftime('%" + (name == "year" ? "Y" : name == "month" ? "m" : "d") + "',", a[0], ") AS INTEGER)");
-            else if (name == "cast" && a.Count == 1 && a[0].Count > 2 && Is(a[0], a[0].Count - 2, "as") && Is(a[0], a[0].Count - 1, "date", "datetime"))
-                r = L(a[0][a[0].Count - 1].Text.ToLowerInvariant() == "date" ? "date(" : "replace(datetime(", a[0].GetRange(0, a[0].Count - 2),
-                    a[0][a[0].Count - 1].Text.ToLowerInvariant() == "date" ? ")" : "),' 00:00:00','')");
+            else if (name == "cast" && a.Count == 1 && Is(a[0], a[0].Count - 2, "as") && Is(a[0], a[0].Count - 1, "date", "datetime"))
+            {
+                bool date = Is(a[0], a[0].Count - 1, "date");
+                r = L(date ? "date(" : "replace(datetime(", a[0].GetRange(0, a[0].Count - 2), date ? ")" : "),' 00:00:00','')");
+            }
             else if (name == "convert" && a.Count == 3 && Styles.TryGetValue(a[2][0].Text, out string style))
                 r = L("strftime('" + style + "',", a[1], ")");
             else if (name == "convert" && a.Count == 2)
