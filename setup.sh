@@ -17,3 +17,8 @@ pgrep -x cupsd >/dev/null || cupsd
 for i in $(seq 1 20); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d PDF
+# The SetDefaultPrinter stand-in, which App.config's dllmap names for Winspool.drv.
+if [ ! -f /usr/local/lib/libwinspool.so ] || [ stubs/winspool/winspool.c -nt /usr/local/lib/libwinspool.so ]; then
+  gcc -shared -fPIC -o /usr/local/lib/libwinspool.so stubs/winspool/winspool.c -lcups
+  ldconfig
+fi

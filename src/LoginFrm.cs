@@ -1,5 +1,3 @@
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -621,7 +619,7 @@ namespace SalesShop
                         string start = "update Amc_tbl set type= 'Stop'  ";
                         SqlCommand cmdstart = new SqlCommand(start, DataBase.con);
                         cmdstart.ExecuteNonQuery();
-                        ExpiryUpgradeForm upgrade = new ExpiryUpgradeForm();
+                        Setting.UpgradeSetting upgrade = new Setting.UpgradeSetting("Expiry");
                         upgrade.Show();
                         WindowState = FormWindowState.Minimized;
                         this.Hide();
@@ -666,7 +664,7 @@ namespace SalesShop
                             string start = "update Amc_tbl set type= 'Stop'  ";
                             SqlCommand cmdstart = new SqlCommand(start, DataBase.con);
                             cmdstart.ExecuteNonQuery();
-                            ExpiryUpgradeForm upgrade = new ExpiryUpgradeForm();
+                            Setting.UpgradeSetting upgrade = new Setting.UpgradeSetting("Expiry");
                             upgrade.Show();
                             WindowState = FormWindowState.Minimized;
                             this.Hide();
@@ -1055,7 +1053,7 @@ namespace SalesShop
                                 cmd.ExecuteNonQuery();
 
                                
-                                    SuperAdminMenu ad_Shp = new SuperAdminMenu();
+                                    SuperAdmin ad_Shp = new SuperAdmin(UserName_txt.Text);
                                     ad_Shp.Show();
                                     this.Hide();
                                

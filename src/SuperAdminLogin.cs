@@ -23,7 +23,7 @@ namespace SalesShop
 
                     // Opening the menu before the insert means a failed insert leaves both windows
                     // open, with the error shown.
-                    SuperAdminMenu frmadmin = new SuperAdminMenu();
+                    SuperAdmin frmadmin = new SuperAdmin(UserName_txt.Text);
                     frmadmin.Show();
                     string ss;
                     // With no column list, table columns must run user name, time, action.

@@ -523,7 +523,7 @@ namespace SalesShop.Purchase
                         // the total is recomputed. This removal inside the foreach over
                         // SelectedRows changes the selection being enumerated. Any exception from
                         // that, or from an empty cell's ToString, goes to the catch below.
-                        dataGridView1.Rows.RemoveAt(SelectRow);
+                        ((System.Data.DataRowView)dataGridView1.Rows[SelectRow].DataBoundItem).Delete();
 
 
                         Decimal total = new Decimal();

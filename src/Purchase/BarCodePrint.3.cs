@@ -445,7 +445,7 @@ namespace SalesShop.Purchase
                                         // Removes the row at CurentIndex, not at index. Those can
                                         // be different rows if the selection is not the current
                                         // row.
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
@@ -484,7 +484,7 @@ namespace SalesShop.Purchase
                                     e.HasMorePages = true;
                                     if (totqty == 0)
                                     {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
@@ -505,7 +505,7 @@ namespace SalesShop.Purchase
                         }
                         // Every label for the row is done, so it leaves the grid. The pending
                         // total is summed again without it.
-                        dataGridView1.Rows.RemoveAt(index);
+                        ((System.Data.DataRowView)dataGridView1.Rows[index].DataBoundItem).Delete();
                         decimal qty = 0;
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                         {
@@ -540,8 +540,8 @@ namespace SalesShop.Purchase
         }
 
         /// <summary>
-        /// Loads rows not yet printed for the workstation in pcname, leaving out soft-deleted ones.
-        /// A null pcname becomes "" so the parameter always has a value. Column order matters: code
+        /// Loads rows not yet printed for the workstation picked in PCName_combo, leaving out
+        /// soft-deleted ones. Column order matters: code
         /// elsewhere reads cells by position (for example 5 = purqty, 6 = dis, 12 = saleamount).
         /// </summary>
         private void PCName_combo_SelectedIndexChanged(object sender, EventArgs e)
@@ -550,7 +550,7 @@ namespace SalesShop.Purchase
             {
                 string sel = "select id,prodid,prodname,type,cat,purqty,dis,curstock,agentname,product,oldbarcode,puramount,saleamount,sno from StockMng_tbl where barstatus='NotPrint' and system=@system and deletedstatus!='Deleted' order by id";
                 SqlDataAdapter da = new SqlDataAdapter(sel, DataBase.con);
-                da.SelectCommand.Parameters.AddWithValue("@system", pcname ?? "");
+                da.SelectCommand.Parameters.AddWithValue("@system", PCName_combo.Text);
                 DataTable dtb = new DataTable();
                 da.Fill(dtb);
                 dataGridView1.DataSource = dtb;
@@ -612,12 +612,12 @@ namespace SalesShop.Purchase
         }
 
         /// <summary>
-        /// Marks selected rows as printed without printing them. The update runs before the confirm
-        /// prompt, and the answer is never checked, so choosing No still leaves the row marked. The
-        /// grid is reloaded once for each selected row.
+        /// Marks selected rows as printed without printing them, once the user answers Yes.
         /// </summary>
         private void PrintStatus_btn_Click(object sender, EventArgs e)
         {
+            DialogResult op = MessageBox.Show("Do you wish to Update the selected Status?", "Question..??", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (op != DialogResult.Yes) return;
             foreach (DataGridViewRow row in dataGridView1.SelectedRows)
             {
                 int index = row.Index;
@@ -626,10 +626,9 @@ namespace SalesShop.Purchase
                 SqlCommand cmds = new SqlCommand(query, DataBase.con);
                 cmds.Parameters.AddWithValue("@id", id);
                 cmds.ExecuteNonQuery();
-                DialogResult op = MessageBox.Show("Do you wish to Update the selected Status?", "Question..??", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                MessageBox.Show("Record updated...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                get();
             }
+            MessageBox.Show("Record updated...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            get();
         }
     }
 }

@@ -455,7 +455,7 @@ namespace SalesShop.Purchase
                                     {
                                         // A row with no labels left is taken out of the grid
                                         // before the totals are recounted.
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
@@ -505,7 +505,7 @@ namespace SalesShop.Purchase
                                     e.HasMorePages = true;
                                     if (totqty == 0)
                                     {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
@@ -533,7 +533,7 @@ namespace SalesShop.Purchase
                         }
                         // Every copy of this row has been drawn, so it leaves the grid and the
                         // displayed total is recounted without it.
-                        dataGridView1.Rows.RemoveAt(index);
+                        ((System.Data.DataRowView)dataGridView1.Rows[index].DataBoundItem).Delete();
                         decimal decTotalf;
                         decTotalf = 0;
                         for (int i = 0; i < dataGridView1.Rows.Count; i++)

@@ -401,7 +401,7 @@ namespace SalesShop.Purchase
                                     e.HasMorePages = true;
                                     if (totqty == 0)
                                     {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
 
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
@@ -438,7 +438,7 @@ namespace SalesShop.Purchase
                                 // remaining quantity is stored so the next page resumes from it.
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                 }
 
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
@@ -472,7 +472,7 @@ namespace SalesShop.Purchase
                         // This runs after every unit of the row has been drawn without a page
                         // break, and drops the finished row. CurentIndex therefore still points at
                         // the next row.
-                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                     }
 
                     CurentIndex++;

@@ -504,7 +504,7 @@ namespace SalesShop.Purchase
                                     // remain, the leftover count is written back to cell 5 so the
                                     // next page carries on from it.
                                     if (totqty == 0)
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
                                         DataGridViewRow row1 = dataGridView1.Rows[CurentIndex];
@@ -548,7 +548,7 @@ namespace SalesShop.Purchase
                                     xCord = 40;       /// column x set
                                     e.HasMorePages = true; //print again
                                     if (totqty == 0)
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                                     if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                     {
                                         DataGridViewRow row1 = dataGridView1.Rows[CurentIndex];
@@ -581,7 +581,7 @@ namespace SalesShop.Purchase
 
                         // Every copy of this row has been drawn, so the row is removed. The next
                         // row moves into the same index.
-                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                     }
                 }
             }

@@ -453,7 +453,7 @@ namespace SalesShop.Purchase
 
                         }
 
-                        dataGridView1.Rows.RemoveAt(CurentIndex);
+                        ((System.Data.DataRowView)dataGridView1.Rows[CurentIndex].DataBoundItem).Delete();
                     }
                 }
             }

@@ -1,4 +1,3 @@
-using SalesShop.SalesReports.ReportViewer;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -107,6 +106,7 @@ namespace SalesShop.Purchase
             Supplier();
             Supplier_Combo.Focus();
             shopinfo();
+            Print();
             // This looks up the address by the agent name box, which is still empty at
             // construction, so normally nothing is found.
             agentaddress();
@@ -614,8 +614,8 @@ namespace SalesShop.Purchase
 
                     if (result == DialogResult.Yes)
                     {
-                        // The default printer is switched before previewing, using whatever
-                        // printername currently holds ("" unless Print has run).
+                        // The default printer is switched before previewing, to the printer
+                        // Print() loaded in the constructor.
                         BillWisePayment.printer.SetDefaultPrinter(printername);
                         printPreviewDialog1.Document = printDocument1;
                         printPreviewDialog1.ShowDialog();

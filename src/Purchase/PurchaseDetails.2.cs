@@ -1,7 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -14,8 +12,6 @@ using QRCoder;
 using Ionic.Zip;
 using System.Management;
 using System.Timers;
-using RFUSIONBACK;
-using SalesShop.Model;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -542,7 +538,7 @@ namespace SalesShop.Purchase
                     }
                     // This runs only after every label of the row has been drawn without a page
                     // break. The row is then removed so index 0 points at the next item.
-                    dataGridView3.Rows.RemoveAt(CurentIndex);
+                    ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                 }
 
             }

@@ -440,9 +440,9 @@ namespace SalesShop.Purchase
                                
                                 if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                 {
-                                    // Writes the remaining count into column 6 and recomputes the
+                                    // Writes the remaining count into purqty and recomputes the
                                     // grid total of purqty for the quantity box.
-                                    dataGridView3.Rows[rowIndex].Cells[6].Value = totqty;
+                                    dataGridView3.Rows[rowIndex].Cells["purqty"].Value = totqty;
 
 
                                     decimal gtotal;
@@ -511,7 +511,7 @@ namespace SalesShop.Purchase
                     // A row whose labels all printed without a page break is removed from the
                     // grid. The total is then recomputed from the rows that remain, and is 0 when
                     // the grid is empty.
-                    dataGridView3.Rows.RemoveAt(rowIndex);
+                    ((System.Data.DataRowView)dataGridView3.Rows[rowIndex].DataBoundItem).Delete();
 
 
 

@@ -1,7 +1,6 @@
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 using QRCoder;
-using SalesShop.QuotationManagement.Quotation;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -13,8 +12,8 @@ namespace SalesShop.Purchase
     public partial class PurchaseDetails : Form
     {
         /// <summary>
-        /// Draws one page of labels for the rows selected in dataGridView1, reading each row's
-        /// details from the same index in dataGridView3. The position fields (xCord, yCord), the
+        /// Draws one page of labels for the rows selected in dataGridView3, reading each row's
+        /// details from it. The position fields (xCord, yCord), the
         /// counters totalnumber and itemperpage, and the row lists all carry over between PrintPage
         /// calls. Setting e.HasMorePages = true and returning makes the print engine call this
         /// again for the next page, which then resumes from that saved state.
@@ -26,7 +25,7 @@ namespace SalesShop.Purchase
             // default of false unless it was set to true before the exception.
             try
             {
-                foreach (DataGridViewRow dr in dataGridView1.SelectedRows)
+                foreach (DataGridViewRow dr in dataGridView3.SelectedRows)
                 {
                     int rowindex = dr.Index;
                     float font = 10;
@@ -441,20 +440,14 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                     xCord = 40;
                                     e.HasMorePages = true;
-                                    if (totqty == 0)
-                                    {
-                                        // A totqty of 0 means the selected row is used up, so it
-                                        // is removed from dataGridView1 at CurentIndex.
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
-                                    }
-                                    if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
+                                    if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                     {
                                         DataGridViewRow r = dataGridView3.Rows[rowindex];
 
                                         // The remaining quantity is written back and the total
                                         // across all rows is recomputed. Convert.ToDecimal turns a
                                         // null cell into 0.
-                                        dataGridView3.Rows[rowindex].Cells[6].Value = totqty;
+                                        dataGridView3.Rows[rowindex].Cells["purqty"].Value = totqty;
                                         decimal code;
                                         code = 0;
                                         for (int i1 = 0; i1 < dataGridView3.Rows.Count; i1++)
@@ -490,11 +483,7 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                     xCord = 40;
                                     e.HasMorePages = true;
-                                    if (totqty == 0)
-                                    {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
-                                    }
-                                    if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
+                                    if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                     {
                                         DataGridViewRow r = dataGridView3.Rows[rowindex];
 
@@ -526,7 +515,7 @@ namespace SalesShop.Purchase
                         // The row is fully printed, so it is removed from dataGridView3. Later
                         // rows shift up one index, and the shown total is recomputed from the rows
                         // that are left.
-                        dataGridView3.Rows.RemoveAt(rowindex);
+                        ((System.Data.DataRowView)dataGridView3.Rows[rowindex].DataBoundItem).Delete();
                         decimal total;
                         total = 0;
                         for (int i = 0; i < dataGridView3.Rows.Count; i++)

@@ -8,7 +8,6 @@ namespace SalesShop.Purchase
 {
     public partial class PurchaseDetails : Form
     {
-        int totqty;
         #region Method
         /// <summary>
         /// PrintPage handler for label sheets. Page state lives in fields (xCord, yCord,
@@ -21,7 +20,7 @@ namespace SalesShop.Purchase
             try
             {
 
-                foreach (DataGridViewRow selectedrow in dataGridView1.SelectedRows)
+                foreach (DataGridViewRow selectedrow in dataGridView3.SelectedRows)
                 {
                     int selectedrowindex = selectedrow.Index;
                     getqty = dataGridView3.Rows[selectedrowindex].Cells["purqty"].Value.ToString();
@@ -418,7 +417,7 @@ namespace SalesShop.Purchase
 
                             // totalnumber counts labels printed for the current row across pages.
                             // It is reset to 0 only when a page break happens with rows left in
-                            // dataGridView1.
+                            // dataGridView3.
                             totalnumber++;
                             int getcount = Convert.ToInt32(getqty);
                             // itemperpage counts page-level passes. When the last label of a row
@@ -440,16 +439,9 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                     xCord = 40;
                                     e.HasMorePages = true;
-                                    // A row with nothing owed is removed from the selection list.
-                                    // The removal uses CurentIndex, not the loop's row index.
-                                    if (totqty == 0)
+                                    if (dataGridView3.Rows.Count > 0)
                                     {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
-
-                                    }
-                                    if (dataGridView1.Rows.Count > 0)
-                                    {
-                                        if (dataGridView1.Rows != null)
+                                        if (dataGridView3.Rows != null)
                                         {
 
                                             // This stores what is left to print back into the
@@ -457,7 +449,7 @@ namespace SalesShop.Purchase
                                             // shown in Totqty_txt. Leaving this method changes
                                             // SelectedRows, so the return is needed to end this
                                             // page.
-                                            dataGridView3.Rows[selectedrowindex].Cells[6].Value = totqty;
+                                            dataGridView3.Rows[selectedrowindex].Cells["purqty"].Value = totqty;
 
                                             decimal s = 0;
 
@@ -498,14 +490,9 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                     xCord = 40;
                                     e.HasMorePages = true;
-                                    if (totqty == 0)
+                                    if (dataGridView3.Rows.Count > 0)
                                     {
-                                        dataGridView1.Rows.RemoveAt(CurentIndex);
-
-                                    }
-                                    if (dataGridView1.Rows.Count > 0)
-                                    {
-                                        if (dataGridView1.Rows != null)
+                                        if (dataGridView3.Rows != null)
                                         {
 
                                             // Same as the branch above, but here the remaining
@@ -536,9 +523,8 @@ namespace SalesShop.Purchase
 
                         // After all labels for a row are drawn without a page break, the row is
                         // removed from dataGridView3 and the total is recomputed from the rows
-                        // that remain. Because rows shift after the removal, SelectedRows indexes
-                        // from dataGridView1 must stay aligned with dataGridView3.
-                        dataGridView3.Rows.RemoveAt(selectedrowindex);
+                        // that remain.
+                        ((System.Data.DataRowView)dataGridView3.Rows[selectedrowindex].DataBoundItem).Delete();
 
 
 

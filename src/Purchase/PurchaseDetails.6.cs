@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using System.Data.SqlClient;
-using SalesShop.Class;
 using System.Drawing.Printing;
 using QRCoder;
 using System.Drawing.Text;
@@ -480,7 +479,7 @@ namespace SalesShop.Purchase
                                     {
                                         // A row whose remaining quantity is 0 is dropped, so the
                                         // next page does not print it again.
-                                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                     {
@@ -530,7 +529,7 @@ namespace SalesShop.Purchase
                                     if (totqty == 0)
                                     {
 
-                                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                     {
@@ -568,7 +567,7 @@ namespace SalesShop.Purchase
                         // Once every label of a row is drawn, the row is removed. The next row
                         // then moves up to the same CurentIndex, and the while loop continues with
                         // it.
-                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                     }
                 }
 

@@ -1,6 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFusionExport;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -464,7 +463,7 @@ namespace SalesShop.Purchase
                                     // reprint it.
                                     if (totqty == 0)
                                     {
-                                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     // This writes the remaining quantity back and recomputes the
                                     // total from every remaining row's purqty. totalnumber is
@@ -509,7 +508,7 @@ namespace SalesShop.Purchase
 
                                     if (totqty == 0)
                                     {
-                                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                                     }
                                     if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                     {
@@ -543,7 +542,7 @@ namespace SalesShop.Purchase
 
                         // All labels for this row were printed without a page break, so the row is
                         // removed from the grid.
-                        dataGridView3.Rows.RemoveAt(CurentIndex);
+                        ((System.Data.DataRowView)dataGridView3.Rows[CurentIndex].DataBoundItem).Delete();
                     }
                 }
             }

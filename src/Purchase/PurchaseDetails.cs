@@ -269,7 +269,7 @@ namespace SalesShop.Purchase
                     SerialNo_txt.Text = sqlDataReader[0].ToString();
                     // The date comes back as text and is handed to the picker's Text, so it must
                     // parse under the current culture.
-                    dateTimePicker1.Text = sqlDataReader[1].ToString();
+                    dateTimePicker1.Value = Convert.ToDateTime(sqlDataReader[1]);
                     AgentName_txt.Text = sqlDataReader[2].ToString();
                     InvoiceNo_txt.Text = sqlDataReader[3].ToString();
                     Discount_txt.Text = sqlDataReader[4].ToString();
@@ -337,7 +337,7 @@ namespace SalesShop.Purchase
                 if (sqlDataReader.Read())
                 {
                     SerialNo_txt.Text = sqlDataReader[0].ToString();
-                    dateTimePicker1.Text = sqlDataReader[1].ToString();
+                    dateTimePicker1.Value = Convert.ToDateTime(sqlDataReader[1]);
                     AgentName_txt.Text = sqlDataReader[2].ToString();
                     InvoiceNo_txt.Text = sqlDataReader[3].ToString();
                     Discount_txt.Text = sqlDataReader[4].ToString();

@@ -3,9 +3,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using SalesShop;
-using SalesShop.OutsideSales;
-using SalesShop.AppSettings;
-using iTextSharp.text.pdf;
 using static SalesShop.Purchase.PurchaseEdit;
 using QRCoder;
 
@@ -115,7 +112,7 @@ namespace SalesShop.Purchase
                         // 32.5, shown as 32. A zero purchase amount makes this division throw, and
                         // the catch at the end of the handler shows that as a message.
                         mul6 = (sub6 * 100) / tblPur6;
-                        rows.Cells[dataGridView2.Columns["tblSalesperc"].Index].Value = Math.Floor(mul6);
+                        rows.Cells[dataGridView2.Columns["tblSalesPerc"].Index].Value = Math.Floor(mul6);
 
                     }
 
@@ -124,13 +121,13 @@ namespace SalesShop.Purchase
                     if (e.ColumnIndex == 7 || e.ColumnIndex == 4)
                     {
                         string y = "0";
-                        if (rows.Cells[dataGridView2.Columns["wsalePerc"].Index].Value == null)
+                        if (rows.Cells[dataGridView2.Columns["wsaleperc"].Index].Value == null)
                         {
                             y = "0";
                         }
                         else
                         {
-                            y = rows.Cells[dataGridView2.Columns["wsalePerc"].Index].Value.ToString();
+                            y = rows.Cells[dataGridView2.Columns["wsaleperc"].Index].Value.ToString();
                         }
                         decimal x = Convert.ToDecimal(y);
                         decimal PurAmount = Convert.ToDecimal(rows.Cells[dataGridView2.Columns["tblPurAmount"].Index].Value);
@@ -165,7 +162,7 @@ namespace SalesShop.Purchase
                         // and wholesale 230 give 30 × 100 / 200 = 15. Math.Floor means a margin
                         // only just below a whole number still drops to the lower one.
                         decimal mul1 = (sub1 * 100) / tblPur;
-                        rows.Cells[dataGridView2.Columns["wsalePerc"].Index].Value = Math.Floor(mul1);
+                        rows.Cells[dataGridView2.Columns["wsaleperc"].Index].Value = Math.Floor(mul1);
 
                     }
 
@@ -395,9 +392,9 @@ namespace SalesShop.Purchase
                         FinalAmount_txt.Text = num1.ToString("0.00");
 
                         string query = "select * from Product_tbl where product=@product";
-                        SqlCommand cmd1 = new SqlCommand(query, DataBase.con);
-                        cmd1.Parameters.AddWithValue("@product", Name_txt.Text);
-                        SqlDataReader cr1 = cmd1.ExecuteReader();
+                        SqlCommand cmdp = new SqlCommand(query, DataBase.con);
+                        cmdp.Parameters.AddWithValue("@product", Name_txt.Text);
+                        SqlDataReader cr1 = cmdp.ExecuteReader();
                         // Only a product name not already in Product_tbl is inserted, so adding
                         // the same product again creates no duplicate.
                         if (cr1.Read())

@@ -4,12 +4,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using SalesShop.Payment;
-using SalesShop.Reports;
 using System.Management;
 using System.Drawing.Printing;
 using Guna.UI2.WinForms;
-using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms.Suite;
 
 namespace SalesShop.Purchase
@@ -409,7 +406,7 @@ namespace SalesShop.Purchase
                         if (dr.Read())
                         {
                             NoOfItems_txt.Text = dr["itemscount"].ToString();
-                            dateTimePicker1.Text = dr["dt"].ToString();
+                            dateTimePicker1.Value = Convert.ToDateTime(dr["dt"]);
                             AgentName_combo.Text = dr["agentname"].ToString();
                             InvoiceNo_txt.Text = dr["invoiceno"].ToString();
                             TotalAmount_txt.Text = dr["netamount"].ToString();

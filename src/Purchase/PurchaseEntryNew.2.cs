@@ -1,5 +1,3 @@
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using System;
 using System.Data.SqlClient;
 using System.IO.IsolatedStorage;

@@ -82,20 +82,20 @@ namespace SalesShop.Purchase
                         {
                             decimal prate = Convert.ToDecimal(row.Cells[dataGridView2.Columns["tblPurAmount"].Index].Value);
                             string salesamt = "0";
-                            if (row.Cells[dataGridView2.Columns["tblSalesamount"].Index].Value == null)
+                            if (row.Cells[dataGridView2.Columns["tblSalesAmount"].Index].Value == null)
                             {
                                 salesamt = Convert.ToString(prate);
                             }
                             else
                             {
-                                salesamt = row.Cells[dataGridView2.Columns["tblSalesamount"].Index].Value.ToString();
+                                salesamt = row.Cells[dataGridView2.Columns["tblSalesAmount"].Index].Value.ToString();
                                 decimal mrpamt = Convert.ToDecimal(salesamt);
                                 row.Cells[dataGridView2.Columns["mrpamount"].Index].Value = mrpamt;
                             }
                             decimal main = Convert.ToDecimal(salesamt);
                             decimal sub = Convert.ToDecimal(salesamt) - prate;
                             decimal per = (sub * 100) / prate;
-                            row.Cells[dataGridView2.Columns["tblSalesperc"].Index].Value = Math.Floor(per);
+                            row.Cells[dataGridView2.Columns["tblSalesPerc"].Index].Value = Math.Floor(per);
                         }
                         // Columns 7 (wholesale margin %) and 4 (purchase rate) give the wholesale
                         // price by the same formula as the sale price. For example, 200 at 10%
@@ -103,13 +103,13 @@ namespace SalesShop.Purchase
                         if (e.ColumnIndex == 7 || e.ColumnIndex == 4)
                         {
                             string ws = "0";
-                            if (row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value == null)
+                            if (row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value == null)
                             {
                                 ws = "0";
                             }
                             else
                             {
-                                ws = row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value.ToString();
+                                ws = row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value.ToString();
                             }
                             decimal wsperc = Convert.ToDecimal(ws);
                             decimal wrm = Convert.ToDecimal(row.Cells[dataGridView2.Columns["tblPurAmount"].Index].Value);
@@ -135,7 +135,7 @@ namespace SalesShop.Purchase
                             decimal wfain = Convert.ToDecimal(wsale);
                             decimal giga = Convert.ToDecimal(wsale) - wprate;
                             decimal scar = (giga * 100) / wprate;
-                            row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value = Math.Floor(scar);
+                            row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value = Math.Floor(scar);
                         }
 
 

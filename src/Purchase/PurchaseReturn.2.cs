@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Properties;
 using System.Management;
+using printer = SalesShop.Purchase.BillWisePayment.printer;
 
 namespace SalesShop.Purchase
 {
@@ -64,9 +65,9 @@ namespace SalesShop.Purchase
                         string prodid = row.Cells[0].Value.ToString();
                         var prodid1 = prodid;
                         string proname = row.Cells[1].Value.ToString();
-                        string price = row.Cells[3].Value.ToString();
+                        string price = row.Cells[2].Value.ToString();
                         string amount = row.Cells[4].Value.ToString();
-                        string Qty = row.Cells[2].Value.ToString();
+                        string Qty = row.Cells[3].Value.ToString();
                         string gstamt = row.Cells[6].Value.ToString();
                         string gstperc = row.Cells[7].Value.ToString();
                         string purchaseqty = row.Cells[8].Value.ToString();
@@ -118,8 +119,8 @@ namespace SalesShop.Purchase
                                 {
                                     string stock = drrsel1["curstock"].ToString();
                                     string purqty = drrsel1["purqty"].ToString();
-                                    double pur = Convert.ToDouble(stock) -Convert.ToDouble(price);
-                                    double pur1 = Convert.ToDouble(purqty) - Convert.ToDouble(price);
+                                    double pur = Convert.ToDouble(stock) -Convert.ToDouble(Qty);
+                                    double pur1 = Convert.ToDouble(purqty) - Convert.ToDouble(Qty);
                                     // Only curstock is written back; purqty is read but never
                                     // updated.
                                     string upd = "update StockMng_tbl set curstock=@curstock  where prodid=@prodid ";

@@ -8,8 +8,6 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using QRCoder;
 using RFusionBackRes;
-using SalesShop.MainPage;
-using SalesShop.QR;
 
 namespace SalesShop.Setting
 {

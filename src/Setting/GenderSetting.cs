@@ -1,0 +1,10 @@
+namespace SalesShop.Setting
+{
+    public class GenderSetting : TableSetting
+    {
+        public GenderSetting()
+        {
+            Setup("Gender Setting", "Gender_tbl", "gender");
+        }
+    }
+}

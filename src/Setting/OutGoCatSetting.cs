@@ -1,0 +1,20 @@
+namespace SalesShop.Setting
+{
+    public class OutGoCatSetting : TableSetting
+    {
+        static OutGoCatSetting instance;
+
+        public OutGoCatSetting()
+        {
+            Create("OutGoCategory_tbl", "[category] [nvarchar](max) NULL");
+            Setup("Expense Category", "OutGoCategory_tbl", "category");
+        }
+
+        public static OutGoCatSetting getInstance()
+        {
+            if (instance == null || instance.IsDisposed)
+                instance = new OutGoCatSetting();
+            return instance;
+        }
+    }
+}

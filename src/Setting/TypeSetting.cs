@@ -1,0 +1,10 @@
+namespace SalesShop.Setting
+{
+    public class TypeSetting : TableSetting
+    {
+        public TypeSetting()
+        {
+            Setup("Product Type", "Product_tbl", "product");
+        }
+    }
+}
