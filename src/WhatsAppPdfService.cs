@@ -4,6 +4,7 @@ using System.Net.Http;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using System.Configuration;
 using System.Data.SqlClient;
 using FluentFTP;
 using System.Windows.Forms;
@@ -12,6 +13,8 @@ namespace SalesShop
 {
     public class WhatsAppPdfService
     {
+        // Where the bills' PDFs are written (App.config), under a folder per bill kind.
+        public static readonly string PdfFolder = ConfigurationManager.AppSettings["PdfFolder"];
         string ftpHost = "";
         string ftpFolder = "";
         string ftpUsername = "";
@@ -99,7 +102,7 @@ namespace SalesShop
             // call stay in place, and they are null on the first call.
             instance();
 
-            string apiUrl = "https://wa-gateway.example/api/send/whatsapp";
+            string apiUrl = ConfigurationManager.AppSettings["WhatsAppGateway"];
             string instanceId = Instance;
             string accessToken = token;
 
@@ -182,7 +185,7 @@ namespace SalesShop
             string fileName = trailId +"_"+ status + "_BillNo_" + billno + ".pdf";
 
      
-            string localFilePath =@"C:\Velnomex\Software\PdfFiles\" + status + "\\" + fileName;
+            string localFilePath = PdfFolder + @"\" + status + "\\" + fileName;
 
        
             if (!System.IO.File.Exists(localFilePath))
@@ -222,7 +225,7 @@ namespace SalesShop
         {
             instance();
 
-            string apiUrl = "https://wa-gateway.example/api/send/whatsapp";
+            string apiUrl = ConfigurationManager.AppSettings["WhatsAppGateway"];
             string cleaned = System.Text.RegularExpressions.Regex.Replace(phoneNumber, @"\D", "");
             if (cleaned.Length > 10) cleaned = cleaned.Substring(cleaned.Length - 10);
             string finalNumber = "91" + cleaned;
