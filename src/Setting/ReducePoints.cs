@@ -177,7 +177,7 @@ namespace SalesShop.Setting
                     CustomerName1_txt.Text = sqlDataReader["customername"].ToString();
                     Place_txt.Text = sqlDataReader["place"].ToString();
                     point_txt.Text = sqlDataReader["point"].ToString();
-                    CusCard_txt.Text = sqlDataReader["CusId"].ToString();
+                    CusCard_txt.Text = sqlDataReader["cuscard"].ToString();
                 }
             }
             catch (Exception ex)
@@ -241,6 +241,7 @@ namespace SalesShop.Setting
                     Contact_txt.Text = sqlDataReader["contact"].ToString();
                     Place_txt.Text = sqlDataReader["place"].ToString();
                     point_txt.Text = sqlDataReader["point"].ToString();
+                    CusCard_txt.Text = SelectContact_txt.Text;
                 }
                 else
                 {
@@ -359,7 +360,7 @@ namespace SalesShop.Setting
                     SqlCommand sqlCommand5 = new SqlCommand(cmdText5, DataBase.con);
                     sqlCommand5.Parameters.AddWithValue("@user", label11.Text);
                     sqlCommand5.Parameters.AddWithValue("@date", DateTime.Now.ToString());
-                    sqlCommand5.Parameters.AddWithValue("@action", "Redeem:" + SerialNo_txt.Text + "-" + SelectContact_txt.Text + "_Reduced");
+                    sqlCommand5.Parameters.AddWithValue("@action", "Redeem:" + SerialNo_txt.Text + "-" + CusCard_txt.Text + "_Reduced");
                     sqlCommand5.ExecuteNonQuery();
                     // serialno is an int built from the database, so it is concatenated into the
                     // SQL text instead of being passed as a parameter.
@@ -436,7 +437,7 @@ namespace SalesShop.Setting
                 e.Graphics.DrawString(shopcontact, new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(25, 150));
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, 160));
                 e.Graphics.DrawString("           Cus Name    : " + CustomerName1_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 175));
-                e.Graphics.DrawString("           Cus Card    : " + SelectContact_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 195));
+                e.Graphics.DrawString("           Cus Card    : " + CusCard_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 195));
                 e.Graphics.DrawString("               Contact    : " + Contact_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 215));
                 e.Graphics.DrawString("          Total Point    : " + point_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 235));
                 e.Graphics.DrawString("     Redeem Point   : " + Redeem_txt.Text, new Font("Calibri", 12f), Brushes.Black, new Point(5, 255));

@@ -68,7 +68,7 @@ namespace SalesShop.Setting
                     return;
                 }
 
-                string Query = "select * from ShopInfo_tbl";
+                string Query = "select * from PrintInfo_tbl";
                 SqlCommand cmd = new SqlCommand(Query, DataBase.con);
                 SqlDataReader dr = cmd.ExecuteReader();
                 if (dr.Read())
