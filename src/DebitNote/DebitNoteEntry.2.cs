@@ -471,7 +471,7 @@ namespace SalesShop.DebitNote
 
         /// <summary>
         /// Removes each selected line, takes its line total (column 7) away from txt_total1, then
-        /// recomputes tax on the new total with fixed rates instead of the rate boxes.
+        /// recomputes tax on the new total.
         /// </summary>
         private void Delete_btm_Click(object sender, EventArgs e)
         {
@@ -492,33 +492,10 @@ namespace SalesShop.DebitNote
                     // longer points to that row afterwards.
                     dataGridView2.Rows.RemoveAt(row.Index);
                    txt_total1.Text =millamount.ToString("0.00"); 
-                    // Unchecked adds one 5% on top: 150.00 gives 7.50 tax and 157.50 final.
-                    if (Interest_check.Checked == false)
-                    {
-                        decimal igstmethod = Convert.ToDecimal(5);
-                        decimal igsttax = igstmethod / 100;
-                        decimal cgstamount = Convert.ToDecimal(millamount) * Convert.ToDecimal(igsttax);
-                        taxamount_txt.Text = cgstamount.ToString("0.00");
-                        decimal igstcgstamt = (Convert.ToDecimal(millamount) + Convert.ToDecimal(cgstamount));
-                        finaltot_txt.Text = igstcgstamt.ToString("0.00");
-                    }
-                    else
-                    {
-                        double cgsttest = 2.5;
-                        decimal cgst = Convert.ToDecimal(cgsttest);
-                        decimal cgsttax = cgst / 100;
-                        decimal cgstamount1 = Convert.ToDecimal(millamount) * Convert.ToDecimal(cgsttax);
-                        double cgstsgst = 2.5;
-                        decimal sgst = Convert.ToDecimal(cgstsgst);
-                        decimal sgsttax = sgst / 100;
-                        decimal cgsstsgstamount1 = Convert.ToDecimal(millamount) * Convert.ToDecimal(sgsttax);
-                        decimal igsttax1 = Convert.ToDecimal(cgstamount1) + Convert.ToDecimal(cgsstsgstamount1);
-                        taxamount_txt.Text = igsttax1.ToString("0.00");
-                        decimal igstcgstamt1 = (Convert.ToDecimal(cgstamount1) + Convert.ToDecimal(cgsstsgstamount1) + Convert.ToDecimal(txt_total1.Text));
-                        finaltot_txt.Text = igstcgstamt1.ToString("0.00");
-                    }
-
-
+                    // Tax is recomputed as Enter in the rate box does it, from the IGST check, the
+                    // rate boxes and the GST method.
+                    Gst_txt_KeyDown(Gst_txt, new KeyEventArgs(Keys.Return));
+                    AllTotal_txt.Text = finaltot_txt.Text;
                 }
             }
             catch(Exception ex)

@@ -191,7 +191,7 @@ namespace SalesShop.DebitNote
         {
             Setting.gstsetting gs = new Setting.gstsetting();
             gs.Show();
-            timer1.Stop();
+            timer1.Start();
         }
 
         private void label10_Click(object sender, System.EventArgs e)

@@ -252,7 +252,7 @@ namespace SalesShop.Order
             this.comboBox1.BorderColor = System.Drawing.Color.DimGray;
             this.comboBox1.BorderRadius = 5;
             this.comboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBox1.FillColor = System.Drawing.SystemColors.Control;
             this.comboBox1.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.comboBox1.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);
@@ -534,7 +534,7 @@ namespace SalesShop.Order
             this.Product_txt.BorderColor = System.Drawing.Color.DimGray;
             this.Product_txt.BorderRadius = 5;
             this.Product_txt.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.Product_txt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Product_txt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.Product_txt.FillColor = System.Drawing.SystemColors.Control;
             this.Product_txt.FocusedColor = System.Drawing.Color.FromArgb(94, 148, 255);
             this.Product_txt.FocusedState.BorderColor = System.Drawing.Color.FromArgb(94, 148, 255);

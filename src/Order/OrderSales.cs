@@ -464,7 +464,7 @@ namespace SalesShop.Order
                                         for (int i1 = 0; i1 < dataGridView1.Rows.Count; i1++)
                                         {
                                             {
-                                                sim += Convert.ToDecimal(dataGridView1.Rows[i1].Cells[3].Value);
+                                                sim += Convert.ToDecimal(dataGridView1.Rows[i1].Cells[4].Value);
                                             }
                                         }
                                         string s1 = sim.ToString();
@@ -482,7 +482,7 @@ namespace SalesShop.Order
                                         for (int i2 = 0; i2 < dataGridView1.Rows.Count; i2++)
                                         {
                                             {
-                                                sim1 += Convert.ToDecimal(dataGridView1.Rows[i2].Cells[4].Value);
+                                                sim1 += Convert.ToDecimal(dataGridView1.Rows[i2].Cells[3].Value);
                                             }
                                         }
                                         string s2 = sim1.ToString();

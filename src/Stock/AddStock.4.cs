@@ -1,4 +1,3 @@
-using RFSFA;
 using SalesShop.Purchase;
 using SalesShop.Setting;
 using System;
@@ -90,13 +89,13 @@ namespace SalesShop.Stock
                         string namt = "0";
                         // When no retail price is set yet, it is taken as equal to the purchase
                         // amount, which yields a 0% margin.
-                        if (row.Cells[dataGridView2.Columns["tblSalesamount"].Index].Value == null)
+                        if (row.Cells[dataGridView2.Columns["tblSalesAmount"].Index].Value == null)
                         {
                             namt = Convert.ToString(pamt);
                         }
                         else
                         {
-                            namt = row.Cells[dataGridView2.Columns["tblSalesamount"].Index].Value.ToString();
+                            namt = row.Cells[dataGridView2.Columns["tblSalesAmount"].Index].Value.ToString();
                             decimal e1 = Convert.ToDecimal(namt);
                             row.Cells[dataGridView2.Columns["mrpamount"].Index].Value = e1;
                         }
@@ -111,7 +110,7 @@ namespace SalesShop.Stock
                         // Floor, not rounding, so the shown margin never exceeds the true one.
                         // Example: purchase 150, retail 169 gives 19 * 100 / 150 = 12.67, shown as
                         // 12.
-                        row.Cells[dataGridView2.Columns["tblSalesperc"].Index].Value = Math.Floor(pr);
+                        row.Cells[dataGridView2.Columns["tblSalesPerc"].Index].Value = Math.Floor(pr);
                     }
 
                     // Column 4 also appears in the retail block, so a purchase-amount edit
@@ -119,13 +118,13 @@ namespace SalesShop.Stock
                     if (e.ColumnIndex == 7 || e.ColumnIndex == 4)
                     {
                         string wper = "0";
-                        if (row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value == null)
+                        if (row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value == null)
                         {
                             wper = "0";
                         }
                         else
                         {
-                            wper = row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value.ToString();
+                            wper = row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value.ToString();
                         }
 
                         decimal wsper = Convert.ToDecimal(wper);
@@ -159,7 +158,7 @@ namespace SalesShop.Stock
                         // Same inverse as the retail margin, with the same zero-purchase failure
                         // and floor behaviour.
                         decimal totalamt = pe / pamt;
-                        row.Cells[dataGridView2.Columns["wsalePerc"].Index].Value = Math.Floor(totalamt);
+                        row.Cells[dataGridView2.Columns["wsaleperc"].Index].Value = Math.Floor(totalamt);
                     }
 
                 }
