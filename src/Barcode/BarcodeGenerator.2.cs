@@ -684,8 +684,7 @@ namespace SalesShop.Barcode
         }
 
         /// <summary>
-        /// Removes every selected row from the grid. The total quantity box is not worked out again
-        /// here.
+        /// Removes every selected row from the grid and works the total quantity box out again.
         /// </summary>
         private void Delete_btn_Click(object sender, EventArgs e)
         {
@@ -697,6 +696,10 @@ namespace SalesShop.Barcode
                 // enumeration.
                 dataGridView1.Rows.RemoveAt(item.Index);
             }
+            decimal qty = 0;
+            foreach (DataGridViewRow row in dataGridView1.Rows)
+                qty += Convert.ToDecimal(row.Cells[4].Value);
+            Totqty_txt.Text = qty.ToString("0");
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using SalesShop.ControllerClass;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -11,8 +10,6 @@ using System.Drawing.Drawing2D;
 using System.Net.NetworkInformation;
 using System.Drawing.Printing;
 using System.Data.Common;
-using SalesShop.BillEntry_Frm;
-using SalesShop.ProductMaster_Frm;
 using QRCoder;
 
 namespace SalesShop.Barcode
@@ -49,7 +46,7 @@ namespace SalesShop.Barcode
         private void SingleBarcode_PrintPage(object sender, PrintPageEventArgs e)
         {
             e.Graphics.DrawString("TALRONIA", new Font("timesnewroman", 7, FontStyle.Bold), Brushes.Black, new Point(5, 1));
-            e.Graphics.DrawString("BRAND      : " + getsaleamount, new Font("timesnewroman", 6, FontStyle.Bold), Brushes.Black, new Point(5, 15));
+            e.Graphics.DrawString("BRAND      : " + Barname, new Font("timesnewroman", 6, FontStyle.Bold), Brushes.Black, new Point(5, 15));
             e.Graphics.DrawString("PRODUCT : " + prodname, new Font("timesnewroman", 6, FontStyle.Bold), Brushes.Black, new Point(5, 30));
             e.Graphics.DrawString("QTY            : One Pcs ", new Font("timesnewroman", 6, FontStyle.Bold), Brushes.Black, new Point(5, 45));
             e.Graphics.DrawString("MRP        : Rs-" + getsaleamount + "/-", new Font("timesnewroman", 7, FontStyle.Bold), Brushes.Black, new Point(5, 60));

@@ -7,7 +7,6 @@ using System.Collections;
 
 namespace SalesShop.Barcode
 {
-    using global::Barcode;
     using System.Drawing.Imaging;
     using System.Drawing.Printing;
 

@@ -3,15 +3,12 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using System.Net.NetworkInformation;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Drawing.Printing;
 using Font = System.Drawing.Font;
 using System.Drawing.Drawing2D;
-using SalesShop.Printing;
 using QRCoder;
 
 namespace SalesShop.Barcode

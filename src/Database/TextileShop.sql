@@ -105,7 +105,7 @@ CREATE TABLE CustomerPayment_tbl (agentname nvarchar(max), amount float, referen
 GO
 CREATE TABLE CouponDetails_tbl (id int IDENTITY(1,1) PRIMARY KEY, couponno nvarchar(max), contact nvarchar(max), status nvarchar(max))
 GO
-CREATE TABLE Redeem_tbl (refno int, cusname nvarchar(max), contact nvarchar(max), redeem float, discount float, status nvarchar(max), dt date)
+CREATE TABLE Redeem_tbl (refno nvarchar(max), cusname nvarchar(max), contact nvarchar(max), redeem float, discount float, status nvarchar(max), dt date)
 GO
 CREATE TABLE Employee_tbl (employeeid nvarchar(max), name nvarchar(max), status nvarchar(max))
 GO

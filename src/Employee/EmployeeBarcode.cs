@@ -261,12 +261,16 @@ namespace SalesShop.Employee
                 }
                 else
                 {
-                    // Only the selected rows are removed. Totqty_txt is not recomputed here.
+                    // Only the selected rows are removed, then Totqty_txt is recomputed.
                     foreach (DataGridViewRow rows in dataGridView1.SelectedRows)
                     {
                         int index = rows.Index;
                         dataGridView1.Rows.RemoveAt(rows.Index);
                     }
+                    decimal totalamount = 0;
+                    foreach (DataGridViewRow row in dataGridView1.Rows)
+                        totalamount += Convert.ToDecimal(row.Cells[2].Value);
+                    Totqty_txt.Text = totalamount.ToString("0");
                 }
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
 using FontAwesome.Sharp;
-using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using QRCoder;
 using System;
@@ -14,8 +13,6 @@ using System.Net.Mail;
 using System.Runtime.InteropServices;
 using System.Web;
 using System.Windows.Forms;
-using static 
-RFusionBackRes.AutomationSynckk;
 
 namespace SalesShop.Report
 {

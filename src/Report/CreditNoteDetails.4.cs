@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using Guna.UI2.WinForms;
-using static SalesShop.SalesHd;
 namespace SalesShop.Report
 {
     public partial class CreditNoteDetails : Form

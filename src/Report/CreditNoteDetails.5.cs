@@ -11,7 +11,6 @@ using System.Reflection.Emit;
 using System.Security.Cryptography;
 using FontAwesome.Sharp;
 using System.Runtime.InteropServices;
-using Variables;
 namespace SalesShop.Report
 {
     public partial class CreditNoteDetails : Form

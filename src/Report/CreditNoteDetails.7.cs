@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
-using SalesShop.Classes;
 
 namespace SalesShop.Report
 {

@@ -1,21 +1,13 @@
-using iTextSharp.text.pdf;
-using iTextSharp.text;
-using Ms.Utility;
-using SalesShop.BackOffice.Customer;
-using SalesShop.NewSales;
-using SalesShop.Report.NewReport;
-using SalesShop.Sales;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using static SalesShop.Sales.ItemAdded;
-using DGVPrinterHelper;
-using SalesShop.Entity;
 using Newtonsoft.Json;
 
 namespace SalesShop.Report
 {
     public partial class CreditNoteDetails : Form
     {
+        static string ConvertNumbertoWords(int number) => DummyBillDetails.ConvertNumbertoWords(number);
+
         /// <summary>
         /// Holds the native call used to switch the default printer before printing.
         /// </summary>

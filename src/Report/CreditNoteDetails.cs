@@ -1,9 +1,4 @@
-using ExportingLibrary;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using QRCoder;
-using Saplin.Controls;
-using SELDEVEXAccount;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -240,16 +235,15 @@ namespace SalesShop.Report
             dataGridView1.Columns["purdt"].Visible = false;
             dataGridView1.Columns["prodno"].Visible = false;
             dataGridView1.Columns["hsn"].Visible = false;
-            // The query aliases this column as MRPAmount. Columns["mrpamount"] matches it by name
-            // without regard to case.
-            dataGridView1.Columns["mrpamount"].Visible = false;
+            // The query aliases this column as MRPAmount (Mono matches column names by case).
+            dataGridView1.Columns["MRPAmount"].Visible = false;
             if (mrpstatus == "True")
             {
-                dataGridView1.Columns["mrpamount"].Visible = true;
+                dataGridView1.Columns["MRPAmount"].Visible = true;
             }
             else
             {
-                dataGridView1.Columns["mrpamount"].Visible = false;
+                dataGridView1.Columns["MRPAmount"].Visible = false;
             }
             // RowCount includes the new-row placeholder when the grid allows adding rows. In that
             // case this count is one higher than the number of item lines.

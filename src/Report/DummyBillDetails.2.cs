@@ -8,22 +8,6 @@ namespace SalesShop.Report
 {
     public partial class DummyBillDetails : Form
     {
-        private string dat;
-        private string shopname, gstno, address, area2, place, shopcontact, doorno, pincode;
-        private Image logoimg;
-        private Guna.UI2.WinForms.Guna2TextBox BillNo_txt;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private Guna.UI2.WinForms.Guna2TextBox TotalAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Count_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotQty_txt;
-        private Guna.UI2.WinForms.Guna2TextBox CustomerNm_txt;
-
-        string qrstatus, qramtstatus, cuscontact, UPI, MerchantName, Description1, techpartner;
-
-        int i;
-
-        StringFormat format;
 
         private void printDocument3_PrintPage(object sender, PrintPageEventArgs e)
         {

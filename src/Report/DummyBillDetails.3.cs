@@ -1,8 +1,4 @@
-using iTextSharp.text.pdf;
 using Microsoft.Win32;
-using SalesShop.Master.ProntingOptions;
-using SalesShop.Sales;
-using SalesShop.Settings.Shop_Settings;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using DBase;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -8,7 +7,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static SalesShop.ItemsStockDetails;
 
 namespace SalesShop.Report
 {

@@ -6,9 +6,6 @@ using System.Drawing.Printing;
 using System.Management;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Utility;
-using WebApplication1.Model;
-using WebApplication1.Sales;
 using Color = System.Drawing.Color;
 using Image = System.Drawing.Image;
 

@@ -14,7 +14,6 @@ using Font = System.Drawing.Font;
 using Point = System.Drawing.Point;
 using Image = System.Drawing.Image;
 using Size = System.Drawing.Size;
-using SalesShop.Report.Print;
 
 
 namespace SalesShop.Report

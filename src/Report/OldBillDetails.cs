@@ -277,16 +277,16 @@ namespace SalesShop.Report
             this.dataGridView1.Columns["purdt"].Visible = false;
             this.dataGridView1.Columns["prodno"].Visible = false;
             this.dataGridView1.Columns["hsn"].Visible = false;
-            this.dataGridView1.Columns["mrpamount"].Visible = false;
+            this.dataGridView1.Columns["MRPAmount"].Visible = false;
             // mrpstatus was set earlier by gststatus1. Only the exact string "True" shows the MRP
             // column.
             if (this.mrpstatus == "True")
             {
-                this.dataGridView1.Columns["mrpamount"].Visible = true;
+                this.dataGridView1.Columns["MRPAmount"].Visible = true;
             }
             else
             {
-                this.dataGridView1.Columns["mrpamount"].Visible = false;
+                this.dataGridView1.Columns["MRPAmount"].Visible = false;
             }
             // This is the number of item lines in the grid, not a quantity. TotQty_txt holds the
             // summed quantity.

@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using SalesShop.Utils;
-using Guna.UI2.WinForms.Helpers;
 using System.Drawing.Drawing2D;
 using SalesShop.Report;
-using SalesShop.Common;
 using Guna.UI2.WinForms;
 using System.Data.OleDb;
 

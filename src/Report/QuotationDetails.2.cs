@@ -11,6 +11,13 @@ namespace SalesShop.Report
 {
     public partial class QuotationDetails : Form 
     {
+        static string ConvertNumbertoWords(int number) => DummyBillDetails.ConvertNumbertoWords(number);
+
+        public static class printer
+        {
+            public static bool SetDefaultPrinter(string printer) => DummyBillDetails.printer.SetDefaultPrinter(printer);
+        }
+
         private void printDocument3_PrintPage(object sender, PrintPageEventArgs e)
         {
             // These fill the shop and bank fields used throughout this method (shop name, address

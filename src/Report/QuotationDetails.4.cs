@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using QRCoder;
 using SalesShop;
-using SalesShop.Class;
 using SalesShop.Report;
 using System;
 using System.Collections.Generic;

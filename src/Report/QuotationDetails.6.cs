@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using Control = System.Windows.Forms.Control;
 using DataGridView = System.Windows.Forms.DataGridView;
 using DataSet = System.Data.DataSet;
-using PageOrientation = System.Drawing.Printing.PageOrientation;
 using Paper = System.Drawing.Printing.PaperSize;
 using PrintDialog = System.Windows.Forms.PrintDialog;
 
