@@ -8,8 +8,6 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Suite;
 using System.Data.SqlClient;
-using Guna.UI2.AnimatorNS;
-using SalesShop.Reports;
 using FluentFTP;
 using RFusionBackRes;
 
@@ -17,35 +15,6 @@ namespace SalesShop.Sales
 {
     public partial class CreditNote : Form
     {
-        string login;
-        private string shopname;
-        private string address;
-        private string shopcontact;
-        private DateTimePicker dateTimePicker1;
-        private CheckBox checkBox2;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private Guna.UI2.WinForms.Guna2GradientButton Add1_btn;
-        private Guna.UI2.WinForms.Guna2TextBox DisAmt_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Amount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox DisPerc_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Quantity_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Price_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Meter_txt;
-        private Guna.UI2.WinForms.Guna2TextBox RedeemDis_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotalAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotQty_txt;
-        private Guna.UI2.WinForms.Guna2TextBox NoOfItems_txt;
-        private Guna.UI2.WinForms.Guna2TextBox BalanceAmoount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox PaidAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox NetAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Vat_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Taxable_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Sgstamt_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Cgstamt_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Finalamt_txt;
-        private string gstmethod;
-        private string serialno;
 
         private void DisAmt_txt_KeyDown(object sender, KeyEventArgs e)
         {
@@ -197,25 +166,10 @@ namespace SalesShop.Sales
         {
 
         }
-        /// <summary>
-        /// Row cursor for printing. It is a field so that it persists across PrintPage calls, and
-        /// it is reset to zero once the page finishes.
-        /// </summary>
-        private int i;
         private void printPreviewDialog1_Load(object sender, EventArgs e)
         {
 
         }
-        /// <summary>
-        /// Shared by all right-aligned column draws; settings changed elsewhere affect every
-        /// numeric column.
-        /// </summary>
-        StringFormat format = new StringFormat();
-        /// <summary>
-        /// Serial number printed beside each row. It is never reset in this file, so numbering
-        /// continues across prints.
-        /// </summary>
-        private int o;
         private void printDocument2_PrintPage(object sender, PrintPageEventArgs e)
         {
             int p = 1;

@@ -12,7 +12,6 @@ using Microsoft.Win32;
 using Microsoft.Web;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
-using OpenQA.Selenium.Support.UI;
 using System.Net.Http.Headers;
 
 namespace SalesShop.Sales

@@ -1,5 +1,3 @@
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -9,14 +7,12 @@ using System.IO;
 using System.Net.Http;
 using System.Windows.Forms;
 using FontStyle = System.Drawing.FontStyle;
-using Rectangle = iTextSharp.text.Rectangle;
 using Font = System.Drawing.Font;
 using Image = System.Drawing.Image;
 using Point = System.Drawing.Point;
 using FontFamily = System.Drawing.FontFamily;
 using System.Net.Http.Headers;
 using System.Data.OleDb;
-using static SalesShop.Sales.ItemAdd.ProductSettings;
 using QRCoder;
 
 namespace SalesShop.Sales

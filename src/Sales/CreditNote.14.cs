@@ -27,9 +27,6 @@ using FluentFTP;
 using PdfSharp.Pdf;
 using Ionic.Zip;
 using System.IO.Compression;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
-using Guna.UI2.AnimatorNS;
 using QRCoder;
 
 namespace SalesShop.Sales
@@ -330,10 +327,8 @@ namespace SalesShop.Sales
                 if (dialog == DialogResult.Yes)
                 {
                     string scode = "";
-                    // The serial table is chosen per till, e.g. system "POS1" gives
-                    // [SalesPOS1Serial_tbl]. Doubling ']' keeps a bracket in the name inside the
-                    // quoted identifier.
-                    string tn = "[Sales" + System_txt.Text.Replace("]", "]]") + "Serial_tbl]";
+                    // The credit-note number comes from CreditNoteSno_tbl, as Number() and save() read it.
+                    string tn = "CreditNoteSno_tbl";
                     string query13 = "select top 1 serialno from " + tn + " order by serialno desc";
                     SqlCommand com13 = new SqlCommand(query13, DataBase.con);
                     SqlDataReader red13 = com13.ExecuteReader();

@@ -8,23 +8,6 @@ namespace SalesShop.Sales
 {
     public partial class CreditNote : Form
     {
-        private Timer timer1;
-        private Guna2TextBox CouponNo_txt;
-        private Guna2TextBox Contact_txt;
-        private Guna2TextBox Id_txt;
-        private Guna2TextBox DisAmt_txt;
-        private Guna2TextBox DisPerc_txt;
-        private Guna2TextBox FinalDis_txt;
-        private Guna2TextBox RedeemDis_txt;
-        private Guna2TextBox Discount_txt;
-        private Guna2TextBox TotalAmount_txt;
-        private Guna2TextBox NetAmount_txt;
-        private Guna2TextBox RedeemAmt_txt;
-        private DataGridViewTextBoxColumn amount;
-        private DataGridViewTextBoxColumn discount;
-        string status;
-        string contact;
-        string item;
 
         private void RedeemAmt_txt_KeyDown(object sender, KeyEventArgs e)
         {

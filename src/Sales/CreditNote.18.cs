@@ -1,4 +1,3 @@
-using Telnerex3.Forms.Sales;
 using QRCoder;
 using SalesShop;
 using System;

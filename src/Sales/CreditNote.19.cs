@@ -8,15 +8,11 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using SalesShop.SalesProcess;
-using ThermalTextileShop;
 using System.Net.NetworkInformation;
 using System.Net.Http;
 using Guna.UI2.WinForms;
-using SalesShop.DailyProcess;
 using System.Diagnostics.Eventing.Reader;
 using SalesShop.Properties;
-using SalesShop.masterProcess;
 
 namespace SalesShop.Sales
 {
@@ -25,7 +21,6 @@ namespace SalesShop.Sales
 
         #region A4sizeprintesequncenongst
         //PaperSize A4 Prnview
-        int pg = 1;
         /// <summary>
         /// Print handler for one A4 page. PrintDocument calls it again for each page while
         /// HasMorePages is true. The pg field keeps its value between those calls; the local

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Guna.UI2.WinForms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 namespace SalesShop.Sales
 {

@@ -3,8 +3,6 @@ using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using QRCoder;
-using SalesShop.Library;
-using SalesShop.Main;
 using SalesShop.Sales;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,5 @@
 using Org.BouncyCastle.Utilities.Encoders;
-using SalesShop.Customers;
 using SalesShop.Sales;
-using SalesShop.Sale;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Net.Sockets;

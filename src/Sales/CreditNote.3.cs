@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
-using SalesShop.Common;
 using System.Management;
 
 namespace SalesShop.Sales

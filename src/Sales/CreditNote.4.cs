@@ -3,30 +3,8 @@ namespace SalesShop.Sales
     using System;
     using System.Windows.Forms;
 
-    public class CreditNote : Form
+    public partial class CreditNote : Form
     {
-        private Label Balance_lbl;
-        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
-        private Guna.UI2.WinForms.Guna2TextBox FinalDis_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotalAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotQty_txt;
-        private Guna.UI2.WinForms.Guna2TextBox NoOfItems_txt;
-        private Guna.UI2.WinForms.Guna2TextBox BalanceAmoount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox PaidAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox NetAmount_txt;
-        private Guna.UI2.WinForms.Guna2TextBox RedeemAmt_txt;
-        private Guna.UI2.WinForms.Guna2HtmlLabel BalAmt_lbl;
-        private Guna.UI2.WinForms.Guna2HtmlLabel label33;
-        private Guna.UI2.WinForms.Guna2TextBox Totsgst_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Totcgst_txt;
-        private Guna.UI2.WinForms.Guna2TextBox Tottaxable_txt;
-        private Guna.UI2.WinForms.Guna2TextBox TotFinal_txt;
-        private Label Total_lbl;
-        private Guna.UI2.WinForms.Guna2TextBox FinalAmount_txt;
-        private DataGridViewTextBoxColumn id;
-        private string saveval;
-        private string getid0;
 
         private void Delete_btn_Click(object sender, EventArgs e)
         {

@@ -446,8 +446,8 @@ namespace SalesShop.Sales
                         opno2 = opno1 + 1;
                         serial = opno2.ToString();
                     }
-                    opnordr.Close();
-                    opnordr.Dispose();
+                    opnordr1.Close();
+                    opnordr1.Dispose();
 
 
 

@@ -201,7 +201,7 @@ namespace SalesShop.Sales
             //Shopname
             if (!string.IsNullOrEmpty(shopname))
             {
-                XFont font = new XFont("Cambria", 15, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 15, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(shopname, font).Width;
                 // Each header line is centered by measuring it with the same font it is drawn in.
                 // The x position is half of the space left over on the page.
@@ -211,7 +211,7 @@ namespace SalesShop.Sales
 
             if (doorno != "" && address != "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(doorno + ", " + address, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 // The y increment sits inside the XPoint argument, so yPos advances only when this
@@ -220,14 +220,14 @@ namespace SalesShop.Sales
             }
             if (doorno != "" && address == "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(doorno, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString(doorno, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 17));
             }
             if (doorno == "" && address != "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(address, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString(address, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 17));
@@ -235,7 +235,7 @@ namespace SalesShop.Sales
 
             if (area2 != "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(area2, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString(area2, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 16));
@@ -243,14 +243,14 @@ namespace SalesShop.Sales
             // One of the two is enough. Place "Town" with no pincode prints as "Town - ".
             if (place != "" || pincode != "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString(place + " - " + pincode, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString(place + " - " + pincode, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 16));
             }
             if (shopcontact != "")
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString("Contact :" + shopcontact, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString("Contact :" + shopcontact, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 16));
@@ -262,44 +262,44 @@ namespace SalesShop.Sales
             }
             else
             {
-                XFont font = new XFont("Cambria", 11, XFontStyle.Bold);
+                XFont font = new XFont("Cambria", 11, XFontStyleEx.Bold);
                 double textwidth = gfx.MeasureString("GSTIN : " + gstno, font).Width;
                 double xPos = (gfx.PageSize.Width - textwidth) / 2;
                 gfx.DrawString("GSTIN : " + gstno, font, XBrushes.Black, new XPoint(xPos, yPos = yPos + 17));
             }
             //billinfo
 
-            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 15));
-            gfx.DrawString("BillNo :" + serialno, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 13));
+            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 15));
+            gfx.DrawString("BillNo :" + serialno, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 13));
             DateTime Pdate = Convert.ToDateTime(dateTimePicker1.Text);
-            gfx.DrawString("Date : " + Pdate.ToString("dd/MM/yyyy"), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 17));
+            gfx.DrawString("Date : " + Pdate.ToString("dd/MM/yyyy"), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 17));
             string ctime;
             DateTime now = DateTime.Now;
             ctime = now.ToLongTimeString();
             // Time is drawn on the same baseline as Date, 140 points to the right, so yPos is not
             // advanced.
-            gfx.DrawString("Time : " + ctime, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(140, (yPos)));
-            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 10));
+            gfx.DrawString("Time : " + ctime, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(140, (yPos)));
+            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 10));
 
             
             // The customer block and its closing rule print only when a name is given. Contact
             // alone is not printed.
             if (CustomerName_txt.Text != "")
             {
-                gfx.DrawString("Customer : " + CustomerName_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 13));
+                gfx.DrawString("Customer : " + CustomerName_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 13));
                 if (Contact_txt.Text != "")
                 {
-                    gfx.DrawString("Contact    : " + Contact_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 17));
+                    gfx.DrawString("Contact    : " + Contact_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(5, yPos = yPos + 17));
                 }
-                gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 10));
+                gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 10));
             }
             
-            gfx.DrawString("SNo", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(3, yPos = yPos + 12));
-            gfx.DrawString("Item", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(45, yPos));
-            gfx.DrawString("Price", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(115, yPos));
-            gfx.DrawString("Qty", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(145, yPos));
-            gfx.DrawString("Amount", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(170, yPos));
-            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 12));
+            gfx.DrawString("SNo", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(3, yPos = yPos + 12));
+            gfx.DrawString("Item", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(45, yPos));
+            gfx.DrawString("Price", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(115, yPos));
+            gfx.DrawString("Qty", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(145, yPos));
+            gfx.DrawString("Amount", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(170, yPos));
+            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, yPos = yPos + 12));
 
             // ab is the running y for item rows and the totals below. It starts 7 points under the
             // column header rule.
@@ -309,19 +309,19 @@ namespace SalesShop.Sales
             {
                 // Column positions follow the header: values at 145, 165 and 205 are
                 // right-aligned, so those x values mark the right edges.
-                gfx.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 145, ab, format);
+                gfx.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 145, ab, format);
                 string item = dataGridView1[4, i].Value.ToString();
                 decimal item1 = Convert.ToDecimal(item);
                 // Zero and negative quantities print with a trailing minus. Remove(0, 1) drops the
                 // first character, so "-2" is drawn as "2-".
                 if (item1 > 0)
                 {
-                    gfx.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 165, ab, format);
+                    gfx.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 165, ab, format);
                 }
                 else
                 {
                     string strr = item.Remove(0, 1);
-                    gfx.DrawString(strr.ToString() + "-", new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 165, ab, format);
+                    gfx.DrawString(strr.ToString() + "-", new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 165, ab, format);
                 }
                 string salesrate = dataGridView1.Rows[i].Cells[8].FormattedValue.ToString();
 
@@ -333,33 +333,33 @@ namespace SalesShop.Sales
                 // becomes "150.00-". Positive amounts use the two-decimal text from endn.
                 if (fgt3 > 0)
                 {
-                    gfx.DrawString(endn, new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 205, ab, format);
+                    gfx.DrawString(endn, new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 205, ab, format);
                 }
                 else
                 {
                     string ert = fgt.Remove(0, 1);
-                    gfx.DrawString(ert + "-", new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 205, ab, format);
+                    gfx.DrawString(ert + "-", new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 205, ab, format);
                 }
                
                 string pName = dataGridView1.Rows[i].Cells[2].FormattedValue.ToString();
-                XFont font = new XFont("Calibri", 9, XFontStyle.Bold);
+                XFont font = new XFont("Calibri", 9, XFontStyleEx.Bold);
                 XTextFormatter tf = new XTextFormatter(gfx);
                 double width = 100;
                 XPoint pos = new XPoint(35, ab);
                 // The item name wraps inside a box 100 points wide, starting at x = 35.
                 tf.DrawString(pName, font, XBrushes.Black,new XRect(pos, new XSize(width, 500)), XStringFormats.TopLeft);
-                gfx.DrawString(b.ToString(), new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 25, ab, format);//Foramt Align right =Decimal Values
+                gfx.DrawString(b.ToString(), new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 25, ab, format);//Foramt Align right =Decimal Values
                 string disc1 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
                 decimal disc2 = Convert.ToDecimal(disc1);
                 // A row with a discount percent gets a second line 15 points lower, showing the
                 // percent on the left and the discount amount from column 6 as a negative figure.
                 if (disc2 != 0)
                 {
-                    gfx.DrawString("DISCOUNT :" + dataGridView1.Rows[i].Cells[7].FormattedValue.ToString() + "%", new XFont("Calibri", 8, XFontStyle.Bold), XBrushes.Black, 5, ab + 15, format1);
+                    gfx.DrawString("DISCOUNT :" + dataGridView1.Rows[i].Cells[7].FormattedValue.ToString() + "%", new XFont("Calibri", 8, XFontStyleEx.Bold), XBrushes.Black, 5, ab + 15, format1);
                     string gza = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
                     double ghj = Convert.ToDouble(gza);
                     string ddfdsf = ghj.ToString("0.00");
-                    gfx.DrawString("-" + ddfdsf, new XFont("Calibri", 9, XFontStyle.Bold), XBrushes.Black, 205, ab + 15, format);
+                    gfx.DrawString("-" + ddfdsf, new XFont("Calibri", 9, XFontStyleEx.Bold), XBrushes.Black, 205, ab + 15, format);
                 }               
                
                 
@@ -405,18 +405,18 @@ namespace SalesShop.Sales
             string sdaf1 = total.ToString();
             decimal addd1 = Convert.ToDecimal(sdaf1);
 
-            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, ab));
-            gfx.DrawString(addd.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 205, ab = ab + 15, format);
-            gfx.DrawString("-------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(165, ab + 15));
-            gfx.DrawString("Total Items : " + NoOfItems_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 5, ab, format1);
+            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, ab));
+            gfx.DrawString(addd.ToString("0.00"), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 205, ab = ab + 15, format);
+            gfx.DrawString("-------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(165, ab + 15));
+            gfx.DrawString("Total Items : " + NoOfItems_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 5, ab, format1);
             // The item discount line is printed only when column 6 adds up to a non-zero amount.
             if(addd1 != 0)
             {
-                gfx.DrawString("Item Discount : -" + addd1.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 5, ab + 20, format1);
+                gfx.DrawString("Item Discount : -" + addd1.ToString("0.00"), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 5, ab + 20, format1);
             }
             // Total Qty moves ab down 40, leaving the 20-point slot above it for the optional item
             // discount line.
-            gfx.DrawString("Total Qty   : " + TotQty_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 5, ab = ab + 40, format1);
+            gfx.DrawString("Total Qty   : " + TotQty_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 5, ab = ab + 40, format1);
 
             string aa = "";
             string q2 = "select * from GstDetails_tbl where name = 'Sales'";
@@ -432,9 +432,9 @@ namespace SalesShop.Sales
             {
                 // Taxable is drawn 10 points above the current ab, on the right side of the page,
                 // so it sits level with the left-hand totals rather than below them.
-                gfx.DrawString("Taxable   : " + Tottaxable_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 205, ab - 10, format);                                                
-                gfx.DrawString("CGST   : " + Totcgst_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 205,ab = ab + 5, format);             
-                gfx.DrawString("SGST   : " + Totsgst_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 205, ab = ab + 10, format);                                                                        
+                gfx.DrawString("Taxable   : " + Tottaxable_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 205, ab - 10, format);                                                
+                gfx.DrawString("CGST   : " + Totcgst_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 205,ab = ab + 5, format);             
+                gfx.DrawString("SGST   : " + Totsgst_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 205, ab = ab + 10, format);                                                                        
             }
            
             if (Discount_txt.Text != "" & Discount_txt.Text != "0")
@@ -444,15 +444,15 @@ namespace SalesShop.Sales
                     Discount_txt.Text = "0.00";
                 }
                 double Distxt = Convert.ToDouble(Discount_txt.Text);
-                gfx.DrawString("Discount Amount -: " + Distxt.ToString("0.00"), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 5, ab = ab + 25, format1);
+                gfx.DrawString("Discount Amount -: " + Distxt.ToString("0.00"), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 5, ab = ab + 25, format1);
             }           
             
-            XFont font1 = new XFont("Cambria", 17, XFontStyle.Bold);
+            XFont font1 = new XFont("Cambria", 17, XFontStyleEx.Bold);
             // The width is measured without the " ₹" that is actually drawn, so the printed total
             // sits slightly right of true center.
             double textwidth1 = gfx.MeasureString("Total :" + Convert.ToDecimal(NetAmount_txt.Text).ToString("0.00"), font1).Width;
             double xPos1 = (gfx.PageSize.Width - textwidth1) / 2;
-            gfx.DrawString("Total : ₹" + Convert.ToDecimal(NetAmount_txt.Text).ToString("0.00"), new XFont("Cambria", 17, XFontStyle.Bold), XBrushes.Black, new XPoint(xPos1, ab = ab + 27));
+            gfx.DrawString("Total : ₹" + Convert.ToDecimal(NetAmount_txt.Text).ToString("0.00"), new XFont("Cambria", 17, XFontStyleEx.Bold), XBrushes.Black, new XPoint(xPos1, ab = ab + 27));
             if (PaidAmount_txt.Text == "")
             {
                 PaidAmount_txt.Text = "0.00";
@@ -467,27 +467,27 @@ namespace SalesShop.Sales
             // Loyalty lines need both a customer name and a redeem reference.
             if(CustomerName_txt.Text != "" && RedeemRef_txt.Text != "")
             {
-                gfx.DrawString("Redeem Amount   : " + RedeemDis_txt.Text, new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 8, ab = ab + 33, format1);
+                gfx.DrawString("Redeem Amount   : " + RedeemDis_txt.Text, new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 8, ab = ab + 33, format1);
                 // Here count and final are class members, not the name-length count from the item
                 // loop, which is out of scope at this point.
-                gfx.DrawString("Current Bill Point  : " + count.ToString(), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 8, ab = ab + 17, format1);
-                gfx.DrawString("Total Earn Point    : " + final.ToString(), new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, 8, ab = ab + 17, format1);
+                gfx.DrawString("Current Bill Point  : " + count.ToString(), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 8, ab = ab + 17, format1);
+                gfx.DrawString("Total Earn Point    : " + final.ToString(), new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, 8, ab = ab + 17, format1);
                 
             }
 
-            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(0, ab = ab + 35));
-            XFont font3 = new XFont("Calibri", 10, XFontStyle.Bold);
+            gfx.DrawString("------------------------------------------------------------------------------------", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(0, ab = ab + 35));
+            XFont font3 = new XFont("Calibri", 10, XFontStyleEx.Bold);
             double textwidth3 = gfx.MeasureString("***THANK YOU COME AGAIN ***", font3).Width;
             double xPos3 = (gfx.PageSize.Width - textwidth3) / 2;
             // The footer x is rounded to a whole number. Convert.ToInt16 also limits it to the
             // short range.
             int aaaa = Convert.ToInt16(xPos3);
-            gfx.DrawString("***THANK YOU COME AGAIN ***", new XFont("Calibri", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(aaaa, ab = ab + 12));
-            XFont font2 = new XFont("Calibri", 7, XFontStyle.Bold);
+            gfx.DrawString("***THANK YOU COME AGAIN ***", new XFont("Calibri", 10, XFontStyleEx.Bold), XBrushes.Black, new XPoint(aaaa, ab = ab + 12));
+            XFont font2 = new XFont("Calibri", 7, XFontStyleEx.Bold);
             double textwidth2 = gfx.MeasureString("Technology Partner - VELNOMEX - 1800 555 0100", font2).Width;
             double xPos2 = (gfx.PageSize.Width - textwidth2) / 2;
             int aaaa2 = Convert.ToInt16(xPos2);
-            gfx.DrawString("Technology Partner - VELNOMEX - 1800 555 0100", new XFont("Calibri", 7, XFontStyle.Bold), XBrushes.Black, new XPoint(aaaa2, ab = ab + 15));
+            gfx.DrawString("Technology Partner - VELNOMEX - 1800 555 0100", new XFont("Calibri", 7, XFontStyleEx.Bold), XBrushes.Black, new XPoint(aaaa2, ab = ab + 15));
 
             // The counters are reset at the end, so values left from this page do not carry into
             // the next call.

@@ -384,11 +384,6 @@ namespace SalesShop.Sales
                 Quantity_txt.Focus();
             }
         }
-        /// <summary>
-        /// The row index is a field, not a local. It persists across print-page calls and is reset
-        /// to 0 at the end of a page so the next print starts from the first row.
-        /// </summary>
-        int i = 0;
         int k = 1;
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {

@@ -14,12 +14,6 @@ using PdfSharp.Drawing.Layout;
 using PdfSharp.Fonts.OpenType;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
-using RFusion;
-using RFusion.CashCollect;
-using RFusionDevice.OthersForm;
-using RFusionReports;
-using RFusionSetup;
-using SalesShop.BarcodeStyles;
 
 namespace SalesShop.Sales
 {

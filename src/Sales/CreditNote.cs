@@ -1,7 +1,5 @@
-using Guna.UI2.WinForms.Animation_Modules;
 using System;
 using System.Linq;
-using RF.FileExp;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

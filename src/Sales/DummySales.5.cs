@@ -1,4 +1,3 @@
-using RFUSION;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -31,15 +31,15 @@ namespace SalesShop.Sales
                 words += ConvertNumbertoWords(number / 1000000000) + " Billion ";
                 number %= 1000000000;
             }
-            if ((number / 100000) > 0)
-            {
-                words += ConvertNumbertoWords(number / 100000) + " Lakh ";
-                number %= 100000;
-            }
             if ((number / 10000000) > 0)
             {
                 words += ConvertNumbertoWords(number / 10000000) + " Crore ";
                 number %= 10000000;
+            }
+            if ((number / 100000) > 0)
+            {
+                words += ConvertNumbertoWords(number / 100000) + " Lakh ";
+                number %= 100000;
             }
             if ((number / 1000000) > 0)
             {

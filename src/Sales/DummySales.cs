@@ -1,7 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SalesShop.Common;
 using SalesShop.Sales;
 using System;
 using System.CodeDom.Compiler;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using ObveLin;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using PdfSharp.Drawing;
@@ -323,7 +322,6 @@ namespace SalesShop.Sales
                 DiscountAmt();
             }
         }
-        SalesRetailDataUpdate update = new SalesRetailDataUpdate();
 
         private void Close_btn_Click(object sender, EventArgs e)
         {

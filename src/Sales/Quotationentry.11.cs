@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using SalesShop.DataBase;
 using System.Diagnostics;
 using Guna.UI2.WinForms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -28,7 +27,7 @@ namespace SalesShop.Sales
                 if (dr == DialogResult.Yes)
                 {
                     string number2 = "select top 1 serialno from QuotationSerial_tbl order by serialno desc";
-                    SqlCommand dataCommand2 = new SqlCommand(number2, DataBase.DataBase.con);
+                    SqlCommand dataCommand2 = new SqlCommand(number2, DataBase.con);
                     SqlDataReader reader2 = dataCommand2.ExecuteReader();
                     // With an empty QuotationSerial_tbl nothing is inserted, yet the success
                     // message below is still shown.
@@ -42,7 +41,7 @@ namespace SalesShop.Sales
                         // The new value is concatenated into the SQL text; it is an int produced
                         // by the addition above.
                         string dis = "insert into QuotationSerial_tbl values(" + opno2.ToString() + ")";
-                        SqlCommand command = new SqlCommand(dis, DataBase.DataBase.con);
+                        SqlCommand command = new SqlCommand(dis, DataBase.con);
                         // The insert runs on the shared connection while reader2 is still open, so
                         // it relies on that connection allowing a second active command.
                         command.ExecuteNonQuery();
@@ -71,7 +70,7 @@ namespace SalesShop.Sales
                 try
                 {
                     string cuscard = "select customername,contact from CustomerDetails_tbl where CusCard=@CusCard";
-                    SqlCommand cmd = new SqlCommand(cuscard, DataBase.DataBase.con);
+                    SqlCommand cmd = new SqlCommand(cuscard, DataBase.con);
                     cmd.Parameters.AddWithValue("@CusCard", CustomerCard_txt.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
                     if (dr.Read())
@@ -120,7 +119,7 @@ namespace SalesShop.Sales
                     // Looks up by exact contact; when several customers share a number only the
                     // first row read is used.
                     string asde = "select customername,CusCard from CustomerDetails_tbl where contact=@contact";
-                    SqlCommand dataCommand5 = new SqlCommand(asde, DataBase.DataBase.con);
+                    SqlCommand dataCommand5 = new SqlCommand(asde, DataBase.con);
                     dataCommand5.Parameters.AddWithValue("@contact", Contact_txt.Text);
                     SqlDataReader reader3 = dataCommand5.ExecuteReader();
                     if (reader3.Read())
@@ -171,7 +170,7 @@ namespace SalesShop.Sales
                     // This first query only tests whether any contact starts with the typed text;
                     // the grid is filled by the second query.
                     string sql = "select * from CustomerDetails_tbl where contact like @contact + '%'";
-                    SqlCommand cmd = new SqlCommand(sql, DataBase.DataBase.con);
+                    SqlCommand cmd = new SqlCommand(sql, DataBase.con);
                     cmd.Parameters.AddWithValue("@contact", Contact_txt.Text);
                     // This reader is never closed, so the next keystroke issues a new command
                     // while it may still be open on the shared connection.
@@ -179,7 +178,7 @@ namespace SalesShop.Sales
                     if (dr.Read())
                     {
                         string query = "select customername as CUSNAME,contact as CONTACT,place as PLACE,CusId from CustomerDetails_tbl where contact like @contact + '%'";
-                        SqlDataAdapter dataAdapter = new SqlDataAdapter(query, DataBase.DataBase.con);
+                        SqlDataAdapter dataAdapter = new SqlDataAdapter(query, DataBase.con);
                         dataAdapter.SelectCommand.Parameters.AddWithValue("@contact", Contact_txt.Text);
                         DataTable dTable = new DataTable();
                         dataAdapter.Fill(dTable);
@@ -258,7 +257,7 @@ namespace SalesShop.Sales
                             // A coupon passes only when it matches the number, belongs to the
                             // entered contact, and has status 'Process'.
                             string cp = "select * from CouponDetails_tbl where couponno=@couponno  and contact=@contact and status='" + "Process" + "' ";
-                            SqlCommand cp1 = new SqlCommand(cp, DataBase.DataBase.con);
+                            SqlCommand cp1 = new SqlCommand(cp, DataBase.con);
                             cp1.Parameters.AddWithValue("@couponno", CouponNo_txt.Text);
                             cp1.Parameters.AddWithValue("@contact", Contact_txt.Text);
                             // The reader dd is never closed, on either the match or the miss path.

@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using SalesShop.Dashboards;
 using SalesShop.Properties;
 using System.Linq;
 using Microsoft.Web.WebView2.Core;

@@ -1,4 +1,3 @@
-using SalesShop.DataBaseconn;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

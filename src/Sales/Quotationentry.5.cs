@@ -13,8 +13,6 @@ using System.Management;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Resources;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 namespace SalesShop.Sales
 {
     public partial class Quotationentry : Form

@@ -4,22 +4,16 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Guna.UI2.WinForms;
-using PriroTecSms.utils;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
-using SalesShop.Reports;
-using PriroTecEmail;
 using SalesShop;
-using BranoDor;
 
 
 namespace SalesShop.Sales
 {
     public partial class Quotationentry : Form
     {
-        decimal count, final;
-        int opno2;
 
         private void Submit_btn_Click(object sender, EventArgs e)
         {

@@ -1,7 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json.Linq;
-using SalesShop.EDITPRINTING;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QRCoder;
-using SalesShop.Messages;
 using SalesShop.Properties;
 
 namespace SalesShop.Sales

@@ -1,14 +1,4 @@
 using QRCoder;
-using Salescatalog.CartItems;
-using SalesShop.AApp_Project.Others;
-using SalesShop.CartItems;
-using SalesShop.Customers;
-using SalesShop.Data.Services;
-using SalesShop.Others;
-using SalesShop.Payments;
-using SalesShop.Performance;
-using SalesShop.Products;
-using SalesShop.Taxation;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -157,9 +157,9 @@ namespace SalesShop.Sales
                             guna2DataGridView2.Rows[n].Cells[2].Value = dr3["id"].ToString();
 
                         }
-                        // The pay type combo is made visible only for "Others", and other values
+                        // The pay type combo is made visible only for "Other", and other values
                         // leave its visibility unchanged.
-                        if (PayType_combo.Text == "Others")
+                        if (PayType_combo.Text == "Other")
                         {
                             PayType_combo.Visible = true;
                         }

@@ -424,10 +424,7 @@ namespace SalesShop.Sales
                             {
                                 pt = "0";
                             }
-                            // The value added here is count, the number of grid rows, not count2,
-                            // the points worked out above. For example, a stored point of 50 and 3
-                            // rows give 53.
-                            decimal final1 = count + Convert.ToDecimal(pt);
+                            decimal final1 = count2 + Convert.ToDecimal(pt);
                             final = Math.Round((Decimal)final1, 0);
                             string qry12 = "update CustomerDetails_tbl set point=" + final.ToString() + " where contact=@contact";
                             SqlCommand cmd12 = new SqlCommand(qry12, DataBase.con);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using SalesShop.Sales.Function;
 using QRCoder;
 using System.Net.Mail;
 using System.Net.Http;

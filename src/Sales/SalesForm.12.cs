@@ -160,9 +160,9 @@ namespace SalesShop.Sales
                         // the stock product id. An id shorter than four characters throws here.
                         string ppid = pid.Remove(0, 4);
                         string pname = rw.Cells[2].Value.ToString();
-                        string uprice = rw.Cells[4].Value.ToString();
-                        string qty = rw.Cells[5].Value.ToString();
-                        string amt = rw.Cells[3].Value.ToString();
+                        string uprice = rw.Cells[3].Value.ToString();
+                        string qty = rw.Cells[4].Value.ToString();
+                        string amt = rw.Cells[5].Value.ToString();
                         string no = rw.Cells[0].Value.ToString();
                         string cd = rw.Cells[6].Value.ToString();
                         string pddis = rw.Cells[7].Value.ToString();

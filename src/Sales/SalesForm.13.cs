@@ -1,12 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using QRCoder;
-using Qrcode_generator.Utility;
-using SalesShop.Customer;
-using SalesShop.DataBase;
-using SalesShop.Login;
-using SalesShop.Print;
-using SalesShop.SalesListReport;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -1,10 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFMessenger;
-using PriroTecDataBase;
-using PriroTecExport;
 using SalesShop;
-using SalesShop.Product;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

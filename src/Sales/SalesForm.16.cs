@@ -15,7 +15,6 @@ using System.Drawing.Printing;
 using System.Net.Mail;
 using System.Security.Cryptography.X509Certificates;
 using QRCoder;
-using SalesShop.ecom;
 using System.Management;
 using System.Drawing.Imaging;
 

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
-using Guna.UI2.AnimatorNS;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 

@@ -2,42 +2,31 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using MyPdf = iTextSharp.text;
-using MyPdfFactory = iTextSharp.text.pdf;
 using System.Data.SqlClient;
 using System.Windows.Forms.DataVisualization.Charting;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
-using Barcode;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
 using System.Security.Policy;
-using RFusionSettings;
 using System.Media;
-using RFusionSuccessPopup;
 using Guna.UI2.WinForms;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Support.UI;
-using OpenQA.Selenium.Support.Extensions;
-using RFusionBackRes;
 using Microsoft.Web.WebView2;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
 using System.Management;
-using RFusionFunctions;
 
 namespace SalesShop.Sales
 {
     public partial class SalesForm : Form
     {
-        string cusname, BankName, AccNo, IFSCCode, shopname, gstno, address, area2, place, shopcontact, doorno, pincode;
-        int shopxaxis, areaxaxis, area2xaxis, cityxaxis, contactxaxis, gstxaxis;
+        // The amount in words on the A4/A5 bills, spelled as the manual bill spells it.
+        private static string ConvertNumbertoWords(int number) => DummySales.ConvertNumbertoWords(number);
 
         /// <summary>
         /// Works out the customer's carried-over balance (Prevbalanceamount), the current bill's

@@ -1,6 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFusionBackRes;
 using System;
 using System.Data.SqlClient;
 using System.Linq;
@@ -28,11 +27,6 @@ namespace SalesShop.Sales
                 Panel2.Visible = false;
             }
         }
-        string strid, prodid,cat;
-        decimal gettot;
-        string saleamount;
-        string Size1;
-        string mrpamount;
         private void guna2GradientButton4_Click(object sender, System.EventArgs e)
         {
 

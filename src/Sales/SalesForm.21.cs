@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Diagnostics;
 using System.Data.SqlClient;
-using PriroTecBackRes;
 using PdfSharp.Pdf;
 using Guna.UI2.WinForms;
 using PdfSharp.Pdf.IO;
@@ -164,7 +163,7 @@ namespace SalesShop.Sales
 
                     // The update keeps the original docno and billdate and changes every other
                     // column. Rows are matched on the serial number shown in SerialNo_txt.
-                    string updateRound = "update StoreTempSalesRound_tbl set cusname=@cusname,itemcount=@itemcount,amount =@amount,paid=@paid,remaining=@remaining,savval=@savval,discount =@discount,paytype=@paytype,role=@role,contact=@contact,point=@point,redeem=@redeem,redeemref=@redeemref,disperc=@disperc,status=@system,billno=@tempserial,cuscard=@cuscard,couponno=@couponno,totcgst =@totcgst,totsgst=@totsgst,taxable=@taxable,final=@final,gstmethod=@gstmethod,billstatus=@billstatus,roundoff =@roundoff,finaltaxable=@finaltaxable where serialno=@serialno";
+                    string updateRound = "update StoreTempSalesRound_tbl set cusname=@cusname,itemcount=@itemcount,amount =@amount,paid=@paid,remaining=@remaining,savval=@savval,discount =@discount,paytype=@paytype,role=@role,contact=@contact,point=@point,redeem=@redeem,redeemref=@redeemref,disperc=@disperc,status='Process',billno=@tempserial,cuscard=@cuscard,couponno=@couponno,totcgst =@totcgst,totsgst=@totsgst,taxable=@taxable,final=@final,gstmethod=@gstmethod,billstatus=@billstatus,roundoff =@roundoff,finaltaxable=@finaltaxable where serialno=@serialno";
                     // The values are positional, so their order must match the column order of
                     // StoreTempSalesRound_tbl exactly. Status is fixed to 'Process' and one column
                     // is always written as an empty string. @finalamount fills the amount column
@@ -585,6 +584,7 @@ namespace SalesShop.Sales
                         }
 
                         guna2CustomGradientPanel2.Visible = false;
+                        break;
                     }
                 }
                 // Focus returns to Id_txt even when no row was selected, so item entry can

@@ -1,6 +1,4 @@
 using QRCoder;
-using RFusion;
-using SalesShop.Day_to_Day_Screens;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -390,7 +388,7 @@ namespace SalesShop.Sales
                 // with a null value counts as 0 through Convert.ToDecimal.
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
-                    suf = suf + Convert.ToDecimal(dataGridView1.Rows[i].Cells["Amount"].Value);
+                    suf = suf + Convert.ToDecimal(dataGridView1.Rows[i].Cells["amount"].Value);
                 }
                 var totsuf = suf.ToString();
                 decimal totsuf2 = Convert.ToDecimal(totsuf);

@@ -11,7 +11,6 @@ using System.Reflection.Emit;
 using System.Runtime.Remoting.Lifetime;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using TextileShop.UI.Lib;
 
 namespace SalesShop.Sales
 {

@@ -291,7 +291,7 @@ namespace SalesShop.Sales
 												{
 													text15 = "0.00";
 												}
-												if (minValue >= now && minValue2 <= now)
+												if (minValue.Date <= now.Date && minValue2.Date >= now.Date)
 												{
 													num7 = Convert.ToDecimal(text15);
 													num6 = Convert.ToDecimal(gettot) * num7 / 100m;
@@ -379,7 +379,7 @@ namespace SalesShop.Sales
 												{
 													text18 = "0.00";
 												}
-												if (minValue7 >= now && minValue8 <= now)
+												if (minValue7.Date <= now.Date && minValue8.Date >= now.Date)
 												{
 													num13 = Convert.ToDecimal(text18);
 													num12 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text18) / 100m;
@@ -391,7 +391,7 @@ namespace SalesShop.Sales
 												decimal d4 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text12) / 100m;
 												decimal d5 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text13) / 100m;
 												decimal d6 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text14) / 100m;
-												decimal d7 = Convert.ToDecimal(text11) + Convert.ToDecimal(text12) + Convert.ToDecimal(text13) + Convert.ToDecimal(text14) + num9 + num11 + num13;
+												decimal d7 = Convert.ToDecimal(text11) + Convert.ToDecimal(text12) + Convert.ToDecimal(text13) + Convert.ToDecimal(text14) + num7 + num9 + num11 + num13;
 												// offerdisc stores the sum of every offer amount
 												// computed above. offerdiscperc stores the sum of
 												// the rates in d7.
@@ -513,7 +513,7 @@ namespace SalesShop.Sales
 												{
 													text23 = "0.00";
 												}
-												if (minValue9 >= date && minValue10 <= date)
+												if (minValue9.Date <= date.Date && minValue10.Date >= date.Date)
 												{
 													num17 = Convert.ToDecimal(text23);
 													num16 = Convert.ToDecimal(gettot) * num17 / 100m;
@@ -539,7 +539,7 @@ namespace SalesShop.Sales
 												{
 													text24 = "0.00";
 												}
-												if (minValue11.Date >= date.Date && minValue12.Date <= date.Date)
+												if (minValue11.Date <= date.Date && minValue12.Date >= date.Date)
 												{
 													num19 = Convert.ToDecimal(text24);
 													num18 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text24) / 100m;
@@ -566,7 +566,7 @@ namespace SalesShop.Sales
 												{
 													text27 = "0.00";
 												}
-												if (minValue13 >= date && minValue14 <= date)
+												if (minValue13.Date <= date.Date && minValue14.Date >= date.Date)
 												{
 													num21 = Convert.ToDecimal(text27);
 													num20 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text27) / 100m;
@@ -590,7 +590,7 @@ namespace SalesShop.Sales
 												{
 													text28 = "0.00";
 												}
-												if (minValue15 >= date && minValue16 <= date)
+												if (minValue15.Date <= date.Date && minValue16.Date >= date.Date)
 												{
 													num23 = Convert.ToDecimal(text28);
 													num22 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text28) / 100m;
@@ -599,7 +599,7 @@ namespace SalesShop.Sales
 												decimal d18 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text20) / 100m;
 												decimal d19 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text21) / 100m;
 												decimal d20 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text22) / 100m;
-												decimal d21 = Convert.ToDecimal(text19) + Convert.ToDecimal(text20) + Convert.ToDecimal(text21) + Convert.ToDecimal(text22) + num19 + num21 + num23;
+												decimal d21 = Convert.ToDecimal(text19) + Convert.ToDecimal(text20) + Convert.ToDecimal(text21) + Convert.ToDecimal(text22) + num17 + num19 + num21 + num23;
 												decimal d22 = d17 + d18 + d19 + d20 + num20 + num22 + num16 + num18;
 												// The net amount after the manual discount and all
 												// offer amounts is the tax-inclusive price of the

@@ -1,8 +1,5 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFusion;
-using RFusion._FormPageController;
-using SalesShop.HelperClass;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;

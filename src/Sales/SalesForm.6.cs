@@ -1,6 +1,6 @@
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;
-using SalesShop.Helper;
+using XFontStyle = PdfSharp.Drawing.XFontStyleEx;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

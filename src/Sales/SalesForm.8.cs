@@ -246,7 +246,7 @@ namespace SalesShop.Sales
                             DataTable dt1 = new DataTable();
                             sda.Fill(dt1);
                             guna2DataGridView1.DataSource = dt1;
-                            guna2DataGridView1.Columns["prodname"].Width = 140;
+                            guna2DataGridView1.Columns["Prodname"].Width = 140;
 
                             guna2DataGridView1.Columns[5].Visible = false;
 

@@ -3,9 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using RFusionBackRes;
-using RFusionBackRes.Export;
-using RFusionBackRes.BatchExecution;
 using Guna.UI2.WinForms;
 
 namespace SalesShop.Sales

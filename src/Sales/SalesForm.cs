@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Runtime;
 using System.Drawing.Printing;
 using System.IO;
-using SalesShop.Accounts;
 using Guna.UI2.WinForms;
 using FontAwesome.Sharp;
 
@@ -533,8 +532,8 @@ namespace SalesShop.Sales
                 dataGridView1.Rows[n].Cells[16].Value = dr1["id"].ToString();
                 dataGridView1.Rows[n].Cells[17].Value = dr1[17].ToString();
                 dataGridView1.Rows[n].Cells[18].Value = dr1[18].ToString();
-                dataGridView1.Rows[n].Cells[19].Value = dr1[19].ToString();
-                dataGridView1.Rows[n].Cells[20].Value = dr1[20].ToString();
+                dataGridView1.Rows[n].Cells[19].Value = dr1["offerdis"].ToString();
+                dataGridView1.Rows[n].Cells[20].Value = dr1["offerdisperc"].ToString();
                 dataGridView1.Rows[n].Cells[21].Value = dr1[21].ToString();
                 // Focus moves to the product box so the cashier can keep scanning items right
                 // after the held lines load.

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using System.Data.SqlClient;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 namespace SalesShop.Sales
 {

@@ -13,11 +13,8 @@ using Microsoft.Web.WebView2.WinForms;
 using System.Runtime.InteropServices;
 using System.Drawing.Drawing2D;
 
-using RFusion;
 using System.Net.NetworkInformation;
 using ComboBox = System.Windows.Forms.ComboBox;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 namespace SalesShop.Sales
 {
@@ -515,9 +512,8 @@ namespace SalesShop.Sales
 
                         serial = opno2.ToString();
                     }
-                    // This closes the earlier bill-serial reader; opnordr1 itself stays open.
-                    opnordr.Close();
-                    opnordr.Dispose();
+                    opnordr1.Close();
+                    opnordr1.Dispose();
 
                     // A customer is added only when the customername setting is "True" and no row
                     // with the same name and contact exists.

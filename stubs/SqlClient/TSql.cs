@@ -79,7 +79,9 @@ namespace System.Data.SqlClient
             {
                 case DateTime d: return Format(d);
                 case bool b: return b ? 1 : 0;
-                case decimal m: return (double)m;
+                // A whole number binds as an integer, so it compares with text as SQL Server's does ('101' = 101).
+                case decimal m: return m == decimal.Truncate(m) && Math.Abs(m) < 1e15m ? (object)(long)m : (double)m;
+                case double x: return x == Math.Floor(x) && Math.Abs(x) < 1e15 ? (object)(long)x : x;
                 case char c: return c.ToString();
                 case Guid g: return g.ToString();
                 case Enum e: return Convert.ToInt64(e);

@@ -17,6 +17,9 @@ namespace SalesShop.Tests
     {
         public static string Fresh()
         {
+            // The forms an earlier test left open go, so their timers touch no other database.
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                if (f.GetType().Name == "LoginFrm") f.Hide(); else f.Dispose();
             string dir = Path.Combine(Path.GetTempPath(), "salesshop-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
@@ -57,7 +60,9 @@ namespace SalesShop.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
-                    texts.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
+                    // Mono's message box draws its text itself, from the field msgbox_text.
+                    var text = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f);
+                    texts.Add(text + " " + f.Text);
                     f.DialogResult = answer;
                     f.Close();
                 }

@@ -24,26 +24,7 @@ namespace SalesShop.Tests
         static DataGridView Grid(object form, string name = "dataGridView1") => C<DataGridView>(form, name);
         static int Count(string sql, params object[] args) => Convert.ToInt32(Env.Scalar(sql, args));
 
-        // Dialogs.Answer, also reading the message text that Mono's message box draws itself.
-        static List<string> Said(Action action, DialogResult answer = DialogResult.Yes)
-        {
-            var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
-                    texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) + " " + f.Text);
-                    f.DialogResult = answer;
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
+        static List<string> Said(Action action, DialogResult answer = DialogResult.Yes) => Dialogs.Answer(action, answer);
 
         static List<string> Key(object form, string name, Keys key, DialogResult answer = DialogResult.Yes) =>
             Said(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
