@@ -434,6 +434,7 @@ namespace SalesShop
                     string status = dr2["status"].ToString();
                     string macid = dr2["macid"].ToString();
                     string userid = dr2["macid"].ToString();
+                    serialno = dr2["serialno"].ToString();
                     startdate1 = dr2["dt"].ToString();
                     enddate = dr2["expirydt"].ToString();
 
@@ -466,8 +467,6 @@ namespace SalesShop
                     {
                         Expiry_lbl.Text = days + " days";
                     }
-                    // serialno is never assigned from the reader, so the ID label is always set to
-                    // an empty string.
                     TrailID_lbl.Text = serialno.ToString();
                     StartDate_lbl.Text = System.Convert.ToDateTime(startdate1).ToString("dd-MM-yyyy");
 
@@ -691,7 +690,7 @@ namespace SalesShop
         /// <summary>
         /// ExpiryUpdate runs first, so the type and expiry read here reflect the latest server sync
         /// when the machine is online. A stopped licence, or one within half a day of expiry, hides
-        /// this form and opens ExpiryUpgradeForm instead.
+        /// this form and opens the expiry screen (UpgradeSetting "Expiry") instead.
         /// </summary>
         private void notification()
         {
@@ -711,7 +710,7 @@ namespace SalesShop
                     if (type == "Stop")
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        ExpiryUpgradeForm epu = new ExpiryUpgradeForm();
+                        Setting.UpgradeSetting epu = new Setting.UpgradeSetting("Expiry");
 
                         epu.Show();
                         this.WindowState = FormWindowState.Minimized;
@@ -735,7 +734,7 @@ namespace SalesShop
                     if (days2 <= 0 || days2 >= 0 && days2 < 1)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        ExpiryUpgradeForm epu = new ExpiryUpgradeForm();
+                        Setting.UpgradeSetting epu = new Setting.UpgradeSetting("Expiry");
 
                         epu.Show();
                         this.WindowState = FormWindowState.Minimized;

@@ -624,8 +624,6 @@ namespace SalesShop
 
         private void MainStockReport_btn_Click_1(object sender, EventArgs e)
         {
-            // ReportEmployeeConfig is also incremented by iconButton15_Click_1, so clicks on
-            // either sub-menu button count toward the same value of 2.
             ReportEmployeeConfig++;
             if (ReportEmployeeConfig == 2)
             {
@@ -660,10 +658,8 @@ namespace SalesShop
         }
         private void iconButton15_Click_1(object sender, EventArgs e)
         {
-            // Shares ReportEmployeeConfig with MainStockReport_btn_Click_1. A click here can reach
-            // 2 after a single click on that other button.
-            ReportEmployeeConfig++;
-            if (ReportEmployeeConfig == 2)
+            ReportStockConfig++;
+            if (ReportStockConfig == 2)
             {
                 SubOpen();
             }

@@ -118,11 +118,9 @@ namespace SalesShop
                 }
                 else
                 {
-                    String p = "select * from ShopInfo_tbl";
+                    String p = "select * from PrintInfo_tbl";
                     SqlCommand cmd1 = new SqlCommand(p, DataBase.con);
                     SqlDataReader s = cmd1.ExecuteReader();
-                    // Which statement runs depends only on whether ShopInfo_tbl has any row. The
-                    // write itself goes to PrintInfo_tbl.
                     if (s.Read())
                     {
                         // The update has no WHERE clause, so every row in PrintInfo_tbl receives
@@ -226,7 +224,7 @@ namespace SalesShop
             if (rdr.Read())
             {
                 String path = rdr["storepath"].ToString();
-                pathdir = path + "\\";
+                pathdir = path + "/";
             }
             else
             {
@@ -749,5 +747,31 @@ namespace SalesShop
             }
         }
 
+        // Wired handlers whose bodies were missing: each does what its caption and same-named
+        // siblings do.
+        private void BillNoReset_btn_Click_4(object sender, EventArgs e) => BillNoReset_btn_Click_3(sender, e);
+        private void TableCount_btn_Click_4(object sender, EventArgs e) => TableCount_btn_Click_3(sender, e);
+        private void SalesCustomer_btn_Click_4(object sender, EventArgs e) => SalesCustomer_btn_Click_3(sender, e);
+        private void SalesConfig_btn_Click_4(object sender, EventArgs e) => SalesConfig_btn_Click_3(sender, e);
+        private void iconButton49_Click_3(object sender, EventArgs e) => iconButton49_Click_2(sender, e);
+        private void Wastage_btn_Click_1(object sender, EventArgs e) => Wastage_btn_Click(sender, e);
+        private void LogOut_btn_Click_1(object sender, EventArgs e) => LogOut_btn_Click(sender, e);
+        private void Theme_Click_1(object sender, EventArgs e) => Minimize_btn_Click(sender, e);
+        private void Update_btn_Click(object sender, EventArgs e) => new Setting.UpgradeSetting("").update();
+        private void pictureBox1_Click(object sender, EventArgs e) => Upgrade_btn_Click(sender, e);
+        private void onedaymesage_pic_Click(object sender, EventArgs e) => iconButton69_Click(sender, e);
+        private void iconButton66_Click(object sender, EventArgs e) => iconButton12_Click_1(sender, e);
+        private void iconButton68_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new Report.PaymentWiseReport()); }
+        private void iconButton71_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new Report.CreditNoteReport()); }
+        private void iconButton69_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new DaySheet.DaySheetReport()); }
+        private void iconButton67_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new Setting.ShopinfoSetting()); }
+        private void iconButton70_Click(object sender, EventArgs e) => new Sales.CreditNote(login, "", "", "").Show();
+
+        private void Dashboard_check_CheckedChanged(object sender, EventArgs e)
+        {
+            SqlCommand cmd = new SqlCommand("update Default_tbl set status=@status where type='Dashboard'", DataBase.con);
+            cmd.Parameters.AddWithValue("@status", Dashboard_check.Checked.ToString());
+            cmd.ExecuteNonQuery();
+        }
     }
 }

@@ -5,27 +5,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using SalesShop.Pharmacy;
-using SalesShop.SaleInvoice;
 using SalesShop.Purchase;
-using SalesShop.Reports;
-using SalesShop.PharmacyReports;
-using SalesShop.Distribution;
-using SalesShop.Payment;
-using SalesShop.Accounts;
 using System.Net.Http;
 using System.Net.Mail;
-using SalesShop.DashBoards;
-using SalesShop.Mobile_Application;
-using SalesShop.Pharmacy.Maintain_Pharmacy;
-using SalesShop.Normal_Billing;
-using SalesShop.PharmacyPurchase;
-using SalesShop.Reports.Daysheet_Reports;
-using SalesShop.Return;
-using SalesShop.StockTransfer;
-using SalesShop.Supplier;
-using SalesShop.Tax.TaxReturn;
-using SalesShop.Textile.Maintain_Textile;
 
 namespace SalesShop
 {

@@ -195,6 +195,7 @@ namespace SalesShop
             Report = 0;
             DaySheet = 0;
             Graphs = 0;
+            SMS = 0;
         }
         private void SubOpen()
         {
@@ -209,6 +210,7 @@ namespace SalesShop
             GraphSalesConfig = 0;
             GraphOthersConfig = 0;
             StockShiftConfig = 0;
+            ReportPurchaseConfig = ReportEmployeeConfig = Daysheetconfig = ReportStockshift = 0;
             if (activeForm != null)
                 activeForm.Close();
         }
@@ -258,7 +260,6 @@ namespace SalesShop
             openChildForm(new SalesShop.Purchase.PurchaseReturnEdit());
         }
         //--------------------------------------------------------------------------------------
-        PurchaseAgentForm agentt = new PurchaseAgentForm();
         private void iconButton1_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;

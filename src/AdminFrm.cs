@@ -15,16 +15,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using FontAwesome.Sharp;
-using FTPFileTransfer;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 using RFusionExport;
-using SalesShop.Daysheet;
 using SalesShop.Purchase;
 using SalesShop.Report;
 using SalesShop.Setting;
 using SalesShop.Sms;
-using SalesShop.Vendor;
 using Task = System.Threading.Tasks.Task;
 namespace SalesShop
 {
@@ -35,7 +32,7 @@ namespace SalesShop
         private IconButton currentSubSubBtn;
         private Panel leftBorderBtn;
         string login;
-        private string role, username;
+        private string role = "Admin", username;
 
         private string Amcstatus = "";
         private string version = "";
@@ -395,7 +392,7 @@ namespace SalesShop
             panelMenu.Controls.Add(leftBorderBtn);
             panelMenu.AutoSize = true;
 
-            this.login = login;
+            this.login = username = login;
             Trail();
             ChequeDetails();
             IncomeGraph();
@@ -665,6 +662,20 @@ namespace SalesShop
             catch (Exception)
             {
 
+            }
+        }
+
+        // Loads the FTP settings LoginFrm copies from the central server into WhatsAppFtpDetails_tbl.
+        private void ftpDetails()
+        {
+            SqlDataReader dr = new SqlCommand("select * from WhatsAppFtpDetails_tbl", DataBase.con).ExecuteReader();
+            if (dr.Read())
+            {
+                ftpUserID = dr["userid"].ToString();
+                ftpPassword = dr["password"].ToString();
+                ftpServerIP = dr["host"].ToString();
+                remoteDir = dr["folder"].ToString();
+                localDestnDir = dr["url"].ToString();
             }
         }
     }

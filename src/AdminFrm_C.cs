@@ -878,7 +878,7 @@ namespace SalesShop
             string pathdir = "";
             string pathD = "D:/";
             // Only the first row of DatabasePath_tbl is read. Its storepath column, plus a
-            // trailing backslash, is used as the backup directory as it stands, without checking
+            // trailing slash, is used as the backup directory as it stands, without checking
             // that it exists.
             string qry = "select * from DatabasePath_tbl ";
             SqlCommand cmd = new SqlCommand(qry, DataBase.con);
@@ -888,7 +888,7 @@ namespace SalesShop
             if (rdr.Read())
             {
                 string path = rdr["storepath"].ToString();
-                pathdir = path + "\\";
+                pathdir = path + "/";
             }
             else
             {

@@ -8,7 +8,6 @@ using SalesShop.Sales;
 using SalesShop.Report;
 using SalesShop.Barcode;
 using SalesShop.Order;
-using SalesShop.Masters;
 using SalesShop.BackUp;
 using SalesShop.Purchase;
 using SalesShop.DaySheet;

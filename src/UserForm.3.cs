@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
-using static Guna.UI2.Native.WinApi;
 using System.Data;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
@@ -17,9 +16,7 @@ using System.Net.Http;
 using Microsoft.Web.WebView2.WinForms;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using OpenQA.Selenium.DevTools.V85.Network;
 using System.IO.Compression;
-using OpenQA.Selenium.DevTools.V85.Debugger;
 
 
 
@@ -356,6 +353,7 @@ namespace SalesShop
                     string flag2 = dr["status"].ToString();
                     string mac_id = dr["macid"].ToString();
                     string software = dr["macid"].ToString();
+                    serialno = dr["serialno"].ToString();
                     startdate = dr["dt"].ToString();
                     enddate = dr["expirydt"].ToString();
                     // Only the exact status "Trail" gets the trial captions. Any other value,

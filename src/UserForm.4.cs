@@ -120,6 +120,7 @@ namespace SalesShop
             DaySheet = 0;
             Graphs = 0;
             AddStock = 0;
+            SMS = 0;
         }
         /// <summary>
         /// Collapses the second-level menus and zeroes their counters. Unlike Reset, the top-level
@@ -138,6 +139,7 @@ namespace SalesShop
             GraphSalesConfig = 0;
             GraphOthersConfig = 0;
             StockShiftConfig = 0;
+            ReportPurchaseConfig = ReportEmployeeConfig = Daysheetconfig = ReportStockshift = 0;
             if (activeForm != null)
                 activeForm.Close();
 
@@ -170,9 +172,9 @@ namespace SalesShop
             }
         }
         /// <summary>
-        /// Saves shop details as a single record. When any row exists, an UPDATE without a WHERE
-        /// rewrites every row. When none exists, one row is inserted. Shop name, address, place and
-        /// contact are required. GST and DL numbers may be empty.
+        /// Saves shop details as a single PrintInfo_tbl record. When any row exists, an UPDATE without
+        /// a WHERE rewrites every row. When none exists, one row is inserted. Shop name, address,
+        /// place and contact are required. GST and DL numbers may be empty.
         /// </summary>
         private void ShopInfoUpdate_btn_Click(object sender, EventArgs e)
         {
@@ -181,43 +183,21 @@ namespace SalesShop
                 Cursor.Current = Cursors.WaitCursor;
                 if (ShopName_txt.Text != "" && Addres_txt.Text != "" && Place_txt.Text != "" && Contact_txt.Text != "")
                 {
-                    string qry = "select * from ShopInfo_tbl";
-
+                    // Saved where shopinfo() reads it back, as AdminFrm does.
+                    string qry = "select * from PrintInfo_tbl";
                     SqlCommand cmdd = new SqlCommand(qry, DataBase.con);
-
                     SqlDataReader drr = cmdd.ExecuteReader();
-                    // The reader stays open on the shared connection while cmd2 runs on that same
-                    // connection. This only works if the connection allows multiple active result
-                    // sets.
-                    if (drr.Read())
-                    {
-                        string qryy = "update shopinfo_tbl set shopname=@shopname,gstno=@gstno,dlno=@dlno,address=@address,place=@place,contact=@contact";
-
-                        SqlCommand cmd2 = new SqlCommand(qryy, DataBase.con);
-                        cmd2.Parameters.AddWithValue("@shopname", ShopName_txt.Text);
-                        cmd2.Parameters.AddWithValue("@gstno", GST_txt.Text);
-                        cmd2.Parameters.AddWithValue("@dlno", DlNo_txt.Text);
-                        cmd2.Parameters.AddWithValue("@address", Addres_txt.Text);
-                        cmd2.Parameters.AddWithValue("@place", Place_txt.Text);
-                        cmd2.Parameters.AddWithValue("@contact", Contact_txt.Text);
-                        cmd2.ExecuteNonQuery();
-                    }
-                    else
-                    {
-
-                        // A positional INSERT, so the parameter order must match the table's
-                        // column order and count.
-                        string qryy = "Insert into shopinfo_tbl values (@shopname,@gstno,@dlno,@address,@place,@contact)";
-
-                        SqlCommand cmd2 = new SqlCommand(qryy, DataBase.con);
-                        cmd2.Parameters.AddWithValue("@shopname", ShopName_txt.Text);
-                        cmd2.Parameters.AddWithValue("@gstno", GST_txt.Text);
-                        cmd2.Parameters.AddWithValue("@dlno", DlNo_txt.Text);
-                        cmd2.Parameters.AddWithValue("@address", Addres_txt.Text);
-                        cmd2.Parameters.AddWithValue("@place", Place_txt.Text);
-                        cmd2.Parameters.AddWithValue("@contact", Contact_txt.Text);
-                        cmd2.ExecuteNonQuery();
-                    }
+                    string qryy = drr.Read() ? "update PrintInfo_tbl set shopname=@shopname,gstno=@gstno,doorno=@dlno,area=@address,area2=@area2,city=@place,contact=@contact"
+                        : "insert into PrintInfo_tbl (shopname,gstno,doorno,area,area2,city,contact) values (@shopname,@gstno,@dlno,@address,@area2,@place,@contact)";
+                    SqlCommand cmd2 = new SqlCommand(qryy, DataBase.con);
+                    cmd2.Parameters.AddWithValue("@shopname", ShopName_txt.Text);
+                    cmd2.Parameters.AddWithValue("@gstno", GST_txt.Text);
+                    cmd2.Parameters.AddWithValue("@dlno", DlNo_txt.Text);
+                    cmd2.Parameters.AddWithValue("@address", Addres_txt.Text);
+                    cmd2.Parameters.AddWithValue("@area2", Area2_txt.Text);
+                    cmd2.Parameters.AddWithValue("@place", Place_txt.Text);
+                    cmd2.Parameters.AddWithValue("@contact", Contact_txt.Text);
+                    cmd2.ExecuteNonQuery();
                     MessageBox.Show("Successfully updated your shop details..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     shopinfo();
                 }
@@ -447,9 +427,9 @@ namespace SalesShop
             if (rdr.Read())
             {
                 string path = rdr["storepath"].ToString();
-                // The stored path gets a backslash appended, so a storepath that already ends in
+                // The stored path gets a slash appended, so a storepath that already ends in
                 // one yields a doubled separator.
-                pathdir = path + "\\";
+                pathdir = path + "/";
             }
             else
             {

@@ -17,9 +17,13 @@ namespace SalesShop.Tests
     {
         public static string Fresh()
         {
-            // The forms an earlier test left open go, so their timers touch no other database.
+            // The forms an earlier test left open go, so their timers touch no other database;
+            // their closing handlers, which may end the program, are dropped first.
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                if (f.GetType().Name == "LoginFrm") f.Hide(); else f.Dispose();
+            {
+                typeof(System.ComponentModel.Component).GetField("events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, null);
+                f.Dispose();
+            }
             string dir = Path.Combine(Path.GetTempPath(), "salesshop-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);

@@ -1,0 +1,139 @@
+extern alias shop;
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SalesShop.Tests
+{
+    // The start: LoginFrm as Program.Main runs it, and the windows each login opens.
+    public class LoginTests
+    {
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static Form Open<T>() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f is T && !f.IsDisposed);
+
+        // Starts the login window as the program does, answering the financial-year question.
+        static shop::SalesShop.LoginFrm Start(DialogResult answer = DialogResult.No)
+        {
+            shop::SalesShop.LoginFrm login = null;
+            Dialogs.Answer(() => { login = new shop::SalesShop.LoginFrm(); login.Show(); }, answer);
+            return login;
+        }
+
+        static System.Collections.Generic.List<string> Login(shop::SalesShop.LoginFrm login, string role, string user, string password)
+        {
+            Field<ComboBox>(login, "Roll_combo").Text = role;
+            Field<TextBox>(login, "UserName_txt").Text = user;
+            Field<TextBox>(login, "Password_txt").Text = password;
+            return Dialogs.Answer(() => Field<Button>(login, "Login_btn").PerformClick());
+        }
+
+        [Fact]
+        public void StartListsRolesAndFillsTheDefaultAdmin()
+        {
+            Env.Fresh();
+            var login = Start();
+            var roles = Field<ComboBox>(login, "Roll_combo");
+            Assert.Equal(new[] { "Admin", "SuperAdmin" }, roles.Items.Cast<object>().Select(o => o.ToString()));
+            Assert.Equal("Admin", roles.Text);
+            Assert.Equal("ADMIN", Field<TextBox>(login, "UserName_txt").Text);
+            Assert.Equal("1234", Field<TextBox>(login, "Password_txt").Text);
+            // Show password is ticked by the default login; unticking hides it again.
+            Field<CheckBox>(login, "checkBox2").Checked = false;
+            Assert.Equal('*', Field<TextBox>(login, "Password_txt").PasswordChar);
+        }
+
+        [Fact]
+        public void AdminLoginOpensTheDashboardAndLogsIt()
+        {
+            Env.Fresh();
+            var login = Start();
+            Login(login, "Admin", "ADMIN", "1234");
+            Assert.NotNull(Open<shop::SalesShop.AdminFrm>());
+            Assert.False(login.Visible);
+            Assert.NotEqual("", Env.Scalar("select lstlogin from Pwd_tbl where username='ADMIN'")?.ToString() ?? "");
+            Assert.Equal(1, Env.Rows("select * from LogReport_tbl where username='ADMIN' and description='Login'").Rows.Count);
+        }
+
+        [Fact]
+        public void OtherRoleOpensTheUserWindow()
+        {
+            Env.Fresh();
+            Env.Exec("insert into Role_tbl (role) values ('Cashier')");
+            Env.Exec("insert into Pwd_tbl (role, username, pwd, status) values ('Cashier', 'ravi', '99', '')");
+            var login = Start();
+            Login(login, "Cashier", "ravi", "99");
+            Assert.NotNull(Open<shop::SalesShop.UserForm>());
+            Assert.False(login.Visible);
+        }
+
+        [Fact]
+        public void WrongPasswordWarnsAndClearsAndEmptyFieldsAreRefused()
+        {
+            Env.Fresh();
+            var login = Start();
+            Assert.Contains(Login(login, "Admin", "ADMIN", "999"), t => t.Contains("Username Or Password Wrong"));
+            Assert.Equal("", Field<TextBox>(login, "Password_txt").Text);
+            Assert.Contains(Login(login, "Admin", "ADMIN", ""), t => t.Contains("Please Follow Proper Method"));
+            Assert.Null(Open<shop::SalesShop.AdminFrm>());
+        }
+
+        [Fact]
+        public void SuperAdminLoginOpensItsMenuFromBothLoginWindows()
+        {
+            Env.Fresh();
+            var login = Start();
+            Login(login, "SuperAdmin", "SuperAdmin", "<SUPERADMIN_PASSWORD>");
+            Assert.NotNull(Open<shop::SalesShop.SuperAdmin>());
+            var second = new shop::SalesShop.SuperAdminLogin();
+            second.Show();
+            Field<TextBox>(second, "UserName_txt").Text = "SuperAdmin";
+            Field<TextBox>(second, "Password_txt").Text = "<SUPERADMIN_PASSWORD>";
+            Dialogs.Answer(() => Field<Button>(second, "Login_btn").PerformClick());
+            Assert.Equal(2, Env.Rows("select * from LogReport_tbl where username='SuperAdmin' and description='Login'").Rows.Count);
+            Assert.NotNull(Open<shop::SalesShop.SuperAdmin>());
+            Assert.False(second.Visible);
+        }
+
+        [Fact]
+        public void StoppedOrExpiredLicenceOpensTheExpiryScreenAndNearExpiryWarns()
+        {
+            Env.Fresh();
+            Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('1', 'm', @p0, @p1, 'Trail', 'Stop')", DateTime.Today.AddDays(-30), DateTime.Today.AddDays(30));
+            var login = Start();
+            // Hidden and out of the taskbar (Application.Run shows the main form again).
+            Assert.False(login.ShowInTaskbar);
+            Assert.NotNull(Open<shop::SalesShop.Setting.UpgradeSetting>());
+
+            Env.Fresh();
+            Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('1', 'm', @p0, @p1, 'Trail', 'Trail')", DateTime.Today.AddDays(-30), DateTime.Today.AddDays(3));
+            login = Start();
+            Assert.True(login.Visible);
+            Assert.Contains("expire in", Field<NotifyIcon>(login, "notifyIcon1").BalloonTipText);
+        }
+
+        [Fact]
+        public void CentralServerRefusesTheTrialRegistration()
+        {
+            Env.Fresh();
+            var trial = new shop::SalesShop.Setting.TrailForm();
+            trial.Show();
+            var said = Dialogs.Answer(() => Field<Button>(trial, "Register_btn").PerformClick());
+            Assert.Contains(said, t => t.Contains("readonly"));
+            Assert.Equal(0, Env.Rows("select * from TrailUserRegistration_tbl").Rows.Count);
+        }
+
+        [Fact]
+        public void FinancialYearResetOnYes()
+        {
+            Env.Fresh();
+            Env.Exec("update SalesSerial_tbl set serialno = 41");
+            Start(DialogResult.Yes);
+            bool asked = DateTime.Today.Month >= 4;
+            Assert.Equal(asked ? 0 : 41, Convert.ToInt32(Env.Scalar("select serialno from SalesSerial_tbl")));
+            Assert.Equal(asked ? 1 : 0, Env.Rows("select * from ResetBillNo_tbl where Status='Reseted' and year(dt)=@p0", DateTime.Today.Year).Rows.Count);
+        }
+    }
+}
