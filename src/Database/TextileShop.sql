@@ -217,3 +217,17 @@ CREATE TABLE ProdNo_tbl (prodno int)
 GO
 INSERT INTO ProdNo_tbl (prodno) VALUES (0)
 GO
+-- Tables only the screens added beside the first commit's keep: income and expense categories,
+-- commissions, salaries and advances, SMS templates and sent messages.
+CREATE TABLE InCategory_tbl (id int IDENTITY(1,1) PRIMARY KEY, category nvarchar(max))
+GO
+CREATE TABLE OutGoCategory_tbl (id int IDENTITY(1,1) PRIMARY KEY, category nvarchar(max))
+GO
+CREATE TABLE Commission_tbl (id int IDENTITY(1,1) PRIMARY KEY, employeeid nvarchar(max), commission float)
+GO
+CREATE TABLE EmpSalary_tbl (id int IDENTITY(1,1) PRIMARY KEY, employeeid nvarchar(max), dt date, type nvarchar(max), amount float, des nvarchar(max))
+GO
+CREATE TABLE SmsTemplate_tbl (id int IDENTITY(1,1) PRIMARY KEY, name nvarchar(max), message nvarchar(max))
+GO
+CREATE TABLE Sms_tbl (id int IDENTITY(1,1) PRIMARY KEY, dt datetime, mobile nvarchar(max), name nvarchar(max), message nvarchar(max), status nvarchar(max), username nvarchar(max))
+GO

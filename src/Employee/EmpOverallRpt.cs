@@ -14,7 +14,6 @@ namespace SalesShop.Employee
                 "from Employee_tbl e) x order by EmpId",
                 null, "Salary", "Advance", "Repaid", "Due")
         {
-            EmployeeSalary.Table();
         }
     }
 }

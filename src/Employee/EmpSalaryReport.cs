@@ -11,7 +11,6 @@ namespace SalesShop.Employee
                 "where s.type='Salary' and s.dt between @from and @to and s.employeeid like '%'+@filter+'%' order by s.dt",
                 "Employee Id", "Amount")
         {
-            EmployeeSalary.Table();
         }
     }
 }

@@ -21,7 +21,6 @@ namespace SalesShop.Employee
 
         protected EmployeeSalary(string login, string title, params string[] types)
         {
-            Table();
             this.login = login;
             this.types = types;
             Setup(title, "EmpSalary_tbl", "employeeid", "dt", "type", "amount", "des");
@@ -44,12 +43,6 @@ namespace SalesShop.Employee
             cmd.Parameters.AddWithValue("@des", "EmpId:" + fields["employeeid"].Text + " " + fields["des"].Text);
             cmd.Parameters.AddWithValue("@amount", Convert.ToDecimal(fields["amount"].Text));
             cmd.ExecuteNonQuery();
-        }
-
-        /// <summary>Makes EmpSalary_tbl, the employees' salary and advance rows, on the first opening.</summary>
-        internal static void Table()
-        {
-            Create("EmpSalary_tbl", "[employeeid] [nvarchar](max) NULL,[dt] [date] NULL,[type] [nvarchar](max) NULL,[amount] [float] NULL,[des] [nvarchar](max) NULL");
         }
     }
 }

@@ -760,7 +760,7 @@ namespace SalesShop.Sales
                 TrailID = rdrtrial["trailid"].ToString();
             }
             string folderpath = "Sales";
-            string folderpath1 = @"C:\Velnomex\Software\PdfFiles\" + folderpath + @"\";
+            string folderpath1 = WhatsAppPdfService.PdfFolder + @"\" + folderpath + @"\";
             // The folder is created the first time it is needed.
             if (!System.IO.Directory.Exists(folderpath1))
                 System.IO.Directory.CreateDirectory(folderpath1);

@@ -69,7 +69,7 @@ namespace SalesShop.Sales
                 }
                 // The output folder is created on first use, so Save below has a directory to
                 // write into.
-                string fpath = @"C:/Velnomex/Software/PdfFiles/"; if (Directory.Exists(fpath))
+                string fpath = WhatsAppPdfService.PdfFolder + "/"; if (Directory.Exists(fpath))
                 {
                 }
                 else
@@ -78,7 +78,7 @@ namespace SalesShop.Sales
                 }
                 // The file name comes from serialno, so saving the same bill number again writes
                 // to the same PDF path.
-                string textfile = "C:\\Velnomex\\Software\\PdfFiles\\Bill No - " + serialno + ".pdf";
+                string textfile = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
                 using (PdfDocument document = new PdfDocument())
                 {
                     PdfPage page = document.AddPage();
@@ -150,14 +150,14 @@ namespace SalesShop.Sales
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 12;
                 }
-                string fpath = @"C:/Velnomex/Software/PdfFiles/"; if (Directory.Exists(fpath))
+                string fpath = WhatsAppPdfService.PdfFolder + "/"; if (Directory.Exists(fpath))
                 {
                 }
                 else
                 {
                     DirectoryInfo di = Directory.CreateDirectory(fpath);
                 }
-                string textfile = "C:\\Velnomex\\Software\\PdfFiles\\Bill No - " + serialno + ".pdf";
+                string textfile = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
                 using (PdfDocument document = new PdfDocument())
                 {
                     PdfPage page = document.AddPage();

@@ -703,7 +703,7 @@ namespace SalesShop.Sales
             }
 
             // 2️⃣ Base folder & subfolder
-            string baseFolder = @"C:\Velnomex\Software\PdfFiles";
+            string baseFolder = WhatsAppPdfService.PdfFolder;
             string subFolder = "Sales";
             // The trailing separator is harmless here, because Path.Combine joins onto it without
             // adding a second one.

@@ -820,7 +820,7 @@ namespace SalesShop.Sales
 
             string sales = "Sales";
 
-            string basePath = @"C:\Velnomex\Software\PdfFiles\" + sales + @"\";
+            string basePath = WhatsAppPdfService.PdfFolder + @"\" + sales + @"\";
             if (!Directory.Exists(basePath))
                 Directory.CreateDirectory(basePath);
 

@@ -106,7 +106,7 @@ namespace SalesShop.Sales
                 // Created on first save so that document.Save below has a folder to write into.
                 // CreateDirectory does nothing if the folder already exists, so the Exists check
                 // only skips that call.
-                string filePath = @"C:/Velnomex/Software/PdfFiles/";
+                string filePath = WhatsAppPdfService.PdfFolder + "/";
 
 
                 if (Directory.Exists(filePath))
@@ -119,7 +119,7 @@ namespace SalesShop.Sales
 
                 // The file is named by the bill serial number, so saving the same serialno again
                 // overwrites the earlier PDF.
-                String path = @"C:\Velnomex\Software\PdfFiles\Bill No - " + serialno + ".pdf";
+                String path = WhatsAppPdfService.PdfFolder + @"\Bill No - " + serialno + ".pdf";
                 //Create a new PDF document.
                 using (PdfSharp.Pdf.PdfDocument document = new PdfSharp.Pdf.PdfDocument())
                 {
@@ -208,7 +208,7 @@ namespace SalesShop.Sales
                     pageheight = Convert.ToInt16(subStringA) + 12;
                 }
 
-                string filePath = @"C:/Velnomex/Software/PdfFiles/";
+                string filePath = WhatsAppPdfService.PdfFolder + "/";
 
 
                 if (Directory.Exists(filePath))
@@ -219,7 +219,7 @@ namespace SalesShop.Sales
                     DirectoryInfo di = Directory.CreateDirectory(filePath);
                 }
 
-                String path = @"C:\Velnomex\Software\PdfFiles\Bill No - " + serialno + ".pdf";
+                String path = WhatsAppPdfService.PdfFolder + @"\Bill No - " + serialno + ".pdf";
                 //Create a new PDF document.
                 using (PdfSharp.Pdf.PdfDocument document = new PdfSharp.Pdf.PdfDocument())
                 {

@@ -717,7 +717,7 @@ namespace SalesShop.Sales
                 TrailID = trailrdr["trailid"].ToString();
             }
             string where = "Sales";
-            string directoryPath = @"C:\Velnomex\Software\PdfFiles\" + where + @"\"; ;
+            string directoryPath = WhatsAppPdfService.PdfFolder + @"\" + where + @"\"; ;
             if (!System.IO.Directory.Exists(directoryPath)) System.IO.Directory.CreateDirectory(directoryPath);
             string filename = TrailID + "_" + where + "_BillNo_" + serialno + ".pdf";
             string fileName = Path.Combine(directoryPath, filename);

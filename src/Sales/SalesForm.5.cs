@@ -26,7 +26,7 @@ namespace SalesShop.Sales
 
             // Define the folder where PDFs should be saved
             string billtype = "Sales";
-            string folderPath = "C:\\Velnomex\\Software\\PdfFiles\\" + billtype + "\\";
+            string folderPath = WhatsAppPdfService.PdfFolder + "\\" + billtype + "\\";
 
             if (!System.IO.Directory.Exists(folderPath))
                 System.IO.Directory.CreateDirectory(folderPath);

@@ -62,13 +62,13 @@ namespace SalesShop.Sales
 					string value = text.Substring(0, text.IndexOf('.'));
 					num = checked((float)(Convert.ToInt16(value) + 12));
 				}
-				string text2 = "C:/Velnomex/Software/PdfFiles/";
+				string text2 = WhatsAppPdfService.PdfFolder + "/";
 				if (!Directory.Exists(text2))
 				{
 					Directory.CreateDirectory(text2);
 				}
 				// The folder is created first because Save writes into it directly.
-				string text3 = "C:\\Velnomex\\Software\\PdfFiles\\Bill No - " + serialno + ".pdf";
+				string text3 = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
 				using (PdfSharp.Pdf.PdfDocument pdfDocument = new PdfSharp.Pdf.PdfDocument())
 				{
 					PdfSharp.Pdf.PdfPage pdfPage = pdfDocument.AddPage();
@@ -127,12 +127,12 @@ namespace SalesShop.Sales
 					string value = text.Substring(0, text.IndexOf('.'));
 					num2 = checked((float)(Convert.ToInt16(value) + 12));
 				}
-				string text4 = "C:/Velnomex/Software/PdfFiles/";
+				string text4 = WhatsAppPdfService.PdfFolder + "/";
 				if (!Directory.Exists(text4))
 				{
 					Directory.CreateDirectory(text4);
 				}
-				string text5 = "C:\\Velnomex\\Software\\PdfFiles\\Bill No - " + serialno + ".pdf";
+				string text5 = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
 				using (PdfSharp.Pdf.PdfDocument pdfDocument2 = new PdfSharp.Pdf.PdfDocument())
 				{
 					PdfSharp.Pdf.PdfPage pdfPage2 = pdfDocument2.AddPage();

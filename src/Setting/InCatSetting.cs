@@ -6,7 +6,6 @@ namespace SalesShop.Setting
 
         public InCatSetting()
         {
-            Create("InCategory_tbl", "[category] [nvarchar](max) NULL");
             Setup("Income Category", "InCategory_tbl", "category");
         }
 

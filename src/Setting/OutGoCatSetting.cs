@@ -6,7 +6,6 @@ namespace SalesShop.Setting
 
         public OutGoCatSetting()
         {
-            Create("OutGoCategory_tbl", "[category] [nvarchar](max) NULL");
             Setup("Expense Category", "OutGoCategory_tbl", "category");
         }
 

@@ -115,13 +115,6 @@ namespace SalesShop.Setting
             return exists;
         }
 
-        /// <summary>Makes the screen's own table, which no other screen makes, on its first opening.</summary>
-        protected static void Create(string table, string columns)
-        {
-            if (!Exists(table))
-                new SqlCommand("CREATE TABLE [dbo].[" + table + "]([id] [bigint] IDENTITY(1,1) NOT NULL," + columns + ")", DataBase.con).ExecuteNonQuery();
-        }
-
         protected static List<string> Printers()
         {
             List<string> items = new List<string>();

@@ -10,7 +10,6 @@ namespace SalesShop.Sms
                 "select dt as Date,mobile as Mobile,name as Name,message as Message,status as Status,username as SentBy from Sms_tbl where dt >= @from and dt < dateadd(day,1,@to) and mobile like '%'+@filter+'%' order by dt",
                 "Mobile")
         {
-            SmsTemplate.Table();
         }
     }
 }

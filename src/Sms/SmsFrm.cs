@@ -24,7 +24,6 @@ namespace SalesShop.Sms
 
         public SmsFrm(string login)
         {
-            SmsTemplate.Table();
             this.login = login;
             Name = "SmsFrm";
             Text = "Send SMS";
