@@ -43,6 +43,9 @@ namespace SalesShop.Tests
             // Show password is ticked by the default login; unticking hides it again.
             Field<CheckBox>(login, "checkBox2").Checked = false;
             Assert.Equal('*', Field<TextBox>(login, "Password_txt").PasswordChar);
+            // Enter in the user name moves on to the password.
+            login.GetType().GetMethod("UserName_txt_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(login, new object[] { null, new KeyEventArgs(Keys.Return) });
+            Assert.Same(Field<TextBox>(login, "Password_txt"), login.ActiveControl);
         }
 
         [Fact]
