@@ -764,7 +764,7 @@ namespace SalesShop.Sales
             // The folder is created the first time it is needed.
             if (!System.IO.Directory.Exists(folderpath1))
                 System.IO.Directory.CreateDirectory(folderpath1);
-            string filePath = System.IO.Path.Combine(folderpath1, $"{TrailID} - {folderpath} - Bill No - {serialno}.pdf");
+            string filePath = System.IO.Path.Combine(folderpath1, $"{TrailID}_{folderpath}_BillNo_{serialno}.pdf");
 
             // Uses the Windows PDF printer when it is installed and falls back to RFusionExport
             // otherwise.
