@@ -220,7 +220,7 @@ namespace SalesShop
             SqlDataReader rdr = cmd.ExecuteReader();
 
             // A folder stored in DatabasePath_tbl wins over the drive defaults. Only the first row
-            // read is used, and a backslash is appended so the file name can be joined onto it.
+            // read is used, and a slash is appended so the file name can be joined onto it.
             if (rdr.Read())
             {
                 String path = rdr["storepath"].ToString();
@@ -759,7 +759,7 @@ namespace SalesShop
         private void Theme_Click_1(object sender, EventArgs e) => Minimize_btn_Click(sender, e);
         private void Update_btn_Click(object sender, EventArgs e) => new Setting.UpgradeSetting("").update();
         private void pictureBox1_Click(object sender, EventArgs e) => Upgrade_btn_Click(sender, e);
-        private void onedaymesage_pic_Click(object sender, EventArgs e) => iconButton69_Click(sender, e);
+        private void onedaymesage_pic_Click(object sender, EventArgs e) => openChildForm(new DaySheet.DaySheetReport());
         private void iconButton66_Click(object sender, EventArgs e) => iconButton12_Click_1(sender, e);
         private void iconButton68_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new Report.PaymentWiseReport()); }
         private void iconButton71_Click(object sender, EventArgs e) { ActivateSubButton(sender, RGBColors.color1); openChildForm(new Report.CreditNoteReport()); }

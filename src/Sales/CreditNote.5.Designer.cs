@@ -2,6 +2,15 @@ namespace SalesShop.Sales
 {
 	public partial class CreditNote
 	{
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 		private void InitializeComponentPart2()
 		{
 			label37.Size = new System.Drawing.Size(60, 26);
