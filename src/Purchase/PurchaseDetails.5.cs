@@ -445,7 +445,7 @@ namespace SalesShop.Purchase
                                         {
 
                                             // This stores what is left to print back into the
-                                            // grid, by column position 6, and recomputes the total
+                                            // grid, by its "purqty" column, and recomputes the total
                                             // shown in Totqty_txt. Leaving this method changes
                                             // SelectedRows, so the return is needed to end this
                                             // page.
@@ -495,7 +495,7 @@ namespace SalesShop.Purchase
                                         if (dataGridView3.Rows != null)
                                         {
 
-                                            // Same as the branch above, but here the remaining
+                                            // Same as the branch above: the remaining
                                             // count is written to "purqty" by column name, so the
                                             // next page prints only the leftover labels.
                                             dataGridView3.Rows[selectedrowindex].Cells["purqty"].Value = totqty;

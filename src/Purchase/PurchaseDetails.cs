@@ -267,8 +267,8 @@ namespace SalesShop.Purchase
                 if (sqlDataReader.Read())
                 {
                     SerialNo_txt.Text = sqlDataReader[0].ToString();
-                    // The date comes back as text and is handed to the picker's Text, so it must
-                    // parse under the current culture.
+                    // The date is converted for the picker's Value; text must parse under the
+                    // current culture.
                     dateTimePicker1.Value = Convert.ToDateTime(sqlDataReader[1]);
                     AgentName_txt.Text = sqlDataReader[2].ToString();
                     InvoiceNo_txt.Text = sqlDataReader[3].ToString();

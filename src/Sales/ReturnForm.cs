@@ -118,7 +118,9 @@ namespace SalesShop.Sales
             round.Parameters.AddWithValue("@role", login ?? "");
             round.Parameters.AddWithValue("@billno", BillNo_txt.Text);
             round.ExecuteNonQuery();
-            new SqlCommand("insert into CreditNoteSno_tbl values(" + serialno + ")", DataBase.con).ExecuteNonQuery();
+            SqlCommand sno = new SqlCommand("insert into CreditNoteSno_tbl values(@serialno)", DataBase.con);
+            sno.Parameters.AddWithValue("@serialno", serialno);
+            sno.ExecuteNonQuery();
             BillTools.Log(login, "SalesReturn:" + serialno + "_Insert");
             MessageBox.Show("Return " + serialno + " saved: " + total.ToString("0.00"), "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             dataGridView1.DataSource = null;
