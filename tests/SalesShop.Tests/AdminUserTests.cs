@@ -60,6 +60,13 @@ namespace SalesShop.Tests
                 Click(form, "MainSalesReport_btn");
                 Click(form, "SalesReport_btn");
                 Assert.Contains(Field<Control>(form, "Desktop").Controls.OfType<Form>(), f => f.GetType().Name == "SalesReport");
+                // The function keys open their screens too: F4 income and F5 the payment-wise report in the panel, F1 purchase entry.
+                foreach (var (key, screen) in new[] { (Keys.F4, "IncomeEntry"), (Keys.F5, "PaymentWiseReport"), (Keys.F1, "") })
+                {
+                    form.GetType().GetMethod("AdminFrm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new KeyEventArgs(key) });
+                    if (screen != "") Assert.Contains(Field<Control>(form, "Desktop").Controls.OfType<Form>(), f => f.GetType().Name == screen);
+                }
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "PurchaseEntryNew");
             }
         }
 
