@@ -306,17 +306,18 @@ namespace SalesShop.DebitNote
                 else
                 {
                     string gridproduct, gridsize, rategrid, qtygrid, Amountgrid, hsngrid, discountgrid, totalgrid;
-                    // Each grid row becomes one detail row linked by Bill_txt. Cell order must
-                    // match: product, size, HSN, rate, qty, amount, discount, line total.
+                    // Each grid row becomes one detail row linked by Bill_txt. The grid's cells
+                    // are: line number, product, HSN, qty, rate, amount, discount, line total; it
+                    // holds no size, so size takes the product cell as before.
                     foreach (DataGridViewRow rows in dataGridView2.Rows)
                     {
                         // An empty cell throws here; lines already inserted before it stay
                         // written, because no transaction wraps these inserts.
-                        gridproduct = rows.Cells[0].Value.ToString();
+                        gridproduct = rows.Cells[1].Value.ToString();
                         gridsize = rows.Cells[1].Value.ToString();
                         hsngrid = rows.Cells[2].Value.ToString();
-                        rategrid = rows.Cells[3].Value.ToString();
-                        qtygrid = rows.Cells[4].Value.ToString();
+                        rategrid = rows.Cells[4].Value.ToString();
+                        qtygrid = rows.Cells[3].Value.ToString();
                         Amountgrid = rows.Cells[5].Value.ToString();
                         discountgrid = rows.Cells[6].Value.ToString();
                         totalgrid = rows.Cells[7].Value.ToString();

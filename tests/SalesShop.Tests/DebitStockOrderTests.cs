@@ -85,7 +85,11 @@ namespace SalesShop.Tests
             List<string> said = Click(form, "Save_btm");
             Assert.Contains("Information", said.Single());
             Assert.Equal(1, pages());
-            Assert.Equal(1, Env.Rows("select * from PrePurchaseDetails_tbl where billno='1'").Rows.Count);
+            var saved = Env.Rows("select * from PrePurchaseDetails_tbl where billno='1'");
+            Assert.Equal(1, saved.Rows.Count);
+            Assert.Equal("Shirt", saved.Rows[0]["product"].ToString());
+            Assert.Equal(2.0, Convert.ToDouble(saved.Rows[0]["qty"]));
+            Assert.Equal(100.0, Convert.ToDouble(saved.Rows[0]["rate"]));
             var round = Env.Rows("select * from PrePurchaseRound_tbl where billno='1'").Rows[0];
             Assert.Equal("Ravi", round["name"].ToString());
             Assert.Equal(6.0, Convert.ToDouble(round["sgst"]));
