@@ -1,6 +1,7 @@
 extern alias shop;
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing.Printing;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -40,6 +41,12 @@ namespace SalesShop.Tests
             return ((DataTable)Find<DataGridView>(form, "dataGridView1").DataSource, Find<Label>(form, "Total_lbl").Text);
         }
 
+        static readonly System.Collections.Generic.Dictionary<string, string> Details = new System.Collections.Generic.Dictionary<string, string>
+        {
+            { "SalesReport", "OldBillDetails" }, { "DummySalesReport", "DummyBillDetails" }, { "QuotationReport", "QuotationDetails" },
+            { "CreditNoteReport", "CreditNoteDetails" }, { "PurchaseReport", "PurchaseDetails" }, { "PurchaseReturnReport", "PurchaseReturnDetails" },
+        };
+
         // Checks the January rows and totals, then that February shows no row and zero totals.
         static void Check(string screen, string filter, int count, string totals)
         {
@@ -49,6 +56,13 @@ namespace SalesShop.Tests
                 var jan = Search(form, Jan1, Jan31, filter);
                 Assert.Equal(count, jan.rows.Rows.Count);
                 Assert.Equal("Count: " + count + totals, jan.totals);
+                // A report that lists bills opens the bill's details screen on a double-click.
+                if (Details.TryGetValue(screen, out string details))
+                {
+                    typeof(shop::SalesShop.Report.DateReport).GetMethod("dataGridView1_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(form, new object[] { null, new DataGridViewCellEventArgs(0, 0) });
+                    Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == details);
+                }
                 var feb = Search(form, Feb1, Feb28, filter);
                 Assert.Equal(0, feb.rows.Rows.Count);
                 Assert.Equal("Count: 0" + Regex.Replace(totals, @": -?[\d.]+", ": 0.00"), feb.totals);
