@@ -413,7 +413,7 @@ namespace SalesShop
             try
             {
                 Microsoft.Win32.RegistryKey key;
-                key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Control Panel\International", true);
+                key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Control Panel\International");
                 key.SetValue("sShortDate", "M/d/yyyy");
                 key.SetValue("sLongDate", "d MMMM, yyyy"); key.SetValue("sShortTime", "h:mm tt");
                 key.SetValue("sLongTime", "h:mm:ss tt");

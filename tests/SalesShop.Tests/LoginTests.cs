@@ -118,14 +118,18 @@ namespace SalesShop.Tests
         }
 
         [Fact]
-        public void CentralServerRefusesTheTrialRegistration()
+        public void FreshStartOpensTheTrialRegistrationWhichTheCentralServerRefuses()
         {
             Env.Fresh();
-            var trial = new shop::SalesShop.Setting.TrailForm();
-            trial.Show();
+            var login = Start();
+            // No registration here nor on the central server for this machine's MAC address.
+            var trial = Open<shop::SalesShop.Setting.TrailForm>();
+            Assert.NotNull(trial);
             var said = Dialogs.Answer(() => Field<Button>(trial, "Register_btn").PerformClick());
             Assert.Contains(said, t => t.Contains("readonly"));
             Assert.Equal(0, Env.Rows("select * from TrailUserRegistration_tbl").Rows.Count);
+            Login(login, "Admin", "ADMIN", "1234");
+            Assert.NotNull(Open<shop::SalesShop.AdminFrm>());
         }
 
         [Fact]
