@@ -714,8 +714,8 @@ namespace SalesShop
 
                         epu.Show();
                         this.WindowState = FormWindowState.Minimized;
-                        this.Hide();
                         this.ShowInTaskbar = false;
+                        this.Hide();
 
                     }
 
@@ -738,8 +738,8 @@ namespace SalesShop
 
                         epu.Show();
                         this.WindowState = FormWindowState.Minimized;
-                        this.Hide();
                         this.ShowInTaskbar = false;
+                        this.Hide();
 
 
                     }

@@ -622,8 +622,9 @@ namespace SalesShop
                         Setting.UpgradeSetting upgrade = new Setting.UpgradeSetting("Expiry");
                         upgrade.Show();
                         WindowState = FormWindowState.Minimized;
-                        this.Hide();
                         ShowInTaskbar = false;
+                        this.Hide();
+                        Shown += (s, e) => Hide();
                     }
                     else
                     {
@@ -667,8 +668,9 @@ namespace SalesShop
                             Setting.UpgradeSetting upgrade = new Setting.UpgradeSetting("Expiry");
                             upgrade.Show();
                             WindowState = FormWindowState.Minimized;
-                            this.Hide();
                             ShowInTaskbar = false;
+                            this.Hide();
+                            Shown += (s, e) => Hide();
                         }
                     }
 

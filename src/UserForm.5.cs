@@ -45,8 +45,8 @@ namespace SalesShop
                     Cursor.Current = Cursors.WaitCursor;
                     new Setting.UpgradeSetting("Expiry").Show();
                     WindowState = FormWindowState.Minimized;
-                    Hide();
                     ShowInTaskbar = false;
+                    Hide();
                 }
             }
             catch (Exception) { }

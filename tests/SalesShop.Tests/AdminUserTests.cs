@@ -70,16 +70,22 @@ namespace SalesShop.Tests
             }
         }
 
-        [Fact]
-        public void StoppedLicenceHidesTheDashboard()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StoppedLicenceHidesTheDashboard(bool user)
         {
             Env.Fresh();
             Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('T1', 'M1', @p0, @p1, 'Trail', 'Stop')", DateTime.Today, DateTime.Today.AddDays(30));
-            using (var form = Admin())
+            Env.Exec("insert into UserManagement_tbl (role, username, menu, submenu, status) values ('Admin', 'ADMIN', 'Purchase', 'PurchaseEntry', 'True')");
+            using (Form form = user ? new shop::SalesShop.UserForm("ADMIN", "Admin", "ADMIN") : Admin())
             {
+                form.Show();
                 Click(form, "Purchase_btn");
-                Assert.False(form.Visible);
+                Application.DoEvents();
+                Assert.False(Env.OnScreen(form));
                 Assert.False(form.ShowInTaskbar);
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "UpgradeSetting" && Env.OnScreen(f));
             }
         }
 

@@ -44,6 +44,13 @@ namespace SalesShop.Tests
 
         public static object Scalar(string sql, params object[] args) => Command(sql, args).ExecuteScalar();
 
+        // Whether the form's X window is mapped: under Mono, Visible can say false while it is on screen.
+        public static bool OnScreen(Form form)
+        {
+            var hwnd = Type.GetType("System.Windows.Forms.Hwnd, System.Windows.Forms").GetMethod("ObjectFromHandle").Invoke(null, new object[] { form.Handle });
+            return (bool)hwnd.GetType().GetField("mapped", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(hwnd);
+        }
+
         public static DataTable Rows(string sql, params object[] args)
         {
             var table = new DataTable();

@@ -103,12 +103,17 @@ namespace SalesShop.Tests
         [Fact]
         public void StoppedOrExpiredLicenceOpensTheExpiryScreenAndNearExpiryWarns()
         {
-            Env.Fresh();
-            Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('1', 'm', @p0, @p1, 'Trail', 'Stop')", DateTime.Today.AddDays(-30), DateTime.Today.AddDays(30));
-            var login = Start();
-            // Hidden and out of the taskbar (Application.Run shows the main form again).
-            Assert.False(login.ShowInTaskbar);
-            Assert.NotNull(Open<shop::SalesShop.Setting.UpgradeSetting>());
+            shop::SalesShop.LoginFrm login;
+            foreach (var (expiry, type) in new[] { (30, "Stop"), (-1, "Trail") })
+            {
+                Env.Fresh();
+                Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('1', 'm', @p0, @p1, 'Trail', @p2)", DateTime.Today.AddDays(-30), DateTime.Today.AddDays(expiry), type);
+                login = Start();
+                // Shown as Application.Run shows the main form: the login stays off the screen, the expiry screen on it.
+                Application.DoEvents();
+                Assert.False(Env.OnScreen(login));
+                Assert.True(Env.OnScreen(Open<shop::SalesShop.Setting.UpgradeSetting>()));
+            }
 
             Env.Fresh();
             Env.Exec("insert into Amc_tbl (serialno, macid, dt, expirydt, status, type) values ('1', 'm', @p0, @p1, 'Trail', 'Trail')", DateTime.Today.AddDays(-30), DateTime.Today.AddDays(3));
