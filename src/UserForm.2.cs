@@ -22,12 +22,13 @@ namespace SalesShop
 
         /// <summary>
         /// Hides the buttons for top-level menus and loads each sub-feature's status into a form
-        /// field. Each menu is checked by looking for any row with that menu name for the current
-        /// role and username. Its submenu rows are only read when the menu row exists. If a menu
-        /// row is missing, its button is hidden and none of its sub-feature fields are written, so
-        /// they keep whatever value they already had. If a submenu row is missing, only that one
-        /// field keeps its earlier value. Every query runs on the shared DataBase.con, which must
-        /// already be open before this method is called.
+        /// field, showing that sub-menu's button only when the status is 'True'. Each menu is
+        /// checked by looking for any row with that menu name for the current role and username.
+        /// Its submenu rows are only read when the menu row exists. If a menu row is missing, its
+        /// button is hidden and none of its sub-feature fields are written, so they keep whatever
+        /// value they already had. If a submenu row is missing, only that one field keeps its
+        /// earlier value, and its button shows by that value. Every query runs on the shared
+        /// DataBase.con, which must already be open before this method is called.
         /// </summary>
         void usermanagement()
         {
@@ -62,6 +63,7 @@ namespace SalesShop
                     printdetails = rowp["status"].ToString();
 
                 }
+                VatDiscount_btn.Visible = printdetails == "True";
 
                 string sq = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Gst Details' ";
                 SqlCommand cmdsq = new SqlCommand(sq, DataBase.con);
@@ -71,6 +73,7 @@ namespace SalesShop
                 {
                     gstdetails = rowsq["status"].ToString();
                 }
+                AddSalesPoint_btn.Visible = gstdetails == "True";
 
                 string sql = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Bank Details' ";
                 SqlCommand cmdsql = new SqlCommand(sql, DataBase.con);
@@ -80,6 +83,7 @@ namespace SalesShop
                 {
                     bank = rowsql["status"].ToString();
                 }
+                iconButton48.Visible = bank == "True";
 
                 string sqll = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Payment Method' ";
                 SqlCommand cmdsqll = new SqlCommand(sqll, DataBase.con);
@@ -89,6 +93,7 @@ namespace SalesShop
                 {
                     payment = rowsqll["status"].ToString();
                 }
+                iconButton16.Visible = payment == "True";
 
                 string loginQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Login Details' ";
                 SqlCommand loginCmd = new SqlCommand(loginQuery, DataBase.con);
@@ -98,6 +103,7 @@ namespace SalesShop
                 {
                     logindetails = loginReader["status"].ToString();
                 }
+                LoginDetails_btn.Visible = logindetails == "True";
 
                 string logoQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Logo Setup' ";
                 SqlCommand logoCmd = new SqlCommand(logoQuery, DataBase.con);
@@ -108,6 +114,7 @@ namespace SalesShop
                     // The Logo Setup status is stored in systemsetup.
                     systemsetup = logoReader["status"].ToString();
                 }
+                iconButton7.Visible = systemsetup == "True";
 
                 string whatsappQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='WhatsApp Connection' ";
                 SqlCommand whatsappCmd = new SqlCommand(whatsappQuery, DataBase.con);
@@ -117,6 +124,7 @@ namespace SalesShop
                 {
                     whatsapp = whatsappReader["status"].ToString();
                 }
+                iconButton4.Visible = whatsapp == "True";
 
 
                 string backupQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Backup Path' ";
@@ -127,6 +135,7 @@ namespace SalesShop
                 {
                     backup = backupReader["status"].ToString();
                 }
+                iconButton6.Visible = backup == "True";
 
                 // The stored submenu name starts with a lowercase 'barcode'. Whether the match is
                 // case-sensitive depends on the database collation.
@@ -138,6 +147,7 @@ namespace SalesShop
                 {
                     barcodegen = barcodeGenReader["status"].ToString();
                 }
+                SalesPointDeduction_btn.Visible = barcodegen == "True";
 
                 string codeSettingsQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Code Settings' ";
                 SqlCommand codeSettingsCmd = new SqlCommand(codeSettingsQuery, DataBase.con);
@@ -148,6 +158,7 @@ namespace SalesShop
                     // The Code Settings status is stored in defaults.
                     defaults = codeSettingsReader["status"].ToString();
                 }
+                iconButton45.Visible = defaults == "True";
 
                 string pcQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Pc Setting' ";
                 SqlCommand pcCmd = new SqlCommand(pcQuery, DataBase.con);
@@ -157,6 +168,7 @@ namespace SalesShop
                 {
                     pc = pcReader["status"].ToString();
                 }
+                StaffDetails_btn.Visible = pc == "True";
 
                 string defaultSetQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Default Settings' ";
                 SqlCommand defaultSetCmd = new SqlCommand(defaultSetQuery, DataBase.con);
@@ -197,6 +209,7 @@ namespace SalesShop
                     purchaseentry = purchaseEntryReader["status"].ToString();
 
                 }
+                NewPurchase_btn.Visible = purchaseentry == "True";
 
                 string purchaseEditQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchaseEdit' ";
                 SqlCommand purchaseEditCmd = new SqlCommand(purchaseEditQuery, DataBase.con);
@@ -206,8 +219,9 @@ namespace SalesShop
                 {
                     purchasedit = purchaseEditReader["status"].ToString();
                 }
+                EditPurchase_btn.Visible = purchasedit == "True";
 
-                string purchasePaymentQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchasePayment' ";
+                string purchasePaymentQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='BillwisePayment' ";
                 SqlCommand purchasePaymentCmd = new SqlCommand(purchasePaymentQuery, DataBase.con);
                 AddUserParameters(purchasePaymentCmd);
                 SqlDataReader purchasePaymentReader = purchasePaymentCmd.ExecuteReader();
@@ -215,6 +229,7 @@ namespace SalesShop
                 {
                     purpay = purchasePaymentReader["status"].ToString();
                 }
+                iconButton1.Visible = purpay == "True";
 
                 string returnPurchaseQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='ReturnPurchase' ";
                 SqlCommand returnPurchaseCmd = new SqlCommand(returnPurchaseQuery, DataBase.con);
@@ -224,6 +239,7 @@ namespace SalesShop
                 {
                     retpur = returnPurchaseReader["status"].ToString();
                 }
+                ReturnPurchase_btn.Visible = retpur == "True";
             }
             else
             {
@@ -255,6 +271,7 @@ namespace SalesShop
                     estimateenty = newDebitNoteReader["status"].ToString();
 
                 }
+                NewStock_btn.Visible = estimateenty == "True";
             }
             else
             {
@@ -280,6 +297,7 @@ namespace SalesShop
                 {
                     salesstatus = salesEntryReader["status"].ToString();
                 }
+                NewSales_btn.Visible = salesstatus == "True";
 
                 string billCancelQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='BillCancel' ";
                 SqlCommand billCancelCmd = new SqlCommand(billCancelQuery, DataBase.con);
@@ -290,6 +308,7 @@ namespace SalesShop
                     // The BillCancel status is stored in Seditstatus.
                     Seditstatus = billCancelReader["status"].ToString();
                 }
+                iconButton12.Visible = Seditstatus == "True";
 
                 string profitReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='ProfitReport' ";
                 SqlCommand profitReportCmd = new SqlCommand(profitReportQuery, DataBase.con);
@@ -300,6 +319,7 @@ namespace SalesShop
                     // The ProfitReport status is stored in spaystatus.
                     spaystatus = profitReportReader["status"].ToString();
                 }
+                iconButton10.Visible = spaystatus == "True";
 
                 string manualSalesQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='ManualSales' ";
                 SqlCommand manualSalesCmd = new SqlCommand(manualSalesQuery, DataBase.con);
@@ -310,6 +330,7 @@ namespace SalesShop
                     // The ManualSales status is stored in stempstatus.
                     stempstatus = manualSalesReader["status"].ToString();
                 }
+                iconButton11.Visible = stempstatus == "True";
 
                 string manualBillCancelQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='ManualBillCancel' ";
                 SqlCommand manualBillCancelCmd = new SqlCommand(manualBillCancelQuery, DataBase.con);
@@ -319,6 +340,7 @@ namespace SalesShop
                 {
                     manualbillc = manualBillCancelReader["status"].ToString();
                 }
+                iconButton14.Visible = manualbillc == "True";
 
                 string salesEditQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesEdit' ";
                 SqlCommand salesEditCmd = new SqlCommand(salesEditQuery, DataBase.con);
@@ -328,6 +350,7 @@ namespace SalesShop
                 {
                     salesedit = salesEditReader["status"].ToString();
                 }
+                EditSales_btn.Visible = salesedit == "True";
 
                 string tempSalesQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='TempSales' ";
                 SqlCommand tempSalesCmd = new SqlCommand(tempSalesQuery, DataBase.con);
@@ -337,6 +360,7 @@ namespace SalesShop
                 {
                     tempsale = tempSalesReader["status"].ToString();
                 }
+                iconButton53.Visible = tempsale == "True";
 
                 string quotationQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='Quotation' ";
                 SqlCommand quotationCmd = new SqlCommand(quotationQuery, DataBase.con);
@@ -346,6 +370,7 @@ namespace SalesShop
                 {
                     Quotationn = quotationReader["status"].ToString();
                 }
+                iconButton54.Visible = Quotationn == "True";
             }
             else
             {
@@ -373,6 +398,7 @@ namespace SalesShop
                     empsal = employeeSalaryReader["status"].ToString();
 
                 }
+                EmployeeSalary_btn.Visible = empsal == "True";
 
                 string creditPaymentQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Employee' and submenu='CreditPayment' ";
                 SqlCommand creditPaymentCmd = new SqlCommand(creditPaymentQuery, DataBase.con);
@@ -382,6 +408,7 @@ namespace SalesShop
                 {
                     creditpay = creditPaymentReader["status"].ToString();
                 }
+                SalesPaymentVendor_btn.Visible = creditpay == "True";
             }
             else
             {
@@ -408,6 +435,7 @@ namespace SalesShop
                     purchasedate = datewisePurchaseReader["status"].ToString();
 
                 }
+                iconButton26.Visible = purchasedate == "True";
 
                 string supplierPurchaseQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplier Purchase' ";
                 SqlCommand supplierPurchaseCmd = new SqlCommand(supplierPurchaseQuery, DataBase.con);
@@ -417,6 +445,7 @@ namespace SalesShop
                 {
                     pursup = supplierPurchaseReader["status"].ToString();
                 }
+                PurRe_btn.Visible = pursup == "True";
 
                 string purchaseReturnQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Purchase Return' ";
                 SqlCommand purchaseReturnCmd = new SqlCommand(purchaseReturnQuery, DataBase.con);
@@ -426,6 +455,7 @@ namespace SalesShop
                 {
                     purret = purchaseReturnReader["status"].ToString();
                 }
+                InvRe_btn.Visible = purret == "True";
 
                 string purchasePaymentReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Purchase Payment' ";
                 SqlCommand purchasePaymentReportCmd = new SqlCommand(purchasePaymentReportQuery, DataBase.con);
@@ -434,9 +464,10 @@ namespace SalesShop
                 if (purchasePaymentReportReader.Read())
                 {
                     // The Purchase Payment report status is stored in pay. The Purchase menu's
-                    // PurchasePayment status goes to purpay instead.
+                    // BillwisePayment status goes to purpay instead.
                     pay = purchasePaymentReportReader["status"].ToString();
                 }
+                iconButton25.Visible = pay == "True";
 
                 string invoiceReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Invoice Report' ";
                 SqlCommand invoiceReportCmd = new SqlCommand(invoiceReportQuery, DataBase.con);
@@ -446,6 +477,7 @@ namespace SalesShop
                 {
                     invoice = invoiceReportReader["status"].ToString();
                 }
+                iconButton29.Visible = invoice == "True";
 
                 string supplierLedgerQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplier Ledger' ";
                 SqlCommand supplierLedgerCmd = new SqlCommand(supplierLedgerQuery, DataBase.con);
@@ -455,6 +487,7 @@ namespace SalesShop
                 {
                     supled = supplierLedgerReader["status"].ToString();
                 }
+                iconButton37.Visible = supled == "True";
 
                 string cityPurchaseQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='City Purchase' ";
                 SqlCommand cityPurchaseCmd = new SqlCommand(cityPurchaseQuery, DataBase.con);
@@ -464,6 +497,7 @@ namespace SalesShop
                 {
                     city = cityPurchaseReader["status"].ToString();
                 }
+                iconButton38.Visible = city == "True";
 
                 string supplierOverallQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplier Overall' ";
                 SqlCommand supplierOverallCmd = new SqlCommand(supplierOverallQuery, DataBase.con);
@@ -473,6 +507,7 @@ namespace SalesShop
                 {
                     supoverall = supplierOverallReader["status"].ToString();
                 }
+                iconButton39.Visible = supoverall == "True";
 
                 // The Report menu also has a submenu named 'Sales'. It is matched only together
                 // with menu='Report', so it does not clash with the Sales menu.
@@ -484,6 +519,7 @@ namespace SalesShop
                 {
                     salesre = salesReportReader["status"].ToString();
                 }
+                SalesReport_btn.Visible = salesre == "True";
 
                 string salesGstQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='SalesGst' ";
                 SqlCommand salesGstCmd = new SqlCommand(salesGstQuery, DataBase.con);
@@ -493,6 +529,7 @@ namespace SalesShop
                 {
                     salgst = salesGstReader["status"].ToString();
                 }
+                DailySalesDetialsReport_btn.Visible = salgst == "True";
 
                 string hsnSalesQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Hsn Wise Gst Sales' ";
                 SqlCommand hsnSalesCmd = new SqlCommand(hsnSalesQuery, DataBase.con);
@@ -502,6 +539,7 @@ namespace SalesShop
                 {
                     hsn = hsnSalesReader["status"].ToString();
                 }
+                GstSalesDetailsReport_btn.Visible = hsn == "True";
 
                 string manualSalesReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Manual Sales' ";
                 SqlCommand manualSalesReportCmd = new SqlCommand(manualSalesReportQuery, DataBase.con);
@@ -511,6 +549,7 @@ namespace SalesShop
                 {
                     manual = manualSalesReportReader["status"].ToString();
                 }
+                ProductSalesCountReport_btn.Visible = manual == "True";
 
                 string supplierSalesQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplier Sales' ";
                 SqlCommand supplierSalesCmd = new SqlCommand(supplierSalesQuery, DataBase.con);
@@ -520,6 +559,7 @@ namespace SalesShop
                 {
                     supsale = supplierSalesReader["status"].ToString();
                 }
+                BillwiseSalesCountReport_btn.Visible = supsale == "True";
 
                 string barcodeSalesQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Barcode Sales' ";
                 SqlCommand barcodeSalesCmd = new SqlCommand(barcodeSalesQuery, DataBase.con);
@@ -529,6 +569,7 @@ namespace SalesShop
                 {
                     barcode = barcodeSalesReader["status"].ToString();
                 }
+                PaymentTypeReport_btn.Visible = barcode == "True";
 
                 string itemCountQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Item Count' ";
                 SqlCommand itemCountCmd = new SqlCommand(itemCountQuery, DataBase.con);
@@ -538,6 +579,7 @@ namespace SalesShop
                 {
                     item = itemCountReader["status"].ToString();
                 }
+                iconButton40.Visible = item == "True";
 
                 // 'ProductWiseprofit' uses mixed case as written, and matching follows the
                 // database collation.
@@ -549,6 +591,7 @@ namespace SalesShop
                 {
                     prodwise = productWiseProfitReader["status"].ToString();
                 }
+                iconButton51.Visible = prodwise == "True";
 
                 // 'CancellBill' is the literal name of the stored submenu and is matched as
                 // written.
@@ -560,6 +603,7 @@ namespace SalesShop
                 {
                     cancel = cancelBillReader["status"].ToString();
                 }
+                iconButton41.Visible = cancel == "True";
 
                 string quotationReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Quotation Report' ";
                 SqlCommand quotationReportCmd = new SqlCommand(quotationReportQuery, DataBase.con);
@@ -569,6 +613,7 @@ namespace SalesShop
                 {
                     QuotReport = quotationReportReader["status"].ToString();
                 }
+                iconButton55.Visible = QuotReport == "True";
 
                 string debitNoteReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='DebitNote Report' ";
                 SqlCommand debitNoteReportCmd = new SqlCommand(debitNoteReportQuery, DataBase.con);
@@ -579,6 +624,7 @@ namespace SalesShop
                     // The DebitNote Report status is stored in estimatere.
                     estimatere = debitNoteReportReader["status"].ToString();
                 }
+                VendorSalesReport_btn.Visible = estimatere == "True";
 
                 string employeeSalaryReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Employee Salary' ";
                 SqlCommand employeeSalaryReportCmd = new SqlCommand(employeeSalaryReportQuery, DataBase.con);
@@ -588,6 +634,7 @@ namespace SalesShop
                 {
                     employee = employeeSalaryReportReader["status"].ToString();
                 }
+                OverallStockReport_btn.Visible = employee == "True";
 
                 string overallReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Overall Report' ";
                 SqlCommand overallReportCmd = new SqlCommand(overallReportQuery, DataBase.con);
@@ -597,6 +644,7 @@ namespace SalesShop
                 {
                     overallrept = overallReportReader["status"].ToString();
                 }
+                ProductStockReport_btn.Visible = overallrept == "True";
 
                 string employeeReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Employee Report' ";
                 SqlCommand employeeReportCmd = new SqlCommand(employeeReportQuery, DataBase.con);
@@ -606,6 +654,7 @@ namespace SalesShop
                 {
                     empreport = employeeReportReader["status"].ToString();
                 }
+                iconButton9.Visible = empreport == "True";
 
                 string incomeReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Income Report' ";
                 SqlCommand incomeReportCmd = new SqlCommand(incomeReportQuery, DataBase.con);
@@ -615,6 +664,7 @@ namespace SalesShop
                 {
                     incomer = incomeReportReader["status"].ToString();
                 }
+                iconButton47.Visible = incomer == "True";
 
                 string expenseReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Expense Report' ";
                 SqlCommand expenseReportCmd = new SqlCommand(expenseReportQuery, DataBase.con);
@@ -624,6 +674,7 @@ namespace SalesShop
                 {
                     expenser = expenseReportReader["status"].ToString();
                 }
+                iconButton46.Visible = expenser == "True";
 
                 string stockReportQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Stock Report' ";
                 SqlCommand stockReportCmd = new SqlCommand(stockReportQuery, DataBase.con);
@@ -633,6 +684,7 @@ namespace SalesShop
                 {
                     stockrpt = stockReportReader["status"].ToString();
                 }
+                iconButton20.Visible = stockrpt == "True";
 
                 string stockProfitQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Stock Profit' ";
                 SqlCommand stockProfitCmd = new SqlCommand(stockProfitQuery, DataBase.con);
@@ -642,6 +694,7 @@ namespace SalesShop
                 {
                     stockprofit = stockProfitReader["status"].ToString();
                 }
+                iconButton19.Visible = stockprofit == "True";
 
                 string productStockQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Product Stock' ";
                 SqlCommand productStockCmd = new SqlCommand(productStockQuery, DataBase.con);
@@ -651,6 +704,7 @@ namespace SalesShop
                 {
                     prodstock = productStockReader["status"].ToString();
                 }
+                iconButton21.Visible = prodstock == "True";
 
                 string supplierStockQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Supplier Stock' ";
                 SqlCommand supplierStockCmd = new SqlCommand(supplierStockQuery, DataBase.con);
@@ -660,6 +714,7 @@ namespace SalesShop
                 {
                     supstock = supplierStockReader["status"].ToString();
                 }
+                iconButton22.Visible = supstock == "True";
 
                 // 'OverAll Stock' keeps its capital A, so it must match the stored row.
                 string overallStockQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='OverAll Stock' ";
@@ -670,6 +725,7 @@ namespace SalesShop
                 {
                     Overallstk = overallStockReader["status"].ToString();
                 }
+                iconButton58.Visible = Overallstk == "True";
 
 
 
@@ -681,6 +737,7 @@ namespace SalesShop
                 {
                     reddem = redeemReportReader["status"].ToString();
                 }
+                StockTransferReport_btn.Visible = reddem == "True";
 
                 string barcodeViewQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Barcode View' ";
                 SqlCommand barcodeViewCmd = new SqlCommand(barcodeViewQuery, DataBase.con);
@@ -690,6 +747,7 @@ namespace SalesShop
                 {
                     barcview = barcodeViewReader["status"].ToString();
                 }
+                SummaryDetails_btn.Visible = barcview == "True";
 
 
                 // This submenu, 'Add Stock', sits under the Report menu and fills addstockreport.
@@ -703,6 +761,7 @@ namespace SalesShop
                 {
                     addstockreport = addStockReportReader["status"].ToString();
                 }
+                iconButton56.Visible = addstockreport == "True";
             }
             else
             {
@@ -728,6 +787,7 @@ namespace SalesShop
                 {
                     incomeentry = rowu["status"].ToString();
                 }
+                IncomeEntry_btn.Visible = incomeentry == "True";
 
                 string expenseEntryQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' and submenu='ExpenseEntry' ";
                 SqlCommand cmda = new SqlCommand(expenseEntryQuery, DataBase.con);
@@ -737,6 +797,7 @@ namespace SalesShop
                 {
                     expenseentry = rowa["status"].ToString();
                 }
+                ExpenseEntry_btn.Visible = expenseentry == "True";
             }
             else
             {
@@ -764,6 +825,7 @@ namespace SalesShop
                 {
                     daygraph = rowasw["status"].ToString();
                 }
+                iconButton35.Visible = daygraph == "True";
 
                 string monthGraphQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Last Month Sales' ";
                 SqlCommand cmdaxw = new SqlCommand(monthGraphQuery, DataBase.con);
@@ -773,6 +835,7 @@ namespace SalesShop
                 {
                     monthgraph = drxw["status"].ToString();
                 }
+                iconButton34.Visible = monthgraph == "True";
 
                 string yearGraphQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Yearly Sales' ";
                 SqlCommand cmdaax = new SqlCommand(yearGraphQuery, DataBase.con);
@@ -782,6 +845,7 @@ namespace SalesShop
                 {
                     yeargraph = rowaax["status"].ToString();
                 }
+                iconButton33.Visible = yeargraph == "True";
 
                 // The submenu 'Purchase' here belongs to the Graph menu and fills purchasegraph.
                 string purchaseGraphQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Purchase' ";
@@ -792,6 +856,7 @@ namespace SalesShop
                 {
                     purchasegraph = apax["status"].ToString();
                 }
+                Purchse_btn.Visible = purchasegraph == "True";
             }
             else
             {
@@ -818,6 +883,7 @@ namespace SalesShop
                 {
                     brand = rowfff["status"].ToString();
                 }
+                iconButton5.Visible = brand == "True";
 
                 string productNameQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='productName' ";
                 SqlCommand cmdg = new SqlCommand(productNameQuery, DataBase.con);
@@ -828,6 +894,7 @@ namespace SalesShop
                     // The productName status is stored in type.
                     type = rowg["status"].ToString();
                 }
+                ProductDetails_btn.Visible = type == "True";
 
                 string mts = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Product Category' ";
                 SqlCommand mstscmdd = new SqlCommand(mts, DataBase.con);
@@ -838,6 +905,7 @@ namespace SalesShop
                     // The Product Category status is stored in measure.
                     measure = mstsrpw["status"].ToString();
                 }
+                ProductCategory_btn.Visible = measure == "True";
 
                 string sizeQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Size' ";
                 SqlCommand cmdh = new SqlCommand(sizeQuery, DataBase.con);
@@ -848,6 +916,7 @@ namespace SalesShop
                     // The Size status is stored in prod.
                     prod = roww["status"].ToString();
                 }
+                iconButton24.Visible = prod == "True";
 
 
                 string productSizeQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Product Size' ";
@@ -859,6 +928,7 @@ namespace SalesShop
                     // The Product Size status is stored in purcus.
                     purcus = rowi["status"].ToString();
                 }
+                iconButton43.Visible = purcus == "True";
 
                 string supplierQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Supplier' ";
                 SqlCommand cmdj = new SqlCommand(supplierQuery, DataBase.con);
@@ -869,6 +939,7 @@ namespace SalesShop
                     // The Supplier status is stored in salescus.
                     salescus = rowj["status"].ToString();
                 }
+                iconButton44.Visible = salescus == "True";
 
                 string incomeCategoryQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Income Category' ";
                 SqlCommand cmdk = new SqlCommand(incomeCategoryQuery, DataBase.con);
@@ -878,6 +949,7 @@ namespace SalesShop
                 {
                     incomecat = rowk["status"].ToString();
                 }
+                iconButton18.Visible = incomecat == "True";
 
                 string expenseCategoryQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Expense Category' ";
                 SqlCommand cmdl = new SqlCommand(expenseCategoryQuery, DataBase.con);
@@ -887,6 +959,7 @@ namespace SalesShop
                 {
                     expensecat = rowl["status"].ToString();
                 }
+                ExpenseCategory_btn.Visible = expensecat == "True";
 
                 string customerQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Customer' ";
                 SqlCommand cmdm = new SqlCommand(customerQuery, DataBase.con);
@@ -896,6 +969,7 @@ namespace SalesShop
                 {
                     salescustomer = rowm["status"].ToString();
                 }
+                SalesCustomer_btn.Visible = salescustomer == "True";
 
                 // Bill Year and Billno Reset are read as separate submenus into billyear and
                 // billreset.
@@ -907,6 +981,7 @@ namespace SalesShop
                 {
                     billyear = rown["status"].ToString();
                 }
+                TableCount_btn.Visible = billyear == "True";
 
 
                 string billnoResetQuery = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Billno Reset' ";
@@ -917,6 +992,7 @@ namespace SalesShop
                 {
                     billreset = rowo["status"].ToString();
                 }
+                BillNoReset_btn.Visible = billreset == "True";
 
 
                 // This is a new local named rowp inside the Config block. It does not clash with
@@ -929,6 +1005,7 @@ namespace SalesShop
                 {
                     point = rowp["status"].ToString();
                 }
+                iconButton49.Visible = point == "True";
 
                 string catt = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Add Employee' ";
                 SqlCommand catc = new SqlCommand(catt, DataBase.con);
@@ -939,6 +1016,7 @@ namespace SalesShop
                     // The Add Employee status is stored in cat.
                     cat = catr["status"].ToString();
                 }
+                VendorCustomer_btn.Visible = cat == "True";
 
                 // The Add Stock Agent status is stored in Addstockagent, which is separate from
                 // the top-level Add Stock menu.
@@ -950,6 +1028,7 @@ namespace SalesShop
                 {
                     Addstockagent = adder["status"].ToString();
                 }
+                iconButton59.Visible = Addstockagent == "True";
 
             }
 
@@ -969,6 +1048,7 @@ namespace SalesShop
                 {
                     addstock = rows["status"].ToString();
                 }
+                iconButton61.Visible = addstock == "True";
             }
             else
             {
