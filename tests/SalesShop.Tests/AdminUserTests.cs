@@ -140,7 +140,7 @@ namespace SalesShop.Tests
             Env.Exec("insert into Role_tbl (role) values ('Cashier')");
             Env.Exec("insert into Pwd_tbl (role, username, pwd, status) values ('Cashier', 'RANI', '1', '')");
             Env.Exec("insert into UserManagement_tbl (role, username, menu, submenu, status) values ('Cashier', 'RANI', 'Sales', 'New Sales', 'True')");
-            Env.Exec("insert into UserManagement_tbl (role, username, menu, submenu, status) values ('Cashier', 'RANI', 'Report', 'Sales Report', 'True')");
+            Env.Exec("insert into UserManagement_tbl (role, username, menu, submenu, status) values ('Cashier', 'RANI', 'Report', 'Sales', 'True')");
             Env.Exec("insert into SalesRound_tbl (dt, amount, status) values (@p0, 80, 'Paid')", DateTime.Today);
             using (var form = new shop::SalesShop.UserForm("RANI", "Cashier", "RANI"))
             {

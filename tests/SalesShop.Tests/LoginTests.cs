@@ -72,6 +72,38 @@ namespace SalesShop.Tests
             Assert.False(login.Visible);
         }
 
+        // Login Details makes a user of a role typed in; User Management grants two of its Sales
+        // sub-menus; that user's window shows only those.
+        [Fact]
+        public void TypedRoleUserSeesOnlyTheSubMenusGranted()
+        {
+            Env.Fresh();
+            var users = new shop::SalesShop.Setting.PasswordForm();
+            users.Show();
+            foreach (var (field, value) in new[] { ("role_txt", "Sales"), ("username_txt", "CLERK1"), ("pwd_txt", "11") })
+                users.Controls.Find(field, true)[0].Text = value;
+            Dialogs.Answer(() => ((Button)users.Controls.Find("Add_btn", true)[0]).PerformClick());
+
+            var rights = new shop::SalesShop.Setting.AdminUserControl("ADMIN", "Admin", "ADMIN");
+            rights.Show();
+            foreach (var (combo, value) in new[] { ("Role_combo", "Sales"), ("UserName_combo", "CLERK1") })
+                Field<ComboBox>(rights, combo).SelectedIndex = Field<ComboBox>(rights, combo).Items.IndexOf(value);
+            Field<RadioButton>(rights, "radioButton3").Checked = true;
+            var list = Field<CheckedListBox>(rights, "checkedListBox1");
+            foreach (var sub in new[] { "SalesEntry", "BillCancel" })
+                list.SetItemChecked(list.Items.IndexOf(sub), true);
+            Dialogs.Answer(() => Field<Button>(rights, "Save_btn").PerformClick());
+
+            Login(Start(), "Sales", "CLERK1", "11");
+            var form = Open<shop::SalesShop.UserForm>();
+            Assert.NotNull(form);
+            Field<Button>(form, "Sales_btn").PerformClick();
+            Assert.False(Field<Control>(form, "Report_btn").Visible);
+            Assert.True(Field<Control>(form, "NewSales_btn").Visible);
+            Assert.True(Field<Control>(form, "iconButton12").Visible);
+            Assert.False(Field<Control>(form, "iconButton10").Visible);
+        }
+
         [Fact]
         public void WrongPasswordWarnsAndClearsAndEmptyFieldsAreRefused()
         {
