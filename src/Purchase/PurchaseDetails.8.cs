@@ -394,6 +394,7 @@ namespace SalesShop.Purchase
             dataGridView3.Name = "dataGridView3";
             dataGridView3.ReadOnly = true;
             dataGridView3.RowHeadersVisible = false;
+            dataGridView3.RowTemplate.Height = 30;
             dataGridView3.Size = new Size(1265, 527);
             dataGridView3.TabIndex = 293;
             dataGridView3.TabStop = false;
@@ -903,6 +904,7 @@ namespace SalesShop.Purchase
             dataGridView2.Name = "dataGridView2";
             dataGridView2.ReadOnly = true;
             dataGridView2.RowHeadersVisible = false;
+            dataGridView2.RowTemplate.Height = 30;
             dataGridView2.Size = new Size(496, 159);
             dataGridView2.TabIndex = 293;
             dataGridView2.TabStop = false;
@@ -960,6 +962,7 @@ namespace SalesShop.Purchase
             dataGridView1.Name = "dataGridView1";
             dataGridView1.ReadOnly = true;
             dataGridView1.RowHeadersVisible = false;
+            dataGridView1.RowTemplate.Height = 30;
             dataGridView1.Size = new Size(1285, 536);
             dataGridView1.TabIndex = 294;
             dataGridView1.TabStop = false;

@@ -755,6 +755,7 @@ namespace SalesShop.Report
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.Size = new Size(1345, 448);
             this.dataGridView1.TabIndex = 300;
             this.dataGridView1.TabStop = false;

@@ -760,6 +760,8 @@ namespace SalesShop.Report
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            // Rows fit the 12pt cell font: Mono draws no text in a row too low for it.
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.Size = new Size(1345, 448);
             this.dataGridView1.TabIndex = 300;
             this.dataGridView1.TabStop = false;

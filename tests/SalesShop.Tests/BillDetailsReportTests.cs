@@ -105,6 +105,34 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // The grid draws each line of the bill: its product name shows in the cell (selected, so
+        // drawn in the designer's black selection colour).
+        [Fact]
+        public void SalesBillDetailsGridDrawsTheBillsLines()
+        {
+            Shop("Sales", "3Inch", "GST");
+            SalesBill("SalesRound_tbl", "SalesDetails_tbl", "7", Today);
+            var f = Open(() => new R.OldBillDetails("7", Today));
+            DataGridView g = Grid(f);
+            Assert.Equal(new[] { "SAREE", "SHIRT" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["prodname"].Value.ToString()));
+            foreach (DataGridViewRow r in g.Rows)
+            {
+                g.ClearSelection();
+                r.Cells["prodname"].Selected = true;
+                var cell = g.GetCellDisplayRectangle(r.Cells["prodname"].ColumnIndex, r.Index, false);
+                using (var shot = new System.Drawing.Bitmap(g.Width, g.Height))
+                {
+                    g.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, g.Width, g.Height));
+                    int ink = 0;
+                    for (int x = cell.Left + 2; x < cell.Right - 2; x++)
+                        for (int y = cell.Top + 2; y < cell.Bottom - 2; y++)
+                            if (shot.GetPixel(x, y).GetBrightness() < 0.5) ink++;
+                    Assert.True(ink > 20, r.Cells["prodname"].Value + " is not drawn");
+                }
+            }
+            f.Close();
+        }
+
         // The A4 bill goes to the default printer (the CUPS "PDF" queue) with the amount in words.
         [Fact]
         public void SalesBillPrintsToThePdfQueueWithAmountInWords()
