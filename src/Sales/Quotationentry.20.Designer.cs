@@ -232,24 +232,6 @@ namespace SalesShop.Sales
 			guna2HtmlLabel12.TabIndex = 533;
 			Tottaxable_txt.Location = new System.Drawing.Point(8, 30);
 			Tottaxable_txt.Name = "Tottaxable_txt";
-			Add1_btn.Click += new System.EventHandler(Add1_btn_Click);
-			Clr_btn.Click += new System.EventHandler(Clr_btn_Click);
-			Delete_btn.Click += new System.EventHandler(Delete_btn_Click);
-			DisAmt_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(DisAmt_txt_KeyDown);
-			DisAmt_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(DisAmt_txt_KeyPress);
-			DisPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(DisPerc_txt_KeyDown);
-			DisPerc_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(DisPerc_txt_KeyPress);
-			Employeeid_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(Employeeid_txt_KeyDown);
-			Id_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(Id_txt_KeyDown);
-			Id_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Id_txt_KeyPress);
-			Meter_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(Meter_txt_KeyDown);
-			Meter_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Meter_txt_KeyPress);
-			Price_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(Price_txt_KeyDown);
-			Product_txt.SelectedIndexChanged += new System.EventHandler(Product_txt_SelectedIndexChanged);
-			Quantity_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(Quantity_txt_KeyDown);
-			Quantity_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(Quantity_txt_KeyPress);
-			dataGridView1.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridView1_CellContentClick);
-			dataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridView1_CellEndEdit);
 			LastPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(printDocument3_PrintPage);
 		}
 	}

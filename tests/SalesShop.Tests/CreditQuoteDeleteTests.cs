@@ -74,10 +74,11 @@ namespace SalesShop.Tests
             Seed();
             var f = Open(() => new Quotationentry("ADMIN", "", "", ""));
             string number = C(f, "SerialNo_txt").Text;
+            // The product id adds its line once, with no warning.
+            Assert.Empty(Dialogs.Answer(() => { C(f, "Quantity_txt").Text = "2"; Enter(f, "Id_txt", "101"); }));
+            Assert.Equal(1, Get<DataGridView>(f, "dataGridView1").Rows.Count);
             Dialogs.Answer(() =>
             {
-                C(f, "Quantity_txt").Text = "2";
-                Enter(f, "Id_txt", "101");
                 C(f, "CustomerName_txt").Text = "Ravi";
                 C(f, "Contact_txt").Text = "9000000001";
                 Click(f, "Save_btn");
