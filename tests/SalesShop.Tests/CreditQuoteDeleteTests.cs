@@ -16,6 +16,14 @@ namespace SalesShop.Tests
     {
         static T Get<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
         static Control C(Form f, string name) => Get<Control>(f, name);
+        // A click on a grid cell, as the mouse gives it.
+        static void ClickCell(DataGridView g, int row, string column)
+        {
+            var r = g.GetCellDisplayRectangle(g.Columns[column].Index, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+            Raise(g, "OnMouseDown", e);
+            Raise(g, "OnMouseUp", e);
+        }
         static void Raise(Control c, string on, EventArgs e) => c.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         static void Enter(Form f, string name, string text = null)
         {
@@ -122,8 +130,15 @@ namespace SalesShop.Tests
             var grid = Get<DataGridView>(f, "dataGridView1");
             Dialogs.Answer(() =>
             {
-                grid.Rows[0].Cells["qty"].Value = "3";
-                Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns["qty"].Index, 0));
+                // Quantity 2 -> 3 and price 100 -> 90, each typed into its cell.
+                foreach (var edit in new[] { ("qty", "3"), ("price", "90") })
+                {
+                    ClickCell(grid, 0, edit.Item1);
+                    grid.Rows[0].Cells[edit.Item1].Value = edit.Item2;
+                    Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns[edit.Item1].Index, 0));
+                }
+                Assert.Equal(270.0, Num(grid.Rows[0].Cells["amount"].Value));
+                Assert.Equal("270.00", C(f, "TotalAmount_txt").Text);
                 C(f, "Quantity_txt").Text = "1";
                 Enter(f, "Id_txt", "102");
                 C(f, "PayType_combo").Text = "Cash";
@@ -131,6 +146,7 @@ namespace SalesShop.Tests
                 Click(f, "Update_btn");
             }, DialogResult.No);
             Assert.Equal(3.0, Num(Env.Scalar("select qty from SalesDetails_tbl where prodname='Shirt'")));
+            Assert.Equal(270.0, Num(Env.Scalar("select amount from SalesDetails_tbl where prodname='Shirt'")));
             Assert.Equal(1.0, Num(Env.Scalar("select qty from SalesDetails_tbl where prodname='Pant' and serialno='5'")));
             Assert.Equal(7.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='101'")));
             Assert.Equal(4.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='102'")));
@@ -148,7 +164,7 @@ namespace SalesShop.Tests
             SeedBill();
             var f = OpenBill();
             var grid = Get<DataGridView>(f, "dataGridView1");
-            grid.Rows[0].Selected = true;
+            ClickCell(grid, 0, "prodname");
             Dialogs.Answer(() => Click(f, "Delete_btn"));
             Assert.Equal(10.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='101'")));
             Assert.Equal(1, Env.Rows("select * from Salesdelete_tbl where billno='5' and prodname='Shirt'").Rows.Count);
