@@ -533,6 +533,7 @@ namespace SalesShop.Purchase
             // dataGridView1
             this.dataGridView1.Location = new System.Drawing.Point(10, 698);
             this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
             this.dataGridView1.Size = new System.Drawing.Size(1260, 200);
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -682,7 +683,7 @@ namespace SalesShop.Purchase
             this.Name_txt.KeyDown += this.Name_txt_KeyDown;
             this.Category_Combo.KeyDown += this.Category_Combo_KeyDown;
             this.SerialNo_txt.KeyDown += this.SerialNo_txt_KeyDown;
-            this.dataGridView1.CellContentDoubleClick += this.dataGridView1_CellContentDoubleClick;
+            this.dataGridView1.CellDoubleClick += this.dataGridView1_CellContentDoubleClick;
             this.panel9.Click += this.panel9_Click;
             // PurchaseEdit
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

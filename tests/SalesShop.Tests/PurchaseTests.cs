@@ -37,6 +37,19 @@ namespace SalesShop.Tests
                 .Invoke(form, new object[] { g, new DataGridViewCellEventArgs(0, row) }));
         }
 
+        // A double-click on a row's first cell as Mono gives it: the first click selects the cell (and
+        // starts editing an editable one, which then takes the double-click), then the grid's CellDoubleClick.
+        static void DoubleClick(object form, string grid, int row)
+        {
+            DataGridView g = Grid(form, grid);
+            var r = g.GetCellDisplayRectangle(0, row, false);
+            Action<string, EventArgs> raise = (on, e) => typeof(DataGridView).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(g, new object[] { e });
+            raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
+            raise("OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
+            Assert.False(g.IsCurrentCellInEditMode);
+            Dialogs.Answer(() => raise("OnCellDoubleClick", new DataGridViewCellEventArgs(0, row)));
+        }
+
         // Types the quantities into the size grid cell by cell, then closes the size panel.
         static void Sizes(object form, params string[] qty)
         {
@@ -179,7 +192,7 @@ namespace SalesShop.Tests
             Assert.Equal("Ravi", C(f, "AgentName_combo").Text);
 
             // Shirt: size M from 2 to 4.
-            Pick(f, "dataGridView1", 0, "dataGridView1_CellContentDoubleClick");
+            DoubleClick(f, "dataGridView1", 0);
             Assert.Equal(2, Grid(f, "dataGridView2").Rows.Count);
             Sizes(f, "4", "3");
             Click(f, "Add_btn");
@@ -381,7 +394,7 @@ namespace SalesShop.Tests
             Assert.Equal(serial, Grid(f, "dataGridView1").Rows[0].Cells[0].Value.ToString());
             Assert.Equal("550.00", C(f, "label17").Text);
 
-            Pick(f, "dataGridView1", 0, "dataGridView1_CellDoubleClick");
+            DoubleClick(f, "dataGridView1", 0);
             Assert.Equal("550.00", C(f, "BalanceAmount_txt").Text);
             Assert.Equal(payno.ToString(), C(f, "SerialNo_txt").Text);
             C(f, "Type_Combo").Text = "Cheque";
