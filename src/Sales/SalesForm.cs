@@ -474,21 +474,6 @@ namespace SalesShop.Sales
                 RedeemAmt_txt.Text = dr["redeem"].ToString();
                 FinalTaxableAmt_txt.Text = dr["finaltaxable"].ToString();
                 FinalDis_txt.Text = dr["disperc"].ToString();
-
-                // The quantity is summed from column 4 of the grid. Because the grid is filled
-                // further down, the result reflects whatever rows are present at this point.
-                Decimal qtytot = 0;
-
-                for (int i = 0; i < dataGridView1.Rows.Count; i++)
-                {
-                    qtytot = qtytot + Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
-                }
-                // The value is converted to text and back, then shown with two decimals. For
-                // example, 3 and 2.5 give "5.50".
-                String h = qtytot.ToString();
-
-                var num = Convert.ToDecimal(h);
-                TotQty_txt.Text = num.ToString("0.00");
             }
 
             // The grid is emptied before loading, so lines already on screen are never mixed with
@@ -539,6 +524,19 @@ namespace SalesShop.Sales
                 // after the held lines load.
                 Product_txt.Focus();
             }
+            // The quantity is summed from column 4 of the held lines just loaded.
+            Decimal qtytot = 0;
+
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            {
+                qtytot = qtytot + Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
+            }
+            // The value is converted to text and back, then shown with two decimals. For
+            // example, 3 and 2.5 give "5.50".
+            String h = qtytot.ToString();
+
+            var num = Convert.ToDecimal(h);
+            TotQty_txt.Text = num.ToString("0.00");
             // The panel is hidden once a held bill is loaded, even when no lines were found.
             guna2CustomGradientPanel2.Visible = false;
         }

@@ -281,15 +281,26 @@ namespace SalesShop.Tests
         }
 
         [Fact]
-        public void HoldBillAndBumpBillNumber()
+        public void HoldBillReopenAndBumpBillNumber()
         {
             Shop();
+            Env.Exec("update StockMng_tbl set curstock=5 where prodid='1002'");
             var f = Open();
-            Scan(f, "1001");
+            foreach (string id in new[] { "1001", "1001", "1002", "1002", "1002" })
+                Scan(f, id);
             C(f, "CustomerName_txt").Text = "RAMU";
             Click(f, "guna2GradientButton3");
             Assert.Equal("Process", Env.Scalar("select status from StoreTempSalesRound_tbl"));
-            Assert.Equal(1, Env.Rows("select * from TempSalesDetails_tbl where status='Process'").Rows.Count);
+            Assert.Equal(2, Env.Rows("select * from TempSalesDetails_tbl where status='Process'").Rows.Count);
+            // Reopened from the held bills' list by a double-click, it shows its lines' total quantity.
+            var held = new shop::SalesShop.Sales.TempSales("ADMIN", "Admin", "ADMIN");
+            held.Show();
+            ((Button)held.Controls.Find("Search_btn", true)[0]).PerformClick();
+            Dialogs.Answer(() => typeof(shop::SalesShop.Report.DateReport).GetMethod("dataGridView1_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(held, new object[] { null, new DataGridViewCellEventArgs(0, 0) }));
+            var reopened = Application.OpenForms.OfType<SalesForm>().Last();
+            Assert.Equal(2, Grid(reopened).Rows.Count);
+            Assert.Equal("5.00", C(reopened, "TotQty_txt").Text);
             var g = Open();
             Click(g, "BillSerial_btn");
             Assert.Equal("A2", C(g, "SerialNo_txt").Text);
