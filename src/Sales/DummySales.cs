@@ -548,6 +548,16 @@ namespace SalesShop.Sales
         }
         private void Add_btn_Click(object sender, EventArgs e)
         {
+            // Empty discount fields are set to "0" up front because the bill's print converts
+            // them with Convert.ToDecimal, which throws on "".
+            if (DisAmt_txt.Text == "")
+            {
+                DisAmt_txt.Text = "0";
+            }
+            if (DisPerc_txt.Text == "")
+            {
+                DisPerc_txt.Text = "0";
+            }
             try
             {
                 // The employee id is required for each row. Pressing Enter on an empty employee

@@ -318,8 +318,7 @@ namespace SalesShop.Tests
             C(f, "Price_txt").Text = "100";
             C(f, "Quantity_txt").Text = "2";
             C(f, "Amount_txt").Text = "200";
-            C(f, "DisPerc_txt").Text = "0";
-            C(f, "DisAmt_txt").Text = "0";
+            // Added without Enter through the discount boxes: they stay empty, and the bills still print.
             Click(f, "Add_btn");
             Assert.Equal(1, Grid(f).Rows.Count);
             Render(f, "printDocument3", "print4inch", "A4Print", "A5Print");
