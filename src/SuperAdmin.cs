@@ -579,8 +579,8 @@ namespace SalesShop
 
         private void orderSalesToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-            OrderSales OS = new OrderSales(login);
-            OS.Show();
+            OrderSalesReport OSR = new OrderSalesReport();
+            OSR.Show();
         }
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)

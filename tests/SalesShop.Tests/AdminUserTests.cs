@@ -175,6 +175,12 @@ namespace SalesShop.Tests
             var form = new shop::SalesShop.SuperAdmin("SuperAdmin");
             Field<ToolStripMenuItem>(form, "paymentDetailsToolStripMenuItem").PerformClick();
             Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "PurchasePaymentDetails" && f.Visible);
+            // Report > OrderSales lists the day's order bills.
+            Env.Exec("insert into OrderRound_tbl values(3,@p0,'City Shop',1,400,0,400,'Cash','ADMIN')", DateTime.Today);
+            Field<ToolStripMenuItem>(form, "orderSalesToolStripMenuItem").PerformClick();
+            var report = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "OrderSalesReport");
+            ((Button)report.Controls.Find("Search_btn", true)[0]).PerformClick();
+            Assert.Equal("City Shop", ((DataGridView)report.Controls.Find("dataGridView1", true)[0]).Rows[0].Cells["Shop"].Value);
         }
 
         [Fact]
