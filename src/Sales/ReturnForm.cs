@@ -70,14 +70,18 @@ namespace SalesShop.Sales
             {
                 foreach (DataRow line in lines.Rows)
                 {
-                    if (Convert.ToDouble(line["Return"]) > Convert.ToDouble(line["qty"]))
+                    // What earlier returns of this bill already took back counts against the sold quantity.
+                    SqlCommand back = new SqlCommand("select coalesce(sum(qty),0) from CreditNoteDetails_tbl where billno=@billno and prodno=@prodno", DataBase.con);
+                    back.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                    back.Parameters.AddWithValue("@prodno", Convert.ToDouble(line["prodno"]));
+                    if (Convert.ToDouble(line["Return"]) + Convert.ToDouble(back.ExecuteScalar()) > Convert.ToDouble(line["qty"]))
                     {
                         MessageBox.Show("Return quantity exceeds the sold quantity..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     if (Convert.ToDouble(line["Return"]) > 0)
                     {
-                        total += Convert.ToDouble(line["Return"]) * Convert.ToDouble(line["unitprc"]);
+                        total += Convert.ToDouble(line["Return"]) * Convert.ToDouble(line["amount"]) / Convert.ToDouble(line["qty"]);
                         count++;
                     }
                 }
@@ -102,7 +106,8 @@ namespace SalesShop.Sales
                 cmd.Parameters.AddWithValue("@prodname", line["prodname"].ToString());
                 cmd.Parameters.AddWithValue("@unitprc", Convert.ToDouble(line["unitprc"]));
                 cmd.Parameters.AddWithValue("@qty", qty);
-                cmd.Parameters.AddWithValue("@amount", qty * Convert.ToDouble(line["unitprc"]));
+                // The refund is what the bill sold the line for per unit, after its discounts and tax.
+                cmd.Parameters.AddWithValue("@amount", qty * Convert.ToDouble(line["amount"]) / Convert.ToDouble(line["qty"]));
                 cmd.Parameters.AddWithValue("@prodno", Convert.ToDouble(line["prodno"]));
                 cmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                 cmd.ExecuteNonQuery();

@@ -233,27 +233,34 @@ namespace SalesShop.Tests
             Stock(1, 1001, "Shirt", 10, 7);
             Stock(1, 1002, "Pant", 10, 9);
             Sale("21", Jan10, "Kumar", 500);
-            Line("21", Jan10, 1001, "Shirt", 3, 100);
+            Line("21", Jan10, 1001, "Shirt", 2, 500);
+            // The shirts were sold at 462 each (12% off, 5% tax on).
+            Env.Exec("update SalesDetails_tbl set amount=924 where prodname='Shirt'");
             Line("21", Jan10, 1002, "Pant", 1, 200);
             var form = new shop::SalesShop.Sales.ReturnForm("ADMIN");
             form.Show();
-            Find<TextBox>(form, "BillNo_txt").Text = "21";
-            Click(form, "Load_btn");
-            var lines = (DataTable)Find<DataGridView>(form, "dataGridView1").DataSource;
-            Assert.Equal(2, lines.Rows.Count);
-            lines.Rows[0]["Return"] = 2;
-            Press(form, "Save_btn");
-            Assert.Equal(9.0, CurStock(1001));
+            foreach (int back in new[] { 1, 2 })
+            {
+                Find<TextBox>(form, "BillNo_txt").Text = "21";
+                Click(form, "Load_btn");
+                var lines = (DataTable)Find<DataGridView>(form, "dataGridView1").DataSource;
+                Assert.Equal(2, lines.Rows.Count);
+                lines.Rows[0]["Return"] = back;
+                Press(form, "Save_btn");
+            }
+            // The second return, 2 more of the 2 sold, is refused.
+            Assert.Equal(8.0, CurStock(1001));
             Assert.Equal(9.0, CurStock(1002));
             DataTable note = Env.Rows("select * from CreditNoteRound_tbl");
+            Assert.Equal(1, note.Rows.Count);
             Assert.Equal("1", note.Rows[0]["serialno"]);
-            Assert.Equal(200.0, Convert.ToDouble(note.Rows[0]["amount"]));
+            Assert.Equal(462.0, Convert.ToDouble(note.Rows[0]["amount"]));
             Assert.Equal("21", note.Rows[0]["billno"]);
-            Assert.Equal(2.0, Convert.ToDouble(Env.Scalar("select qty from CreditNoteDetails_tbl where prodname='Shirt'")));
+            Assert.Equal(1.0, Convert.ToDouble(Env.Scalar("select qty from CreditNoteDetails_tbl where prodname='Shirt'")));
             form.Close();
 
             var today = DateTime.Today;
-            Assert.Equal("Count: 1     Amount: 200.00", Search(new shop::SalesShop.Sales.ReturnBillReport(), "", today, today).totals);
+            Assert.Equal("Count: 1     Amount: 462.00", Search(new shop::SalesShop.Sales.ReturnBillReport(), "", today, today).totals);
             var delete = new shop::SalesShop.Sales.ReturnDelete();
             Search(delete, "", today, today);
             DoubleClick(delete, 0);
