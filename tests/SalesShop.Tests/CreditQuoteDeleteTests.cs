@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SalesShop.Tests.Input;
 using CreditNote = shop::SalesShop.Sales.CreditNote;
 using Quotationentry = shop::SalesShop.Sales.Quotationentry;
 using SalesDelete = shop::SalesShop.Sales.SalesDelete;
@@ -16,15 +17,6 @@ namespace SalesShop.Tests
     {
         static T Get<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
         static Control C(Form f, string name) => Get<Control>(f, name);
-        // A click on a grid cell, as the mouse gives it.
-        static void ClickCell(DataGridView g, int row, string column)
-        {
-            var r = g.GetCellDisplayRectangle(g.Columns[column].Index, row, false);
-            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
-            Raise(g, "OnMouseDown", e);
-            Raise(g, "OnMouseUp", e);
-        }
-        static void Raise(Control c, string on, EventArgs e) => c.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         static void Enter(Form f, string name, string text = null)
         {
             if (text != null) C(f, name).Text = text;
@@ -133,7 +125,7 @@ namespace SalesShop.Tests
                 // Quantity 2 -> 3 and price 100 -> 90, each typed into its cell.
                 foreach (var edit in new[] { ("qty", "3"), ("price", "90") })
                 {
-                    ClickCell(grid, 0, edit.Item1);
+                    ClickCell(grid, 0, grid.Columns[edit.Item1].Index);
                     grid.Rows[0].Cells[edit.Item1].Value = edit.Item2;
                     Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns[edit.Item1].Index, 0));
                 }
@@ -164,7 +156,7 @@ namespace SalesShop.Tests
             SeedBill();
             var f = OpenBill();
             var grid = Get<DataGridView>(f, "dataGridView1");
-            ClickCell(grid, 0, "prodname");
+            ClickCell(grid, 0, grid.Columns["prodname"].Index);
             Dialogs.Answer(() => Click(f, "Delete_btn"));
             Assert.Equal(10.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='101'")));
             Assert.Equal(1, Env.Rows("select * from Salesdelete_tbl where billno='5' and prodname='Shirt'").Rows.Count);

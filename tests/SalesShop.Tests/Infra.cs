@@ -59,6 +59,23 @@ namespace SalesShop.Tests
         }
     }
 
+    // Input as the user gives it, raised through the controls' own handlers.
+    public static class Input
+    {
+        // Raises a control's event the way the control itself does (KeyDown, CellEndEdit, ...).
+        public static void Raise(Control c, string on, EventArgs e) =>
+            c.GetType().GetMethod(on, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+
+        // A left click on a grid cell, as the mouse gives it.
+        public static void ClickCell(DataGridView g, int row, int column)
+        {
+            var r = g.GetCellDisplayRectangle(column, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0);
+            Raise(g, "OnMouseDown", e);
+            Raise(g, "OnMouseUp", e);
+        }
+    }
+
     // Answers the modal MessageBox windows an action opens, so a test never hangs.
     public static class Dialogs
     {

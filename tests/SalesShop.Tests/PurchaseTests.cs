@@ -42,12 +42,9 @@ namespace SalesShop.Tests
         static void DoubleClick(object form, string grid, int row)
         {
             DataGridView g = Grid(form, grid);
-            var r = g.GetCellDisplayRectangle(0, row, false);
-            Action<string, EventArgs> raise = (on, e) => typeof(DataGridView).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(g, new object[] { e });
-            raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
-            raise("OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 5, 0));
+            Input.ClickCell(g, row, 0);
             Assert.False(g.IsCurrentCellInEditMode);
-            Dialogs.Answer(() => raise("OnCellDoubleClick", new DataGridViewCellEventArgs(0, row)));
+            Dialogs.Answer(() => Input.Raise(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row)));
         }
 
         // Types the quantities into the size grid cell by cell, then closes the size panel.

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SalesShop.Tests.Input;
 using DummySales = shop::SalesShop.Sales.DummySales;
 using SalesForm = shop::SalesShop.Sales.SalesForm;
 
@@ -50,9 +51,6 @@ namespace SalesShop.Tests
         static Control C(object form, string name) => C<Control>(form, name);
         static DataGridView Grid(object form) => C<DataGridView>(form, "dataGridView1");
 
-        // Raises a control's event the way the control itself does (KeyDown, CellEndEdit, ...).
-        static void Raise(Control c, string on, EventArgs e) =>
-            c.GetType().GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         static List<string> Key(object form, string name, Keys key, DialogResult answer = DialogResult.Yes) =>
             Dialogs.Answer(() => Raise(C(form, name), "OnKeyDown", new KeyEventArgs(key)), answer);
         static List<string> Click(object form, string name, DialogResult answer = DialogResult.Yes) =>

@@ -10,6 +10,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static SalesShop.Tests.Input;
 using CreditNote = shop::SalesShop.Sales.CreditNote;
 using SalesDelete = shop::SalesShop.Sales.SalesDelete;
 using SalesForm = shop::SalesShop.Sales.SalesForm;
@@ -26,7 +27,6 @@ namespace SalesShop.Tests
 
         static T Get<T>(Form f, string name) => (T)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(f);
         static Control C(Form f, string name) => Get<Control>(f, name);
-        static void Raise(Control c, string on, EventArgs e) => c.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         static void Enter(Form f, string name, string text)
         {
             C(f, name).Text = text;
