@@ -1162,6 +1162,7 @@ namespace SalesShop.DebitNote
             dataGridView2.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
             dataGridView2.ThemeStyle.RowsStyle.ForeColor = Color.FromArgb(71, 69, 94);
             dataGridView2.ThemeStyle.RowsStyle.Height = 22;
+            dataGridView2.RowTemplate.Height = 30;
             dataGridView2.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             dataGridView2.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
             // 

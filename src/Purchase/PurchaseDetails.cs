@@ -442,6 +442,7 @@ namespace SalesShop.Purchase
             {
                 if (a.Cells[0].Selected == true)
                 {
+                    panel3.Visible = true;
                     string prodname = a.Cells[0].Value.ToString();
                     string qty = a.Cells[1].Value.ToString();
                     string puramount = a.Cells[3].Value.ToString();

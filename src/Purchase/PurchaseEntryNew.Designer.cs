@@ -744,7 +744,7 @@ namespace SalesShop.Purchase
             this.Vat_txt.KeyDown += this.Vat_txt_KeyDown;
             this.PerAmount_txt.KeyDown += this.PerAmount_txt_KeyDown;
             this.dataGridView1.CellClick += this.dataGridView1_CellClick;
-            this.dataGridView1.CellContentDoubleClick += this.dataGridView1_CellContentDoubleClick;
+            this.dataGridView1.CellDoubleClick += this.dataGridView1_CellContentDoubleClick;
             this.InvoiceNo_txt.KeyDown += this.InvoiceNo_txt_KeyDown;
             this.AgentName_combo.KeyDown += this.AgentName_combo_KeyDown;
             this.dataGridView2.CellEndEdit += this.dataGridView2_CellEndEdit;

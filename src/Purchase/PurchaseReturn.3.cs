@@ -574,8 +574,8 @@ namespace SalesShop.Purchase
                             guna2DataGridView1.DataSource = dtb;
 
                             // The column is looked up by name, so the alias in the query above
-                            // must keep producing a prodname column.
-                            guna2DataGridView1.Columns["prodname"].Width = 140;
+                            // must keep producing a Prodname column.
+                            guna2DataGridView1.Columns["Prodname"].Width = 140;
                         }
                         else
                         {

@@ -588,6 +588,7 @@ namespace SalesShop.Report
             this.dataGridView1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
             this.dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.BackgroundColor = Color.Gainsboro;
             this.dataGridView1.BorderStyle = BorderStyle.None;
             this.dataGridView1.CellBorderStyle = DataGridViewCellBorderStyle.SingleHorizontal;

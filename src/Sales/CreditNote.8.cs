@@ -239,7 +239,7 @@ namespace SalesShop.Sales
                             DataTable getvaluetable = new DataTable();
                             getvalue.Fill(getvaluetable);
                             guna2DataGridView1.DataSource = getvaluetable;
-                            guna2DataGridView1.Columns["prodname"].Width = 140;
+                            guna2DataGridView1.Columns["Prodname"].Width = 140;
                             // Column 5 is MRPamount and is shown only when mrpstatus is "True".
                             guna2DataGridView1.Columns[5].Visible = false;
                             if (mrpstatus == "True")

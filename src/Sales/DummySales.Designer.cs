@@ -826,6 +826,7 @@ namespace SalesShop.Sales
             this.Discount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Discount_txt_KeyDown);
             this.FinalDis_txt.TextChanged += new System.EventHandler(this.FinalDis_txt_TextChanged);
             this.print3Inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print3Inch_PrintPage);
+            this.print4inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print4inch_PrintPage);
             this.Discount_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Discount_txt_KeyPress);
             this.FinalDis_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FinalDis_txt_KeyPress);
             this.Load += new System.EventHandler(this.DummySales_Load);

@@ -678,6 +678,7 @@ namespace SalesShop.Sales
             this.dataGridView1.ThemeStyle.RowsStyle.Font = new global::System.Drawing.Font("Segoe UI", 10.5F);
             this.dataGridView1.ThemeStyle.RowsStyle.ForeColor = global::System.Drawing.Color.FromArgb(71, 69, 94);
             this.dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = global::System.Drawing.Color.FromArgb(231, 229, 255);
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = global::System.Drawing.Color.FromArgb(71, 69, 94);
             this.dataGridView1.CellContentClick += new global::System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);

@@ -733,9 +733,8 @@ namespace SalesShop.Sales
                             DataTable gridtable = new DataTable();
                             gridadapter.Fill(gridtable);
                             guna2DataGridView1.DataSource = gridtable;
-                            // Column lookup by name is case-insensitive in the grid, so "prodname"
-                            // matches the aliased "Prodname" column.
-                            guna2DataGridView1.Columns["prodname"].Width = 140;
+                            // Column lookup by name is exact under Mono: use the alias "Prodname".
+                            guna2DataGridView1.Columns["Prodname"].Width = 140;
                         }
                     }
                 }

@@ -453,7 +453,7 @@ namespace SalesShop.Sales
                             DataTable dt = new DataTable();
                             adapt.Fill(dt);
                             guna2DataGridView1.DataSource = dt;
-                            guna2DataGridView1.Columns["prodname"].Width = 140;
+                            guna2DataGridView1.Columns["Prodname"].Width = 140;
                             // Column 5 is the MRP amount. It is shown only when mrpstatus is
                             // "True".
                             guna2DataGridView1.Columns[5].Visible = false;

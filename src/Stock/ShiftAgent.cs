@@ -669,6 +669,7 @@ namespace SalesShop.Stock
             this.dataGridView1.ThemeStyle.RowsStyle.Font = new Font("Segoe UI", 10.5F);
             this.dataGridView1.ThemeStyle.RowsStyle.ForeColor = Color.FromArgb(71, 69, 94);
             this.dataGridView1.ThemeStyle.RowsStyle.Height = 22;
+            this.dataGridView1.RowTemplate.Height = 30;
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionBackColor = Color.FromArgb(231, 229, 255);
             this.dataGridView1.ThemeStyle.RowsStyle.SelectionForeColor = Color.FromArgb(71, 69, 94);
             // 
