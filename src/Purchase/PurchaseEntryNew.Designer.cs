@@ -625,6 +625,7 @@ namespace SalesShop.Purchase
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Size = new System.Drawing.Size(1260, 200);
             this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ReadOnly = true;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Cat,
             this.prodname,

@@ -151,7 +151,7 @@ namespace SalesShop.Tests
             }
             Assert.NotNull(pdf);
             System.Threading.Thread.Sleep(500);
-            var text = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+            var text = Env.PdfText(pdf);
             Assert.Contains("MY SHOP", text);
             Assert.Contains("Five Hundred", text, StringComparison.OrdinalIgnoreCase);
             f.Close();

@@ -164,6 +164,27 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // A product picked by its name lists its stock rows; Enter on one adds its line.
+        [Theory]
+        [InlineData("Quotation")]
+        [InlineData("CreditNote")]
+        [InlineData("BillEdit")]
+        public void ProductPickedByNameAddsItsLine(string screen)
+        {
+            if (screen == "BillEdit") SeedBill(); else Seed();
+            Form f = screen == "BillEdit" ? OpenBill()
+                : screen == "Quotation" ? Open(() => new Quotationentry("ADMIN", "", "", "")) : (Form)Open(() => new CreditNote("ADMIN", "", "", ""));
+            var lines = Get<DataGridView>(f, "dataGridView1");
+            int before = lines.Rows.Count;
+            C(f, "Quantity_txt").Text = "1";
+            Assert.Empty(Dialogs.Answer(() => Get<ComboBox>(f, "Product_txt").SelectedItem = screen == "BillEdit" ? "Pant" : "Shirt"));
+            var list = Get<DataGridView>(f, "guna2DataGridView1");
+            list.Rows[0].Selected = true;
+            Dialogs.Answer(() => Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Return)));
+            Assert.Equal(before + 1, lines.Rows.Count);
+            f.Close();
+        }
+
         // Draws each layout through a preview controller; returns the dark pixels of each page.
         static int[] PrintAll(Form f, params string[] docs)
         {

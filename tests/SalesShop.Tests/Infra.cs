@@ -51,6 +51,9 @@ namespace SalesShop.Tests
             return (bool)hwnd.GetType().GetField("mapped", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(hwnd);
         }
 
+        // The text of a PDF the printer queue wrote.
+        public static string PdfText(string pdf) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd();
+
         public static DataTable Rows(string sql, params object[] args)
         {
             var table = new DataTable();

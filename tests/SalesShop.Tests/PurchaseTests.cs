@@ -133,6 +133,11 @@ namespace SalesShop.Tests
             C(f, "InvoiceNo_txt").Text = "INV7";
             Line(f, "Shirts", "Formal", "Shirt", "100", "2", "3");
             Line(f, "Shirts", "Formal", "Shirt2", "50", "1");
+            // A double-click on an entered line reopens its size panel with its sizes.
+            DoubleClick(f, "dataGridView1", 0);
+            Assert.True(C(f, "panel5").Visible);
+            Assert.Equal(new[] { "2", "3" }, Grid(f, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tblQty"].Value.ToString()));
+            Click(f, "panel9");
             Assert.Equal(2, Count("select count(*) from StoreTempPurchaseDetails_tbl where serialno=@p0", serial));
             int outgo = Count("select count(*) from OutGo_tbl"), logs = Count("select count(*) from LogReport_tbl"), finals = Count("select count(*) from FinalQty_tbl");
             Assert.Equal(3, Count("select count(*) from TempQty_tbl where system='PC1'"));
@@ -290,6 +295,8 @@ namespace SalesShop.Tests
             Assert.Equal("Ravi", C(f, "AgentName_txt").Text);
 
             Pick(f, "dataGridView1", 0, "dataGridView1_CellDoubleClick");
+            Assert.True(C(f, "panel3").Visible);
+            Assert.Equal("5", C(f, "Totalqty_txt").Text);
             Assert.Equal(new[] { "M", "L" }, Grid(f, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["type"].Value.ToString()));
 
             Click(f, "prodid_btn");
@@ -353,6 +360,27 @@ namespace SalesShop.Tests
             Assert.Equal(1m, Convert.ToDecimal(Env.Scalar("select curstock from StockMng_tbl where prodid=@p0", prodid)));
             Assert.Equal(logs + 1, Count("select count(*) from LogReport_tbl"));
             Assert.Equal(retno, Count("select max(serialno) from PurchaseReturnSno_tbl"));
+        }
+
+        // A product picked by its name lists the supplier's stock rows; Enter on one fills its line.
+        [Fact]
+        public void PurchaseReturnPicksProductByName()
+        {
+            Shop();
+            Buy();
+            Env.Exec("insert into ProductName_tbl(prodname,hsn) values('Formal','6205')");
+            P.PurchaseReturn f = null;
+            Dialogs.Answer(() => { f = new P.PurchaseReturn("ADMIN"); f.Show(); });
+            C(f, "AgentName_combo").Text = "Ravi";
+            Assert.Empty(Dialogs.Answer(() => C<ComboBox>(f, "Product_txt").SelectedItem = "Formal"));
+            DataGridView list = Grid(f, "guna2DataGridView1");
+            list.Rows[0].Selected = true;
+            Key(f, "guna2DataGridView1", Keys.Enter);
+            Assert.Equal(list.Rows[0].Cells[0].Value.ToString(), C(f, "Id_txt").Text);
+            C(f, "Quantity_txt").Text = "1";
+            Key(f, "Quantity_txt", Keys.Enter);
+            Click(f, "Add_btn");
+            Assert.Single(Grid(f, "dataGridView1").Rows.Cast<DataGridViewRow>());
         }
 
         [Fact]

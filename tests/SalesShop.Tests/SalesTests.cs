@@ -66,11 +66,12 @@ namespace SalesShop.Tests
             Env.Exec("update KitchenPrinter_tbl set size='3Inch', printer='PDF', count=1 where type='Sales'");
         }
 
-        static bool PrintedSince(DateTime start)
+        // Whether the queue wrote a PDF since start that holds each of the texts given.
+        static bool PrintedSince(DateTime start, params string[] holding)
         {
             string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(100))
-                if (Directory.Exists(pdfs) && Directory.GetFiles(pdfs, "*.pdf").Any(p => File.GetLastWriteTime(p) >= start))
+                if (Directory.Exists(pdfs) && Directory.GetFiles(pdfs, "*.pdf").Any(p => File.GetLastWriteTime(p) >= start && (holding.Length == 0 || holding.All(Env.PdfText(p).Contains))))
                     return true;
             return false;
         }
@@ -327,6 +328,28 @@ namespace SalesShop.Tests
             Assert.Equal(1, Env.Rows("select * from DummySalesDetails_tbl where prodname='SHIRT'").Rows.Count);
             Assert.Equal(10m, Convert.ToDecimal(Env.Scalar("select curstock from StockMng_tbl where prodid='1001'")));
             Assert.Equal(0, Grid(f).Rows.Count);
+        }
+
+        // The 4-inch manual bill prints each of its lines.
+        [Fact]
+        public void DummySalesFourInchBillPrintsEachLine()
+        {
+            Shop();
+            Env.Exec("update KitchenPrinter_tbl set size='4Inch', printer='PDF', count=1 where type='Sales'");
+            DummySales f = null;
+            Dialogs.Answer(() => { f = new DummySales("ADMIN"); f.Show(); });
+            foreach (string name in new[] { "KURTA", "DHOTI" })
+            {
+                C(f, "EmpId_txt").Text = "0";
+                C(f, "Product_txt").Text = name;
+                C(f, "Price_txt").Text = "100";
+                C(f, "Quantity_txt").Text = "1";
+                C(f, "Amount_txt").Text = "100";
+                Click(f, "Add_btn");
+            }
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            Click(f, "Save_btn");
+            Assert.True(PrintedSince(start, "KURTA", "DHOTI"));
         }
     }
 }
