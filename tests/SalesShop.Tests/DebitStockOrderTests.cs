@@ -167,9 +167,7 @@ namespace SalesShop.Tests
             Assert.Equal(1, C<DataGridView>(form, "dataGridView1").Rows.Count);
             Assert.Equal("500.00", C(form, "TotalAmount_txt").Text);
             // A double-click on the entered line reopens its size panel with its sizes.
-            var line = C<DataGridView>(form, "dataGridView1");
-            Input.ClickCell(line, 0, 0);
-            Dialogs.Answer(() => Input.Raise(line, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+            Input.DoubleClickCell(C<DataGridView>(form, "dataGridView1"), 0);
             Assert.True(C(form, "panel5").Visible);
             Assert.Equal(new[] { "3", "2" }, sizes.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["tblQty"].Value.ToString()));
             Dialogs.Answer(() => ((Button)C(form, "panel9")).PerformClick());

@@ -77,6 +77,15 @@ namespace SalesShop.Tests
             Raise(g, "OnMouseDown", e);
             Raise(g, "OnMouseUp", e);
         }
+
+        // A double-click on a row's first cell as Mono gives it: the first click selects the cell (and
+        // starts editing an editable one, which then takes the double-click), then the grid's CellDoubleClick.
+        public static void DoubleClickCell(DataGridView g, int row)
+        {
+            ClickCell(g, row, 0);
+            Assert.False(g.IsCurrentCellInEditMode);
+            Dialogs.Answer(() => Raise(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row)));
+        }
     }
 
     // Answers the modal MessageBox windows an action opens, so a test never hangs.

@@ -37,15 +37,7 @@ namespace SalesShop.Tests
                 .Invoke(form, new object[] { g, new DataGridViewCellEventArgs(0, row) }));
         }
 
-        // A double-click on a row's first cell as Mono gives it: the first click selects the cell (and
-        // starts editing an editable one, which then takes the double-click), then the grid's CellDoubleClick.
-        static void DoubleClick(object form, string grid, int row)
-        {
-            DataGridView g = Grid(form, grid);
-            Input.ClickCell(g, row, 0);
-            Assert.False(g.IsCurrentCellInEditMode);
-            Dialogs.Answer(() => Input.Raise(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row)));
-        }
+        static void DoubleClick(object form, string grid, int row) => Input.DoubleClickCell(Grid(form, grid), row);
 
         // Types the quantities into the size grid cell by cell, then closes the size panel.
         static void Sizes(object form, params string[] qty)
