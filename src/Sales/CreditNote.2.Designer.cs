@@ -391,7 +391,7 @@ namespace SalesShop.Sales
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle3.BackColor = System.Drawing.Color.WhiteSmoke;
 			dataGridViewCellStyle3.Font = new System.Drawing.Font("Cambria", 12f, System.Drawing.FontStyle.Bold);
-			dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+			dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Black;
 			dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(231, 229, 255);
 			dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.ControlText;
 			dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
