@@ -556,6 +556,7 @@ namespace SalesShop.Purchase
             this.guna2DataGridView1.Name = "guna2DataGridView1";
             this.guna2DataGridView1.Size = new System.Drawing.Size(1240, 150);
             this.guna2DataGridView1.AllowUserToAddRows = false;
+            this.guna2DataGridView1.ReadOnly = true;
             // dataGridView1
             this.dataGridView1.Location = new System.Drawing.Point(10, 694);
             this.dataGridView1.Name = "dataGridView1";

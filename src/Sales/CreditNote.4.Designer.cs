@@ -50,6 +50,7 @@ namespace SalesShop.Sales
             this.guna2DataGridView1.Name = "guna2DataGridView1";
             this.guna2DataGridView1.ReadOnly = true;
             this.guna2DataGridView1.RowHeadersVisible = false;
+            this.guna2DataGridView1.RowTemplate.Height = 30;
             dataGridViewCellStyle37.ForeColor = System.Drawing.Color.Black;
             this.guna2DataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle37;
             this.guna2DataGridView1.Size = new System.Drawing.Size(644, 191);

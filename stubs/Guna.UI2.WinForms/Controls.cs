@@ -79,6 +79,9 @@ namespace Guna.UI2.WinForms
 
     public class Guna2DataGridView : DataGridView
     {
+        // A click selects the whole row, as the screens that read SelectedRows expect,
+        // unless a designer sets another SelectionMode.
+        public Guna2DataGridView() { SelectionMode = DataGridViewSelectionMode.FullRowSelect; }
         public DataGridViewThemeStyle ThemeStyle { get; } = new DataGridViewThemeStyle();
         public void BeginInit() => ((ISupportInitialize)this).BeginInit();
         public void EndInit() => ((ISupportInitialize)this).EndInit();

@@ -179,7 +179,7 @@ namespace SalesShop.Tests
             C(f, "Quantity_txt").Text = "1";
             Assert.Empty(Dialogs.Answer(() => Get<ComboBox>(f, "Product_txt").SelectedItem = screen == "BillEdit" ? "Pant" : "Shirt"));
             var list = Get<DataGridView>(f, "guna2DataGridView1");
-            list.Rows[0].Selected = true;
+            ClickCell(list, 0, 1);
             Dialogs.Answer(() => Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Return)));
             Assert.Equal(before + 1, lines.Rows.Count);
             f.Close();

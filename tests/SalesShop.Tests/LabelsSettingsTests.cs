@@ -171,9 +171,10 @@ namespace SalesShop.Tests
             C(f, "Quan_txt").Text = "3";
             Click(f, "Gen_btn");
             Assert.Equal("5", C(f, "Totqty_txt").Text);
-            Row(f, 1);
+            Input.ClickCell(Grid(f), 1, 1);
             Click(f, "Delete_btn");
             Assert.Equal("2", C(f, "Totqty_txt").Text);
+            Assert.Equal("Anu", Grid(f).Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
 
             Pick(f, "Size_Combo", "MEDIUM");
             Row(f, 0);

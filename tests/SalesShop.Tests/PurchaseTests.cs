@@ -366,7 +366,7 @@ namespace SalesShop.Tests
             C(f, "AgentName_combo").Text = "Ravi";
             Assert.Empty(Dialogs.Answer(() => C<ComboBox>(f, "Product_txt").SelectedItem = "Formal"));
             DataGridView list = Grid(f, "guna2DataGridView1");
-            list.Rows[0].Selected = true;
+            Input.ClickCell(list, 0, 1);
             Key(f, "guna2DataGridView1", Keys.Enter);
             Assert.Equal(list.Rows[0].Cells[0].Value.ToString(), C(f, "Id_txt").Text);
             C(f, "Quantity_txt").Text = "1";
