@@ -403,7 +403,6 @@ namespace SalesShop.Sales
 			dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {empid, prodno, prodname, price, qty, amount, dis, disperc, prevamount, gst, cgst, sgst, taxable, finalamt, hsn, brand, id, size, genderr});
 			dataGridView1.Location = new System.Drawing.Point(19, 210);
 			dataGridView1.Name = "dataGridView1";
-			dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			dataGridView1.Size = new System.Drawing.Size(1740, 430);
 			dataGridView1.TabIndex = 631;
 			dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(dataGridView1_CellClick);
@@ -476,7 +475,6 @@ namespace SalesShop.Sales
 			guna2DataGridView1.AllowUserToAddRows = false;
 			guna2DataGridView1.Location = new System.Drawing.Point(4, 28);
 			guna2DataGridView1.Name = "guna2DataGridView1";
-			guna2DataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			guna2DataGridView1.ReadOnly = true;
 			guna2DataGridView1.Size = new System.Drawing.Size(644, 191);
 			guna2DataGridView1.TabIndex = 632;
@@ -564,7 +562,6 @@ namespace SalesShop.Sales
 			guna2DataGridView2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {Column1, Column2, oid});
 			guna2DataGridView2.Location = new System.Drawing.Point(18, 120);
 			guna2DataGridView2.Name = "guna2DataGridView2";
-			guna2DataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			guna2DataGridView2.ReadOnly = true;
 			guna2DataGridView2.Size = new System.Drawing.Size(477, 153);
 			guna2DataGridView2.TabIndex = 645;
