@@ -430,8 +430,10 @@ namespace SalesShop
         private void notificationalert()
         {
             // This only reports whether some network interface is up, not whether the central
-            // server can be reached; if that connection fails, the exception is not caught here
-            // and comes out of the constructor.
+            // server can be reached; if that connection fails, the exception is caught below so
+            // the form still opens.
+            try
+            {
             var ab = NetworkInterface.GetIsNetworkAvailable();
             if (ab)
             {
@@ -464,8 +466,8 @@ namespace SalesShop
                             string ass = "update  NotificationAlert_tbl set date=@date,notificationalert=@notify";
                             SqlCommand mpd = new SqlCommand(ass, DataBase.con);
                             // The central date is parsed with the current culture and stored as
-                            // yyyy-MM-dd. A value that does not parse throws, and nothing in this
-                            // method catches it.
+                            // yyyy-MM-dd. A value that does not parse throws, and the catch at the
+                            // end of this method swallows it.
                             mpd.Parameters.AddWithValue("@date", Convert.ToDateTime(date).ToString("yyyy-MM-dd"));
                             mpd.Parameters.AddWithValue("@notify", notify);
                             mpd.ExecuteNonQuery();
@@ -494,6 +496,11 @@ namespace SalesShop
                         blh.ExecuteNonQuery();
                     }
                 }
+            }
+            }
+            catch (Exception)
+            {
+
             }
         }
         /// <summary>
