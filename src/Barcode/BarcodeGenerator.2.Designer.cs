@@ -16,6 +16,7 @@ namespace SalesShop.Barcode
             foreach (DataGridViewRow row in dataGridView1.SelectedRows)
             {
                 int rowIndex = row.Index;
+                totalnumber = 0;
 
                 getqty = dataGridView1.Rows[rowIndex].Cells[4].Value.ToString();
 
@@ -395,13 +396,14 @@ namespace SalesShop.Barcode
 
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    dataGridView1.Rows.RemoveAt(rowIndex);
                                 }
 
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
 
-                                    dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                        dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
 
                                     Decimal Valu;
                                     Valu = 0;
@@ -435,13 +437,14 @@ namespace SalesShop.Barcode
 
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    dataGridView1.Rows.RemoveAt(rowIndex);
                                 }
 
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
 
-                                    dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                        dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
 
                                     Decimal Valu;
                                     Valu = 0;
