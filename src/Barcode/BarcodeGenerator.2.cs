@@ -316,10 +316,9 @@ namespace SalesShop.Barcode
                                     if (x == 286)
                                     {
                                         x = 10;
-                                        // For the third tag (x = 286), yCord is set to -280, but
-                                        // no check after ResetTransform restores it. Later tags on
-                                        // the page then take their position from x = 10 and yCord
-                                        // = -280.
+                                        // For the third tag (x = 286), yCord is set to -280. The
+                                        // check after ResetTransform turns yCord -280 back into
+                                        // x = 286, yCord = 0, so the next step lands on 424.
                                         yCord = -280;
                                     }
 
@@ -409,6 +408,12 @@ namespace SalesShop.Barcode
                                 // tag is drawn.
                                 e.Graphics.ResetTransform();
 
+                                if (yCord == -280)
+                                {
+                                    x = 286;
+                                    yCord = 0;
+                                }
+
                                 if (yCord == -140)
                                 {
                                     x = 148;
@@ -478,6 +483,12 @@ namespace SalesShop.Barcode
 
                                 e.Graphics.ResetTransform();
 
+                                if (yCord == -280)
+                                {
+                                    x = 286;
+                                    yCord = 0;
+                                }
+
                                 if (yCord == -140)
                                 {
                                     x = 148;
@@ -540,12 +551,20 @@ namespace SalesShop.Barcode
 
                                 // Rows is never null on a DataGridView, so only the Count check
                                 // can stop this block. When it is non-empty, the row's remaining
-                                // quantity is stored back into the grid, and the total shown is
-                                // the sum of column 4 over all rows.
+                                // quantity is stored back into the grid, or a finished row is
+                                // removed, and the total shown is the sum of column 4 over all rows.
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
                                     var row = dataGridView1.Rows[k];
-                                    dataGridView1.Rows[k].Cells[4].Value = totqty;
+                                    if (totqty == 0)
+                                    {
+                                        e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
+                                        dataGridView1.Rows.RemoveAt(k);
+                                    }
+                                    else
+                                    {
+                                        dataGridView1.Rows[k].Cells[4].Value = totqty;
+                                    }
                                     decimal val = 0;
                                     for (int i1 = 0; i1 < dataGridView1.Rows.Count; i1++)
                                     {
@@ -622,7 +641,7 @@ namespace SalesShop.Barcode
 
                     // Reached only when every tag of the row was drawn on this page (totalnumber
                     // >= n). The row is then taken out of the grid and the total is worked out
-                    // again. totalnumber is not reset here. Removing a row while SelectedRows is
+                    // again. totalnumber is reset once the loop ends. Removing a row while SelectedRows is
                     // being enumerated changes the collection that is being looped over.
                     dataGridView1.Rows.RemoveAt(k);
                     decimal val1 = 0;
@@ -635,6 +654,8 @@ namespace SalesShop.Barcode
                     var valu2 = Convert.ToDecimal(intd2);
                     Totqty_txt.Text = valu2.ToString("0");
                 }
+
+                totalnumber = 0;
             }
         }
 
