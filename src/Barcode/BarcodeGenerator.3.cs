@@ -682,6 +682,7 @@ namespace SalesShop.Barcode
                     decimal totalqty1 = Convert.ToDecimal(totalqty);
                     Totqty_txt.Text = totalqty1.ToString("0");
                 }
+                totalnumber = 0;
             }
         }
     }
