@@ -192,7 +192,7 @@ namespace SalesShop.Barcode
                             {
                                 e.Graphics.DrawString(@bar,
                                 new Font("Adobe Gothic Std B", 10, FontStyle.Bold),
-                                Brushes.Black, new Point(xCord - 15, yCord - 220));
+                                Brushes.Black, new Point(yCord + 15, xCord - 220));
                             }
                         }
                         // The transform has to be reset before the next label, or every later
@@ -276,19 +276,21 @@ namespace SalesShop.Barcode
                                 e.HasMorePages = true;
 
                                 // A row with nothing left is removed before its quantity cell is
-                                // rewritten. The write below then targets rowIndex, which can
-                                // point to another row once a removal has happened.
+                                // rewritten. The write below is made only when the row remains.
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    dataGridView1.Rows.RemoveAt(rowIndex);
 
                                 }
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
-                                    DataGridViewRow row = dataGridView1.Rows[rowIndex];
-                                    // The quantity cell now holds the copies still to print, so
-                                    // the next page reads this value as its new total.
-                                    dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                    {
+                                        DataGridViewRow row = dataGridView1.Rows[rowIndex];
+                                        // The quantity cell now holds the copies still to print, so
+                                        // the next page reads this value as its new total.
+                                        dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    }
                                     decimal mq;
                                     mq = 0;
                                     // Adds up the quantity column across all rows so the
@@ -326,13 +328,16 @@ namespace SalesShop.Barcode
 
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    dataGridView1.Rows.RemoveAt(rowIndex);
 
                                 }
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
-                                    DataGridViewRow row = dataGridView1.Rows[rowIndex];
-                                    dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                    {
+                                        DataGridViewRow row = dataGridView1.Rows[rowIndex];
+                                        dataGridView1.Rows[rowIndex].Cells[4].Value = totqty;
+                                    }
                                     decimal mq;
                                     mq = 0;
                                     for (int im = 0; im < dataGridView1.Rows.Count; im++)
@@ -364,6 +369,8 @@ namespace SalesShop.Barcode
                     String sb2 = Convert.ToString(mq2);
                     decimal g2 = Convert.ToDecimal(sb2);
                     Totqty_txt.Text = g2.ToString("0");
+                    totalnumber = 0;
+                    break;
                 }
             }
         }
