@@ -88,7 +88,7 @@ namespace SalesShop.Barcode
 
                     if (qty % 3 == 2 && i == 1)
                     {
-                        i = 2;
+                        totqty = qty - 2;
                     }
                         if (qty % 3 == 0 && i == 0)
                         {
@@ -99,7 +99,7 @@ namespace SalesShop.Barcode
                             i = 1;
                         }
                         else
-                            totqty = qty - i;
+                            totqty = qty - (i + 1);
 
 
                     if ((qty % 3 == 0 && i == (qty) - (1)) || (qty % 3 == 0 && i == (qty) - (1)) ||
@@ -121,7 +121,7 @@ namespace SalesShop.Barcode
                         }
                         else if (qty % 3 == 2 && i == (qty) - (1))
                         {
-                            totqty = 2;
+                            totqty = 0;
                         }
                     }
                     x = x + 140;
@@ -481,9 +481,9 @@ namespace SalesShop.Barcode
                                     x = 148;
                                     yCord = 0;
                                 }
-                                if (x == -100)
+                                if (x == -160)
                                 {
-                                    x = 1480;
+                                    x = 148;
                                 }
                             }
                             else if(print == "QRcode")
@@ -529,6 +529,11 @@ namespace SalesShop.Barcode
                                 if (yCord == -140)
                                 {
                                     x = 148;
+                                    yCord = 0;
+                                }
+                                if (yCord == -280)
+                                {
+                                    x = 286;
                                     yCord = 0;
                                 }
                                 if (x == -100)
