@@ -217,11 +217,14 @@ namespace SalesShop.Barcode
 
                 decimal qty = 0;
                 // The total is recounted over every queued row, so quantities edited in the grid
-                // are included. Convert.ToDecimal treats a null cell as 0 but throws on text that
-                // is not a number.
+                // are included. A null cell or text that is not a number counts as 0.
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
                 {
-                    qty += System.Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
+                    decimal cellqty;
+                    if (decimal.TryParse(System.Convert.ToString(dataGridView1.Rows[i].Cells[4].Value), out cellqty))
+                    {
+                        qty += cellqty;
+                    }
                 }
                 string qty1 = qty.ToString();
                 decimal tqty = System.Convert.ToDecimal(qty1);
