@@ -34,7 +34,7 @@ namespace SalesShop.Barcode
                 // totalnumber is a field that counts labels since the last reset. It is set back
                 // to 0 only when rows remain after a page break, so it runs over the remaining
                 // rows until it reaches the total quantity.
-                while (totalnumber < asd)
+                while (totalnumber < asd && CurentIndex < dataGridView1.Rows.Count)
                 {
                     DataGridViewRow row = dataGridView1.Rows[CurentIndex];
                     // Column layout used by this loop: 0 product number, 1 name, 2 sale price, 3
