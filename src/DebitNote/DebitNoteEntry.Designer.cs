@@ -9,7 +9,7 @@ namespace SalesShop.DebitNote
         {
             if (e.KeyData == Keys.Return)
             {
-                decimal sgstRate = Convert.ToDecimal(Sgst_txt.Text);
+                decimal sgstRate = Sgst_txt.Text == "" ? 0 : Convert.ToDecimal(Sgst_txt.Text);
                 cgst_txt.Text = sgstRate.ToString();
 
                 if (Interest_check.Checked == true)
@@ -57,10 +57,10 @@ namespace SalesShop.DebitNote
                             Sgst_txt.Text = "0";
                         }
                         decimal sgst = Convert.ToDecimal(Sgst_txt.Text);
-                        decimal sgst1 = (sgst / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text)));
+                        decimal sgst1 = (sgst / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text) + Convert.ToDecimal(cgst_txt.Text)));
                         decimal sgst2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(sgst1);
                         decimal c = Convert.ToDecimal(cgst_txt.Text);
-                        decimal c1 = (c / (Convert.ToDecimal(100) + Convert.ToDecimal(cgst_txt.Text)));
+                        decimal c1 = (c / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text) + Convert.ToDecimal(cgst_txt.Text)));
                         decimal c2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(c1);
                         decimal total = Convert.ToDecimal(sgst2) + Convert.ToDecimal(c2);
                         taxamount_txt.Text = total.ToString("0.00");
@@ -73,10 +73,10 @@ namespace SalesShop.DebitNote
                         {
                             Sgst_txt.Text = "0";
                         }
-                        decimal sgst = Convert.ToDecimal(Sgst_txt.Text);
+                        decimal sgst = gstmethod == "Excluding" ? Convert.ToDecimal(Sgst_txt.Text) : 0;
                         decimal sgst1 = (sgst / Convert.ToDecimal(100));
                         decimal sgst2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(sgst1);
-                        decimal c = Convert.ToDecimal(cgst_txt.Text);
+                        decimal c = gstmethod == "Excluding" ? Convert.ToDecimal(cgst_txt.Text) : 0;
                         decimal c1 = (c / Convert.ToDecimal(100));
                         decimal c2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(c1);
                         decimal total = Convert.ToDecimal(sgst2) + Convert.ToDecimal(c2);
@@ -138,10 +138,10 @@ namespace SalesShop.DebitNote
                             cgst_txt.Text = "0";
                         }
                         decimal sgst = Convert.ToDecimal(Sgst_txt.Text);
-                        decimal sgst1 = (sgst / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text)));
+                        decimal sgst1 = (sgst / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text) + Convert.ToDecimal(cgst_txt.Text)));
                         decimal sgst2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(sgst1);
                         decimal c = Convert.ToDecimal(cgst_txt.Text);
-                        decimal c1 = (c / (Convert.ToDecimal(100) + Convert.ToDecimal(cgst_txt.Text)));
+                        decimal c1 = (c / (Convert.ToDecimal(100) + Convert.ToDecimal(Sgst_txt.Text) + Convert.ToDecimal(cgst_txt.Text)));
                         decimal c2 = Convert.ToDecimal(txt_total1.Text) * Convert.ToDecimal(c1);
                         decimal total = Convert.ToDecimal(sgst2) + Convert.ToDecimal(c2);
                         taxamount_txt.Text = total.ToString("0.00");
