@@ -345,9 +345,9 @@ namespace SalesShop.DebitNote
             try
             {
 
-                // A line is rejected unless agent, product, size, discount, GST number and bill
-                // number are all filled in. Quantity, rate and line total are not checked here.
-                if (Name_combo.Text == "" || Product_combo.Text == "" || Size_combo.Text == "" || discount1_txt.Text == "" ||  gstno_txt.Text == "" || No_txt.Text == "")
+                // A line is rejected unless agent, product, size, discount, GST number, bill
+                // number, quantity and line total are all filled in. Rate is not checked here.
+                if (Name_combo.Text == "" || Product_combo.Text == "" || Size_combo.Text == "" || discount1_txt.Text == "" ||  gstno_txt.Text == "" || No_txt.Text == "" || qty_txt.Text == "" || total_txt.Text == "")
                 {
                     MessageBox.Show("Kindly check your product details..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
