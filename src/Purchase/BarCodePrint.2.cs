@@ -31,7 +31,7 @@ namespace SalesShop.Purchase
 
                     // totalnumber counts the labels already drawn for the current row across page
                     // calls. The row is drawn only while that count is below its quantity, and the
-                    // count is reset to 0 only when a page break is taken.
+                    // count is reset to 0 when a page break is taken or the row is finished.
                     while (totalnumber < Address)
                     {
 
@@ -320,7 +320,7 @@ namespace SalesShop.Purchase
                                     }
                                     // Rows from y=100 downward take the same rotated text with a
                                     // different offset. When x is 148 it is remapped to -160, and
-                                    // that value is carried into the x += 138 step.
+                                    // it is set back to 148 after ResetTransform.
                                     if (yCord >= 100)
                                     {
 
@@ -359,9 +359,14 @@ namespace SalesShop.Purchase
                                         x = 148;
                                         yCord = 0;
                                     }
-                                    if (x == -100)
+                                    if (yCord == -280)
                                     {
-                                        x = 1480;
+                                        x = 286;
+                                        yCord = 0;
+                                    }
+                                    if (x == -160)
+                                    {
+                                        x = 148;
                                     }
 
                                 }
@@ -412,9 +417,14 @@ namespace SalesShop.Purchase
                                         x = 148;
                                         yCord = 0;
                                     }
-                                    if (x == -100)
+                                    if (yCord == -280)
                                     {
-                                        x = 1480;
+                                        x = 286;
+                                        yCord = 0;
+                                    }
+                                    if (x == -160)
+                                    {
+                                        x = 148;
                                     }
                                 }
 
@@ -429,8 +439,7 @@ namespace SalesShop.Purchase
                             int x12 = System.Convert.ToInt32(getqty);
                             // This is the path taken when the current row has just finished. The
                             // page break here allows one more label than the mid-row path does
-                            // (itemperpage <= 2 against < 2), and it resets yCord to 5 instead of
-                            // 0.
+                            // (itemperpage <= 2 against < 2).
                             if (x12 == totalnumber)
                             {
                                 if (itemperpage <= 2)
@@ -444,18 +453,18 @@ namespace SalesShop.Purchase
                                 else
                                 {
                                     itemperpage = 0;
-                                    yCord = 5;
+                                    yCord = 0;
                                     x = 10;
-                                    // Before the method returns for the next page, the remaining
-                                    // count is written back to column 5. The total in Totqty_txt
-                                    // is then recomputed from every row, so the copies still
-                                    // unprinted are what carry over. Any empty column-5 cell
+                                    // Before the method returns, the finished row is removed from
+                                    // the grid, and another page is requested only while other
+                                    // selected rows remain. The total in Totqty_txt is then
+                                    // recomputed from every row. Any empty column-5 cell
                                     // converts to 0 in the sum.
-                                    e.HasMorePages = true;
+                                    e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
                                     if ((dataGridView1.Rows.Count != 0) && (dataGridView1.Rows != null))
                                     {
                                         DataGridViewRow row = dataGridView1.Rows[SelectRow];
-                                        dataGridView1.Rows[SelectRow].Cells[5].Value = totqty;
+                                        ((System.Data.DataRowView)dataGridView1.Rows[SelectRow].DataBoundItem).Delete();
 
                                         Decimal total3 = new Decimal();
                                         string Total3;
@@ -466,9 +475,8 @@ namespace SalesShop.Purchase
                                         Total3 = total3.ToString();
                                         Decimal ans5 = Convert.ToDecimal(Total3);
                                         Totqty_txt.Text = ans5.ToString("0");
-                                        // totalnumber is reset because the next page counts
-                                        // against the reduced quantity that was just written to
-                                        // column 5.
+                                        // totalnumber is reset because the next page starts on
+                                        // the next selected row.
                                         totalnumber = 0;
 
                                     }
@@ -536,6 +544,7 @@ namespace SalesShop.Purchase
                         Decimal ans2 = Convert.ToDecimal(Total);
                         Totqty_txt.Text = ans2.ToString("0");
                     }
+                    totalnumber = 0;
                 }
 
             }
