@@ -576,11 +576,12 @@ namespace SalesShop.Purchase
                                         Reference_txt.Text = sdr9[1].ToString();
                                     }
 
-                                    // Returns are not subtracted in this balance, unlike when a
+                                    // Returns are subtracted in this balance, as when a
                                     // bill is opened.
                                     decimal pt = Convert.ToDecimal(PayAmount_txt.Text);
                                     decimal ba = Convert.ToDecimal(BillAmount_txt.Text);
-                                    decimal BALMNT = ba - pt;
+                                    decimal rt = Convert.ToDecimal(ReturnAmount_txt.Text);
+                                    decimal BALMNT = ba - pt - rt;
                                     BalanceAmount_txt.Text = BALMNT.ToString("0.00");
 
                                 }
