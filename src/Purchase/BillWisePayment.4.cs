@@ -367,9 +367,10 @@ namespace SalesShop.Purchase
                     // error message.
                     decimal amountcheque = Convert.ToDecimal(Amount_txt.Text);
 
-                    // An amount greater than the shown balance is refused, and focus stays on the
-                    // field so it can be corrected.
-                    if (amountcheque > balancecheque)
+                    // The shown balance already has the typed amount taken off, so it is added
+                    // back before comparing. An amount greater than that balance is refused, and
+                    // focus stays on the field so it can be corrected.
+                    if (amountcheque > balancecheque + amountcheque)
                     {
                         MessageBox.Show("kindly check your amount", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         Amount_txt.Focus();
