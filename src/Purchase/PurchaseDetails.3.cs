@@ -31,7 +31,7 @@ namespace SalesShop.Purchase
 
                
                 // totalnumber counts labels drawn for the current row across calls. It is reset to
-                // 0 only when a page break is taken after a row's remaining quantity was written
+                // 0 when a row finishes, and when a page break is taken after a row's remaining quantity was written
                 // back, so the loop resumes from the stored counts on the next page.
                 while (totalnumber < qty)
                 {
@@ -334,9 +334,15 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                 }
 
-                                if (x == -100)
+                                if (yCord == -280)
                                 {
-                                    x = 1480;
+                                    x = 286;
+                                    yCord = 0;
+                                }
+
+                                if (x == -160)
+                                {
+                                    x = 148;
                                 }
 
 
@@ -400,9 +406,15 @@ namespace SalesShop.Purchase
                                     yCord = 0;
                                 }
 
-                                if (x == -100)
+                                if (yCord == -280)
                                 {
-                                    x = 1480;
+                                    x = 286;
+                                    yCord = 0;
+                                }
+
+                                if (x == -160)
+                                {
+                                    x = 148;
                                 }
                             }
                     
@@ -528,6 +540,7 @@ namespace SalesShop.Purchase
                     decimal amt = Convert.ToDecimal(lst); 
                     Totqty_txt.Text = amt.ToString("0");
                 }
+                totalnumber = 0;
 
             }
         }
