@@ -438,6 +438,8 @@ namespace SalesShop.Purchase
         /// </summary>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            try
+            {
             foreach (DataGridViewRow a in dataGridView1.Rows)
             {
                 if (a.Cells[0].Selected == true)
@@ -457,7 +459,7 @@ namespace SalesShop.Purchase
                     sqlCommand.SelectCommand.Parameters.AddWithValue("@prodname", prodname);
                     sqlCommand.SelectCommand.Parameters.AddWithValue("@recno", SerialNo_txt.Text);
                     // The amounts are converted from the grid's text. An empty cell throws here,
-                    // and no handler in this method catches it.
+                    // and the handler at the end of this method shows the message.
                     sqlCommand.SelectCommand.Parameters.AddWithValue("@puramount", Convert.ToDecimal(puramount));
                     sqlCommand.SelectCommand.Parameters.AddWithValue("@saleamount", Convert.ToDecimal(saleamount));
                     sqlCommand.SelectCommand.Parameters.AddWithValue("@amount", Convert.ToDecimal(amount));
@@ -479,6 +481,11 @@ namespace SalesShop.Purchase
                     }
                     Totalqty_txt.Text = sum.ToString("0");
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
