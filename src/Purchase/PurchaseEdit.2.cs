@@ -794,7 +794,10 @@ namespace SalesShop.Purchase
                     decimal de = Convert.ToDecimal(decimalDiscount) * 100 / Convert.ToDecimal(TotalAmount_txt.Text);
                     // Setting DisPerc_txt here does not start a recalculation, because disperc
                     // runs only from the Enter key handler or the add button.
-                    DisPerc_txt.Text = de.ToString("0");
+                    if (Discount_txt.Focused)
+                    {
+                        DisPerc_txt.Text = de.ToString("0");
+                    }
 
                 }
 
