@@ -321,6 +321,7 @@ namespace SalesShop.Purchase
                     {
                         foreach (DataGridViewRow item in this.dataGridView2.SelectedRows)
                         {
+                            barcode = item.Cells[11].Value == null ? "0" : item.Cells[11].Value.ToString();
                             string GetPurId = "select * from SalesDetails_tbl where prodno=@prodno";
                             SqlCommand cmdIdget1 = new SqlCommand(GetPurId, DataBase.con);
                             cmdIdget1.Parameters.AddWithValue("@prodno", barcode);
