@@ -550,8 +550,14 @@ namespace SalesShop.Purchase
         private void DisPerc_txt_TextChanged(object sender, EventArgs e)
         {
             // Any change to the discount percentage re-runs the tax split, so the total, taxable
-            // value and tax follow each keystroke.
+            // value and tax follow each keystroke. The tax split moves focus to the round-off
+            // box, so while the user is typing here focus is put back for the next digit.
+            bool typing = DisPerc_txt.ContainsFocus;
             Vat_txt_SelectedIndexChanged(sender, e);
+            if (typing)
+            {
+                DisPerc_txt.Focus();
+            }
         }
 
         private void label14_Click(object sender, EventArgs e)
