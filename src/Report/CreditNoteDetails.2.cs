@@ -82,7 +82,7 @@ namespace SalesShop.Report
 
                     using (MemoryStream ms = new MemoryStream(imagelogo))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image streamImg = Image.FromStream(ms)) { logoimg = new Bitmap(streamImg); }
 
                     }
 
@@ -426,7 +426,7 @@ namespace SalesShop.Report
                         // minus. For example, "-0.40" prints as "0.40-".
                         e.Graphics.DrawString(roundoff.Remove(0, 1) + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, subtolhei), format);
                     }
-                    Decimal tot1 = Convert.ToDecimal(TotalAmount_txt.Text);
+                    Decimal tot1 = TotalAmount_txt.Text == "" ? 0m : Convert.ToDecimal(TotalAmount_txt.Text);
 
                     e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, subtolhei = subtolhei + 25));
                     // Math.Round uses banker's rounding, so 10.5 prints as 10 and 11.5 prints as
@@ -457,7 +457,7 @@ namespace SalesShop.Report
                         e.Graphics.DrawString(roundoff.Remove(0, 1) + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, subtolhei), format);
 
                     }
-                    Decimal tot1 = Convert.ToDecimal(TotalAmount_txt.Text);
+                    Decimal tot1 = TotalAmount_txt.Text == "" ? 0m : Convert.ToDecimal(TotalAmount_txt.Text);
 
                     e.Graphics.DrawString("Final Amount", new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(480, subtolhei = subtolhei + 25));
                     e.Graphics.DrawString(Math.Round(tot1).ToString(), new Font("cambria", 14, FontStyle.Bold), Brushes.Black, new Point(790, subtolhei), format);
