@@ -47,10 +47,9 @@ namespace SalesShop.Report
                 portwidth = portrdr["ImgWidth"].ToString();
                 portheight = portrdr["ImgHeight"].ToString();
                 lglogo = portrdr["Printheightlogoadjustno"].ToString();
-                using (MemoryStream ms = new MemoryStream(imageBytes))
-                {
-                    logoimg = Image.FromStream(ms);
-                }
+                // The stream stays open because the image reads from it for as long as it is used.
+                MemoryStream ms = new MemoryStream(imageBytes);
+                logoimg = Image.FromStream(ms);
                 // The logo is centred horizontally. For example, a printable width of 280 and
                 // ImgWidth of 200 give x = 40.
                 float Img1Width = float.Parse(portwidth);
@@ -494,9 +493,9 @@ namespace SalesShop.Report
             string look2 = a1.ToString();
             decimal sum2 = Convert.ToDecimal(look2);
 
-            // Discount_txt must already hold a number here, because it is parsed before the
+            // An empty Discount_txt counts as zero here, because it is parsed before the
             // empty-text default below.
-            decimal askdk = Convert.ToDecimal(Discount_txt.Text);
+            decimal askdk = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
             if (sum1 != 0 || askdk != 0)
             {
                 e.Graphics.DrawString("Total Amount : " + sum2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(3, f = f + 19));
