@@ -45,7 +45,7 @@ namespace SalesShop.Report
                 heitadj = logoimgr["Printheightlogoadjustno"].ToString();
                 using (var stream = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(stream);
+                    using (var loaded = Image.FromStream(stream)) logoimg = new Bitmap(loaded);
                 }
                 float optimalImageWidth = float.Parse(widt);
                 // Centring: x = (printable width - logo width) / 2. For example, a 400-wide
@@ -219,11 +219,11 @@ namespace SalesShop.Report
                     string price = dataGridView1.Rows[i].Cells[9].FormattedValue.ToString();
                     decimal priceamt = Convert.ToDecimal(price);
                     string amount = priceamt.ToString("0.00");
-                    // Column 9 is parsed as an integer here only to decide the sign. The positive
+                    // Column 9 is parsed as a number here only to decide the sign. The positive
                     // case prints the two-decimal amount, and the other case prints the raw cell
                     // text with its first character moved to the end as a minus.
                     string Id = this.dataGridView1[9, i].Value.ToString();
-                    int id = Convert.ToInt32(Id);
+                    decimal id = Convert.ToDecimal(Id);
                     if (id > 0)
                     {
                         e.Graphics.DrawString(amount, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 345, height, format);
@@ -294,7 +294,7 @@ namespace SalesShop.Report
                     decimal priceamt = Convert.ToDecimal(price);
                     string amount = priceamt.ToString("0.00");
                     string Id = this.dataGridView1[9, i].Value.ToString();
-                    int id = Convert.ToInt32(Id);
+                    decimal id = Convert.ToDecimal(Id);
                     if (id > 0)
                     {
                         e.Graphics.DrawString(amount, new Font("Calibri", 9, FontStyle.Bold), System.Drawing.Brushes.Black, 345, height, format);
@@ -374,7 +374,7 @@ namespace SalesShop.Report
             decimal subdiscamt1 = Convert.ToDecimal(currentamt1);
 
 
-            decimal disc2 = Convert.ToDecimal(Discount_txt.Text);
+            decimal disc2 = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
             // The total amount and item discount lines appear only when there is an item or bill
             // discount. Without a discount, they would repeat the grand total.
             if (disco1 != 0 || disc2 != 0)
