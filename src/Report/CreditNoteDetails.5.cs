@@ -70,7 +70,10 @@ namespace SalesShop.Report
                     imgintt += Convert.ToInt32(imgwidth);
                     using (var Mystr = new MemoryStream(imgs))
                     {
-                        logoimg = Image.FromStream(Mystr);
+                        using (Image streamImg = Image.FromStream(Mystr))
+                        {
+                            logoimg = new Bitmap(streamImg);
+                        }
                     }
                    
                     float S1 = float.Parse(Imgheight);
@@ -425,8 +428,6 @@ namespace SalesShop.Report
                 Brushes.Black, new Point(480, 975));
                 e.Graphics.DrawString(SubTotal_txt.Text, new Font("cambria", 11, FontStyle.Bold),
                 Brushes.Black, new Point(790, 880), format);
-                e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11, FontStyle.Bold),
-                Brushes.Black, new Point(790, 910), format);
                 e.Graphics.DrawString(RountOf_txt.Text, new Font("cambria", 11, FontStyle.Bold),
                Brushes.Black, new Point(790, 940), format);
                 string discamt = Discount_txt.Text;
@@ -434,8 +435,7 @@ namespace SalesShop.Report
                 // shows the message and stops the page.
                 decimal DisAmt2 = Convert.ToDecimal(discamt);
                 // A negative discount is shown with the sign moved to the end. Remove(0,1) drops
-                // the leading '-', so "-12.50" prints as "12.50-". This overdraws the plain value
-                // already drawn at the same point just above.
+                // the leading '-', so "-12.50" prints as "12.50-".
                 if (DisAmt2 >= 0)
                 {
                     e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11, FontStyle.Bold),
