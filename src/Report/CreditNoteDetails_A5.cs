@@ -66,7 +66,10 @@ namespace SalesShop.Report
                     {
                         // The logo is kept in the class field logoimg and drawn straight after the
                         // stream is closed.
-                        logoimg = Image.FromStream(ms);
+                        using (Image streamImg = Image.FromStream(ms))
+                        {
+                            logoimg = new Bitmap(streamImg);
+                        }
                     }
 
                     float heigh = float.Parse(ht);
@@ -352,9 +355,10 @@ namespace SalesShop.Report
                     e.Graphics.DrawString("(-) Redeem Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 605));
                     e.Graphics.DrawString(RedeemDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 605), format);
 
+                    if (RountOf_txt.Text == "") { RountOf_txt.Text = "0"; }
                     string textValue = RountOf_txt.Text;
-                    // Unlike the other layout, an empty round-off is not set to "0" here, so
-                    // Convert.ToDecimal throws on empty text.
+                    // As in the other layout, an empty round-off is set to "0" before
+                    // Convert.ToDecimal reads it.
                     decimal totk1 = Convert.ToDecimal(textValue);
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 625));
                     if (totk1 >= 0)
@@ -497,8 +501,13 @@ namespace SalesShop.Report
             }
             catch (Exception ex)
             {
-                // Any failure, such as a bad number, a missing column or a database error, stops
-                // the page at that point and shows only the message.
+                // Any failure, such as a bad number, a missing column or a database error, cancels
+                // the print job, resets the row position and shows the message.
+                e.Cancel = true;
+                e.HasMorePages = false;
+                m = 0;
+                serialno01 = 1;
+                pg = 1;
                 MessageBox.Show(ex.Message);
             }
         }
