@@ -37,7 +37,7 @@ namespace SalesShop.Report
                 logopix = dr3["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imag))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms)) { logoimg = new Bitmap(src); }
                 }
                 // float.Parse and the Convert.ToInt16 calls below throw if ImgWidth or ImgHeight
                 // are empty or not numeric, and Int16 also overflows past 32767. Only the first
@@ -350,10 +350,10 @@ namespace SalesShop.Report
 
                 string payCehckX = dataGridView1[8, i].Value.ToString();
 
-                // Convert.ToInt32 on the raw cell text throws a FormatException if the amount
-                // holds a decimal point, e.g. "12.50". The sign test uses this raw value while the
+                // Convert.ToDecimal on the raw cell text accepts an amount with a decimal point,
+                // e.g. "12.50". The sign test uses this raw value while the
                 // positive branch prints the two-decimal formatted value.
-                Int32 paympayAmt = Convert.ToInt32(payCehckX);
+                decimal paympayAmt = Convert.ToDecimal(payCehckX);
 
                 if (paympayAmt > 0)
                 {
