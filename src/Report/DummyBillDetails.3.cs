@@ -47,7 +47,7 @@ namespace SalesShop.Report
                 adjustheight = dr1["Printheightlogoadjustno"].ToString();
                 using (var mss3 = new MemoryStream(shoplogo12))
                 {
-                    logoimg = Image.FromStream(mss3);
+                    using (Image streamImg = Image.FromStream(mss3)) { logoimg = new Bitmap(streamImg); }
                 }
                 // The stored ImgWidth is used for centring, not the real pixel width of the image.
                 // Example: with a 400-wide printable area and ImgWidth 200, x is 100.
@@ -222,10 +222,10 @@ namespace SalesShop.Report
                 string amount11 = dataGridView1.Rows[i].Cells[8].FormattedValue.ToString();
                 decimal amtpur1 = Convert.ToDecimal(amount11);
                 string amtpur = amtpur1.ToString("0.00");
-                // The raw cell value is parsed as an integer, so a value with decimals such as
-                // "150.50" throws here. The formatted value is still what gets printed.
+                // The raw cell value is parsed as a decimal, so a value with decimals such as
+                // "150.50" is accepted here. The formatted value is still what gets printed.
                 string amtpur11 = dataGridView1[8, i].Value.ToString();
-                int amount4333 = Convert.ToInt32(amtpur11);
+                decimal amount4333 = Convert.ToDecimal(amtpur11);
                 if (amount4333 > 0)
                 {
                     e.Graphics.DrawString(amtpur, new System.Drawing.Font("Calibri", 9, System.Drawing.FontStyle.Bold), Brushes.Black, 345, yPos, format);
@@ -310,8 +310,8 @@ namespace SalesShop.Report
             String TotAmt111 = TotalAmt111.ToString();
             decimal TotAmt1111 = Convert.ToDecimal(TotAmt111);
             // Discount_txt is parsed before the empty-text defaulting below, so an empty discount
-            // box throws here.
-            decimal dis = Convert.ToDecimal(Discount_txt.Text);
+            // box counts as zero here.
+            decimal dis = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
             if (wsa1 != 0 || dis != 0)
             {
