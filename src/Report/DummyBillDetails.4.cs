@@ -77,7 +77,12 @@ namespace SalesShop.Report
              
                     using (var file = new MemoryStream(lgobtyarray))
                     {
-                        logoimg = Image.FromStream(file);
+                        using (var img = Image.FromStream(file))
+                        {
+                            Bitmap bmp = new Bitmap(img);
+                            bmp.SetResolution(img.HorizontalResolution, img.VerticalResolution);
+                            logoimg = bmp;
+                        }
 
                     }
 
