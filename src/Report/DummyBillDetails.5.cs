@@ -114,8 +114,9 @@ namespace SalesShop.Report
                     // stored image width, so a logo 120 wide puts the text at x = 160.
                     logowidth += Convert.ToInt32(imgwidth);
                     using (var ms = new MemoryStream(img))
+                    using (var streamImg = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        logoimg = new Bitmap(streamImg);
                     }
                     // Centres the logo vertically in a 110 pixel header band. A stored height of
                     // 60 gives (110 - 60) / 2 = 25. Convert.ToInt16 rounds the float to the
