@@ -51,8 +51,9 @@ namespace SalesShop.Report
                 costadjustheight = drlogo["Printheightlogoadjustno"].ToString();
 
                 using (MemoryStream mStream = new MemoryStream(img))
+                using (Image streamImg = Image.FromStream(mStream))
                 {
-                    logoimg = Image.FromStream(mStream);
+                    logoimg = new Bitmap(streamImg);
                 }
                 // Centres the logo using the stored width, not the image's own pixel width. For
                 // example, a printable width of 280 and ImgWidth 120 give x = 80.
@@ -457,8 +458,8 @@ namespace SalesShop.Report
             string total2 = sum2.ToString();
             decimal Amt2 = Convert.ToDecimal(total2);
             // This conversion of Discount_txt.Text happens before the empty-text guard below, so
-            // an empty box throws here.
-            decimal discount = Convert.ToDecimal(Discount_txt.Text);
+            // an empty box is read as zero here.
+            decimal discount = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
             if (Amt != 0 || discount != 0)
             {
                 e.Graphics.DrawString("Total Amount : " + Amt2.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(startX + 3, height = height + 19));
