@@ -50,7 +50,7 @@ namespace SalesShop.Report
                 heilogoadj = dr4["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image streamImg = Image.FromStream(ms)) { logoimg = new Bitmap(streamImg); }
                 }
 
                 float imgwidsize = float.Parse(imgwid);
@@ -301,10 +301,10 @@ namespace SalesShop.Report
                     string str = dataGridView1.Rows[i].Cells[9].FormattedValue.ToString();
                     decimal d = Convert.ToDecimal(str);
                     string strd = d.ToString("0.00");
-                    // The sign test uses the raw cell value parsed as Int32, while the positive
+                    // The sign test uses the raw cell value parsed as a decimal, while the positive
                     // branch prints the formatted value with two decimals.
                     string str3 = dataGridView1[9, i].Value.ToString();
-                    int dc = Convert.ToInt32(str3);
+                    decimal dc = Convert.ToDecimal(str3);
                     if (dc > 0)
                     {
                         e.Graphics.DrawString(strd, new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, 345f, (float)height, format);
@@ -377,7 +377,7 @@ namespace SalesShop.Report
                     decimal d = Convert.ToDecimal(str);
                     string strd = d.ToString("0.00");
                     string str3 = dataGridView1[9, i].Value.ToString();
-                    int dc = Convert.ToInt32(str3);
+                    decimal dc = Convert.ToDecimal(str3);
                     if (dc > 0)
                     {
                         e.Graphics.DrawString(strd, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, 345f, (float)height, format);
@@ -453,7 +453,7 @@ namespace SalesShop.Report
             }
             string s2 = sum2.ToString();
             decimal s3 = Convert.ToDecimal(s2);
-            decimal dis1 = Convert.ToDecimal(Discount_txt.Text);
+            decimal dis1 = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
             if (dis != 0 || dis1 != 0)
             {
