@@ -13,6 +13,8 @@ namespace SalesShop.Report
 {
     public partial class OldBillDetails : Form
     {
+        private int nongstA4RowIndex = 0;
+
         /// <summary>
         /// Draws one A4 page of the bill. PrintDocument raises this again for each page while
         /// HasMorePages is left true. Coordinates are page units, with the frame running from x 20
@@ -63,7 +65,7 @@ namespace SalesShop.Report
 
                     using (MemoryStream ms = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float size = float.Parse(imgheight);
                     // Centres the logo vertically in the 156-unit header band, e.g. a height of
@@ -377,7 +379,6 @@ namespace SalesShop.Report
                 e.Graphics.DrawString("Final Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, 975));
 
                 e.Graphics.DrawString(SubTotal_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
-                e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 910), format);
                 e.Graphics.DrawString(RountOf_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, 940), format);
 
                 string query = Discount_txt.Text;
@@ -443,7 +444,7 @@ namespace SalesShop.Report
                 e.Graphics.DrawLine(p2, point48, point49);
                 // Items are drawn after the footer, so every page carries the full frame, totals
                 // and bank block.
-                for (i = 0; i < dataGridView1.Rows.Count; i++)
+                for (i = nongstA4RowIndex; i < dataGridView1.Rows.Count; i++)
                 {
                     // Rows stop once z passes 810 so the last row stays above the totals rule at
                     // 840. With a 25-unit step that allows about 20 single-line rows per page.
@@ -457,6 +458,7 @@ namespace SalesShop.Report
                         // rule at 1130.
                         e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
                         pg++;
+                        nongstA4RowIndex = i;
                         return;
                     }
                     string _name = dataGridView1.Rows[i].Cells["prodname"].FormattedValue.ToString();
@@ -508,6 +510,7 @@ namespace SalesShop.Report
                 // Counters are reset after the last page so the next print starts again at page 1
                 // and serial 1.
                 i = 0;
+                nongstA4RowIndex = 0;
                 pg = 1;
                 j = 1;
             }
@@ -515,6 +518,7 @@ namespace SalesShop.Report
             {
                 // Any failure, such as a database error or a bad number, is shown to the user and
                 // ends the page early. HasMorePages stays false, so printing stops.
+                nongstA4RowIndex = 0;
                 MessageBox.Show(EX.Message);
             }
         }
