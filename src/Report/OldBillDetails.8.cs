@@ -56,8 +56,9 @@ namespace SalesShop.Report
                     imgx += Convert.ToInt32(imgwidth);
 
                     using (var ms = new MemoryStream(img))
+                    using (var streamImg = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        logoimg = new Bitmap(streamImg);
                     }
 
                     float logoHgt = float.Parse(imgheight) ;
@@ -348,8 +349,8 @@ namespace SalesShop.Report
                     e.Graphics.DrawString("Tax Amount", new System.Drawing.Font("cambria", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(330, 620));
                     e.Graphics.DrawString(totalTax.ToString("0.00"), new System.Drawing.Font("cambria", 9, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(550, 620), format);
 
-                    // Only this branch guards an empty round-off. In the other branch an empty
-                    // value reaches Convert.ToDecimal, and the exception ends in the message box.
+                    // An empty round-off is written back as "0" before Convert.ToDecimal, in both
+                    // branches.
                     if (RountOf_txt.Text == "")
                     {
                         RountOf_txt.Text = "0";
@@ -397,6 +398,10 @@ namespace SalesShop.Report
 
                     e.Graphics.DrawString(RedeemDis_txt.Text, new System.Drawing.Font("cambria", 11, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(550, 605), format);
 
+                    if (RountOf_txt.Text == "")
+                    {
+                        RountOf_txt.Text = "0";
+                    }
                     string roundTxt = RountOf_txt.Text;
                     decimal value10 = Convert.ToDecimal(roundTxt);
                     e.Graphics.DrawString("(+/-) Round Off", new System.Drawing.Font("cambria", 11, FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(330, 625));
