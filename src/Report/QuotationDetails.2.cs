@@ -45,7 +45,10 @@ namespace SalesShop.Report
                 ad = dwr3["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream mstream = new System.IO.MemoryStream(img))
                 {
-                    logoimg = Image.FromStream(mstream);
+                    using (Image streamImg = Image.FromStream(mstream))
+                    {
+                        logoimg = new Bitmap(streamImg);
+                    }
                 }
                 float width = float.Parse(wi);
                 // Centres the logo horizontally. For example, a printable width of 280 and a logo
@@ -346,7 +349,7 @@ namespace SalesShop.Report
             }
             string discount3 = discount2.ToString();
             decimal discount4 = Convert.ToDecimal(discount3);
-            decimal discount5 = Convert.ToDecimal(Discount_txt.Text);
+            decimal discount5 = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
             // The pre-discount total is only worth showing when some discount, per item or on the
             // bill, will follow it.
             if (m != 0 || discount5 != 0)
