@@ -62,7 +62,7 @@ namespace SalesShop.Report
 
                 using (MemoryStream ms = new MemoryStream(imageBytes))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image src = Image.FromStream(ms)) { logoimg = new Bitmap(src); }
                 }
 
                 // This centres the logo using its stored width, not the decoded image width. For
@@ -483,7 +483,7 @@ System.Drawing.Brushes.Black, new System.Drawing.Point(5, l = l + 13));
 
             string tma1 = tma.ToString();
             decimal tma2 = Convert.ToDecimal(tma1);
-            decimal discount = Convert.ToDecimal(Discount_txt.Text);
+            decimal discount = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
             // The Total Amount and Item Discount lines only appear when there is some item or bill
             // discount. Otherwise the net total alone is enough.
