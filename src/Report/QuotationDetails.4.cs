@@ -88,7 +88,7 @@ namespace SalesShop.Report
                     newwidth += Convert.ToInt32(imgwidt);
                     using (var stream = new System.IO.MemoryStream(logo))
                     {
-                        logoimg = Image.FromStream(stream);
+                        using (Image streamImg = Image.FromStream(stream)) { logoimg = new Bitmap(streamImg); }
                     }
                     
                     float he = float.Parse(imgheight);
@@ -716,7 +716,7 @@ namespace SalesShop.Report
                     Bitmap qrCodeImage = qrCode.GetGraphic(2);
 
 
-                    e.Graphics.DrawImage(qrCodeImage, 215, 590);
+                    e.Graphics.DrawImage(qrCodeImage, 340, 875);
 
                 }
 
