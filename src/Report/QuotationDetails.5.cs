@@ -70,11 +70,14 @@ namespace SalesShop.Report {
                     // 170.
                     xPos = xPos + Convert.ToInt32(imagewidth);
                     using (var ms = new System.IO.MemoryStream(byteval))
+                    using (var srcimg = Image.FromStream(ms))
                     {
-                        // The image is created while the stream is open and stored in logoimg. It
-                        // is drawn later in this method, after the using block has closed the
-                        // stream.
-                        logoimg = Image.FromStream(ms);
+                        // A copy of the image is made while the stream is open and stored in
+                        // logoimg. The copy does not depend on the stream, so it can be drawn
+                        // later in this method, after the using block has closed the stream.
+                        Bitmap copyimg = new Bitmap(srcimg);
+                        copyimg.SetResolution(srcimg.HorizontalResolution, srcimg.VerticalResolution);
+                        logoimg = copyimg;
                     }
                    
                     float imgvalheightval = float.Parse(imageheight);
@@ -495,10 +498,6 @@ namespace SalesShop.Report {
                 e.Graphics.DrawString(SubTotal_txt.Text,
                      new System.Drawing.Font("cambria", 11, FontStyle.Bold), Brushes.Black,
                      new Point(790, 880), format);
-
-                e.Graphics.DrawString(Discount_txt.Text,
-                    new System.Drawing.Font("cambria", 11, FontStyle.Bold), Brushes.Black,
-                    new Point(790, 910), format);
 
                 e.Graphics.DrawString(RountOf_txt.Text,
                    new System.Drawing.Font("cambria", 11, FontStyle.Bold), Brushes.Black,
