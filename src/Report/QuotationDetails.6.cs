@@ -59,7 +59,7 @@ namespace SalesShop.Report
                     logoX += Convert.ToInt32(imgwidth);
                     using (var imgPh = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(imgPh);
+                        using (Image streamImg = Image.FromStream(imgPh)) { logoimg = new Bitmap(streamImg); }
                     }
                     // Centres the logo vertically in a 110-pixel header band. An image 70 high
                     // gives (110 - 70) / 2 = 20 as its top. An image taller than 110 gives a
@@ -326,6 +326,10 @@ namespace SalesShop.Report
                     e.Graphics.DrawString(RedeemDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 605), format);
 
 
+                    if (RountOf_txt.Text == "")
+                    {
+                        RountOf_txt.Text = "0";
+                    }
                     string Round = RountOf_txt.Text;
                     decimal add = Convert.ToDecimal(Round);
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 625));
@@ -335,9 +339,7 @@ namespace SalesShop.Report
                     }
                     else
                     {
-                        // Same trailing-minus form as in the Excluding branch. This branch
-                        // converts RountOf_txt.Text without first replacing an empty string with
-                        // "0".
+                        // Same trailing-minus form as in the Excluding branch.
                         e.Graphics.DrawString(Round.Remove(0, 1) + "-", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 625), format);
                     }
 
