@@ -229,7 +229,8 @@ namespace SalesShop.Report
             {
                 // Index 9 is PrevAmount. This result is shown briefly and then replaced by the
                 // amount total further down.
-                sum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[9].Value);
+                object prev = dataGridView1.Rows[i].Cells[9].Value;
+                sum += prev == DBNull.Value ? 0 : Convert.ToDecimal(prev);
             }
             string t1 = sum.ToString();
             decimal e = Convert.ToDecimal(t1);
