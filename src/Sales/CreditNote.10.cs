@@ -51,8 +51,8 @@ namespace SalesShop.Sales
 
                         // Discount amount as a percentage of price times quantity. Example: price
                         // 250, quantity 2, discount 50 gives 50*100/500 = 10. Price or quantity of
-                        // zero throws here, and the empty catch below ends the handler silently
-                        // with later fields left unchanged.
+                        // zero throws here, and the catch below shows the error with later fields
+                        // left unchanged.
                         Decimal percamount = (Convert.ToDecimal(discostinperc) * 100) / ((Convert.ToDecimal(Price_txt.Text)) * (Convert.ToDecimal(Quantity_txt.Text)));
                             // Rounded to a whole percent, and the branches below rebuild the
                             // discount from this rounded text, so the typed amount is replaced.
@@ -140,9 +140,9 @@ namespace SalesShop.Sales
                     Save_btn_Click(sender, e);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
