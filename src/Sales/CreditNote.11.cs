@@ -49,14 +49,14 @@ namespace SalesShop.Sales
                     for (int i = 0; i < dataGridView1.Rows.Count; i++)
                     {
                         // Column 9 holds the full tax rate and is halved into the central and
-                        // state half-rate, so 12 becomes 6. The half-rate selects a band by exact
-                        // string match, so the value must format to exactly "0", "2.5", "6", "9"
-                        // or "14"; a rate stored with trailing zeros, such as 12.00 giving "6.00",
-                        // falls into the error branch.
+                        // state half-rate, so 12 becomes 6. The half-rate selects a band by string
+                        // match after being formatted without trailing zeros and with a point as
+                        // separator, so a rate stored as 12.00 still gives "6"; any other
+                        // half-rate falls into the error branch.
                         string gst = dataGridView1.Rows[i].Cells[9].Value.ToString();
                         decimal divide = Convert.ToDecimal(gst) / 2;
 
-                        string s = divide.ToString();
+                        string s = divide.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                         // Half-rate 0 (tax-free items) is summed into between5, and that total is
                         // never taxed later; the band names sit one step off from the rates they
                         // actually hold.
@@ -120,7 +120,7 @@ namespace SalesShop.Sales
                         string gst = dataGridView1.Rows[i].Cells[9].Value.ToString();
                         decimal divide = Convert.ToDecimal(gst) / 2;
 
-                        string s = divide.ToString();
+                        string s = divide.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                         if (s == "0")
                         {
                             between5 = between5 + Convert.ToDecimal(dataGridView1.Rows[i].Cells[12].Value);
@@ -180,20 +180,22 @@ namespace SalesShop.Sales
                 decimal Intere9 = Convert.ToDecimal(gsttotal12);
                 decimal interInitialgst12 = (Intere9 * newTotalVal) / 100;
                 decimal intermidiateGST12 = Intere9 - interInitialgst12;
+                decimal intermidiate0 = between5 - (between5 * newTotalVal) / 100;
+                decimal bandTotal = intermidiate0 + intermidiateINT + intermidiateDecimal + intermidiateFloat + intermidiateGST12;
                 string gst1 = "2.5";
                 string gst2 = "6";
                 string gst3 = "9";
                 string gst4 = "14";
-                // Each band's half-tax is worked out from its discounted total minus the whole
-                // redeem amount, so a redeem is taken off every band that has a positive total,
-                // not split between them.
+                // Each band's half-tax is worked out from its discounted total minus its share of
+                // the redeem amount, which is split between the bands in proportion to their
+                // discounted totals.
                 if (gstmethod == "Including")
                 {
                     // Inclusive prices use the back-out formula amount × half-rate / (100 + full
                     // rate). For example, (900 − 0) × 2.5 / 105 = 21.43.
                     if (intermidiateINT > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateINT) - interredeem) * Convert.ToDecimal(gst1);
+                        decimal igs = (Convert.ToDecimal(intermidiateINT) - RedeemShare(interredeem, intermidiateINT, bandTotal)) * Convert.ToDecimal(gst1);
                         initialcgst5 = igs / 105;
                     }
                  
@@ -204,7 +206,7 @@ namespace SalesShop.Sales
                     // / 100 = 22.50.
                     if (intermidiateINT > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateINT) - interredeem) * Convert.ToDecimal(gst1);
+                        decimal igs = (Convert.ToDecimal(intermidiateINT) - RedeemShare(interredeem, intermidiateINT, bandTotal)) * Convert.ToDecimal(gst1);
                         initialcgst5 = igs / 100;
                     }
 
@@ -215,7 +217,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateDecimal > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateDecimal) - interredeem) * Convert.ToDecimal(gst2);
+                        decimal igs = (Convert.ToDecimal(intermidiateDecimal) - RedeemShare(interredeem, intermidiateDecimal, bandTotal)) * Convert.ToDecimal(gst2);
                         initialcgst12 = igs / 112;
                     }
 
@@ -224,7 +226,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateDecimal > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateDecimal) - interredeem) * Convert.ToDecimal(gst2);
+                        decimal igs = (Convert.ToDecimal(intermidiateDecimal) - RedeemShare(interredeem, intermidiateDecimal, bandTotal)) * Convert.ToDecimal(gst2);
                         initialcgst12 = igs / 100;
                     }
 
@@ -234,7 +236,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateFloat > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateFloat) - interredeem) * Convert.ToDecimal(gst3);
+                        decimal igs = (Convert.ToDecimal(intermidiateFloat) - RedeemShare(interredeem, intermidiateFloat, bandTotal)) * Convert.ToDecimal(gst3);
                         initialcgst18 = igs / 118;
                     }
                 }
@@ -242,7 +244,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateFloat > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateFloat) - interredeem) * Convert.ToDecimal(gst3);
+                        decimal igs = (Convert.ToDecimal(intermidiateFloat) - RedeemShare(interredeem, intermidiateFloat, bandTotal)) * Convert.ToDecimal(gst3);
                         initialcgst18 = igs / 100;
                     }
                 }
@@ -252,7 +254,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateGST12 > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateGST12) - interredeem) * Convert.ToDecimal(gst4);
+                        decimal igs = (Convert.ToDecimal(intermidiateGST12) - RedeemShare(interredeem, intermidiateGST12, bandTotal)) * Convert.ToDecimal(gst4);
                         initialcgst28 = igs / 128;
                     }
                 }
@@ -260,7 +262,7 @@ namespace SalesShop.Sales
                 {
                     if (intermidiateGST12 > 0)
                     {
-                        decimal igs = (Convert.ToDecimal(intermidiateGST12) - interredeem) * Convert.ToDecimal(gst4);
+                        decimal igs = (Convert.ToDecimal(intermidiateGST12) - RedeemShare(interredeem, intermidiateGST12, bandTotal)) * Convert.ToDecimal(gst4);
                         initialcgst28 = igs / 100;
                     }
                 }
@@ -296,6 +298,10 @@ namespace SalesShop.Sales
                 PaidAmount_txt.Focus();
             }
 
+        }
+        private static decimal RedeemShare(decimal redeem, decimal band, decimal bandTotal)
+        {
+            return bandTotal == 0 ? 0 : redeem * band / bandTotal;
         }
         /// <summary>
         /// Draws the 3-inch receipt on a single page with nothing split across pages, so a long
