@@ -171,6 +171,8 @@ namespace SalesShop.Sales
                 cmdsales.Parameters.AddWithValue("@system", System_txt.Text);
                 cmdsales.Parameters.AddWithValue("@card", CustomerCard_txt.Text);
                 cmdsales.ExecuteNonQuery();
+                try
+                {
 
                 foreach (DataGridViewRow dr in dataGridView1.Rows)
                 {
@@ -191,6 +193,7 @@ namespace SalesShop.Sales
                     string textstockmng = "select purdt from Stockmng_tbl where prodid=@prodid";
                     SqlCommand cmdstockmng = new SqlCommand(textstockmng, DataBase.con);
                     cmdstockmng.Parameters.AddWithValue("@prodid", recnot2);
+                    purdt = null;
                     SqlDataReader dtreastockmng = cmdstockmng.ExecuteReader();
 
                         while (dtreastockmng.Read())
@@ -206,7 +209,8 @@ namespace SalesShop.Sales
                             if (ncc == recnot)
                             {
                                 // When several rows match, the last one read wins. When none
-                                // match, purdt keeps the value from an earlier row or call.
+                                // match, purdt stays null and the line's date is saved as
+                                // 0001-01-01.
                                 purdt = dtreastockmng["purdt"].ToString();
                             }
                         }
@@ -235,6 +239,18 @@ namespace SalesShop.Sales
                 SqlCommand cmdstock = new SqlCommand(textstock, DataBase.con);
                 cmdstock.Parameters.AddWithValue("@opno2", opno2);
                 cmdstock.ExecuteNonQuery();
+                }
+                catch
+                {
+                    // A failed line removes the header and lines already written, so the number
+                    // is not left taken without its serial row.
+                    string undoqry = "delete from TempSalesDetails_tbl where serialno=@serialno and dt=@dt; delete from TempSalesRound_tbl where serialno=@serialno and dt=@dt";
+                    SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                    undocmd.Parameters.AddWithValue("@serialno", serialno ?? "");
+                    undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                    undocmd.ExecuteNonQuery();
+                    throw;
+                }
 
                 string textlogrpt = "insert into LogReport_tbl values(@user,@dt,@bill)";
                 SqlCommand cmdlogrpt = new SqlCommand(textlogrpt, DataBase.con);
