@@ -499,9 +499,8 @@ namespace SalesShop.Sales
 
                 string totalmoney2 = totalprice.ToString();
                 decimal printprice2 = Convert.ToDecimal(totalmoney2);
-                // Discount_txt must hold a number here. An empty box throws before the emptiness
-                // checks further down are reached.
-                decimal totdis = Convert.ToDecimal(Discount_txt.Text);
+                // An empty Discount_txt counts as no bill discount here.
+                decimal totdis = Discount_txt.Text != "" ? Convert.ToDecimal(Discount_txt.Text) : 0;
 
 
                 if (netdiscount != 0 || totdis != 0)
@@ -697,6 +696,7 @@ namespace SalesShop.Sales
                 // Any failure, such as a parse error, a database error or a missing column, stops
                 // drawing at that point. The page that is sent still holds whatever was drawn up
                 // to then, and only the message is shown.
+                i = 0;
                 MessageBox.Show(ex.Message);
             }
 
