@@ -27,8 +27,8 @@ namespace SalesShop.Sales
             try
             {
                 // The row cursor i is not declared here, so it is a class field. The MRP and
-                // non-MRP loops resume from its current value, and it is reset to 0 only after the
-                // page is drawn.
+                // non-MRP loops resume from its current value, and it is reset to 0 after the page
+                // is drawn or when drawing fails.
                 int l = 1, index = 1;
                 int height = 10;
                 shopinfo();
@@ -49,10 +49,8 @@ namespace SalesShop.Sales
                     imgwidth = daaalogo["ImgWidth"].ToString();
                     imgheight = daaalogo["ImgHeight"].ToString();
                     adjustno = daaalogo["Printheightlogoadjustno"].ToString();
-                    using (MemoryStream ms = new MemoryStream(imgBytes))
-                    {
-                        logoimg = System.Drawing.Image.FromStream(ms);
-                    }
+                    // The stream is left open, as the image reads from it for as long as it lives.
+                    logoimg = System.Drawing.Image.FromStream(new MemoryStream(imgBytes));
                     float imgwidth1 = float.Parse(imgwidth);
                     // This centres the logo horizontally on the printable width. For example, a
                     // width of 400 and an ImgWidth of 200 give a left edge of 100.
@@ -393,9 +391,8 @@ namespace SalesShop.Sales
                 }
                 string sumstringf = curtsf.ToString();
                 decimal totamountf = Convert.ToDecimal(sumstringf);
-                // Discount_txt must hold a number here. An empty box fails this conversion before
-                // the later empty check is reached.
-                decimal netdiscs = Convert.ToDecimal(Discount_txt.Text);
+                // An empty Discount_txt counts as no bill discount here.
+                decimal netdiscs = Discount_txt.Text != "" ? Convert.ToDecimal(Discount_txt.Text) : 0;
                 // The Total Amount line appears only when some discount exists, either per item or
                 // on the whole bill. Without any discount it would only repeat the final total.
                 if (discsum != 0 || netdiscs != 0)
@@ -580,7 +577,9 @@ namespace SalesShop.Sales
             catch (Exception g)
             {
                 // Any error during drawing, such as a non-numeric box or a missing logo column,
-                // only shows its message. The page keeps whatever was drawn before the error.
+                // shows its message and resets the row cursor. The page keeps whatever was drawn
+                // before the error.
+                i = 0;
                 MessageBox.Show(g.Message);
             }
         }
