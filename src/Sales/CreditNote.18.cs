@@ -81,8 +81,9 @@ namespace SalesShop.Sales
                     shoplogoY = shoplogoY += Convert.ToInt32(ImageWidth);
 
                     using (var mStream = new System.IO.MemoryStream(images))
+                    using (var srcImg = Image.FromStream(mStream))
                     {
-                        logoimg = Image.FromStream(mStream);
+                        logoimg = new Bitmap(srcImg);
                     };
                     float ImgHeight = float.Parse(ImageHeight);
                     // Centres the logo vertically in the 156-point header band, which ends at the
@@ -480,7 +481,7 @@ namespace SalesShop.Sales
                     if (RountOf_txt.Text == "")
                     {
                         // An empty round-off is treated as zero and written back to the text box.
-                        // The other branch has no such guard, so an empty value there throws.
+                        // The other branch applies the same guard.
                         RountOf_txt.Text = "0";
                     }
                     decimal roundoffcheck = Convert.ToDecimal(RountOf_txt.Text);
@@ -520,6 +521,10 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString(RedeemDis_txt.Text, new System.Drawing.Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(790, addYs), format);
 
 
+                    if (RountOf_txt.Text == "")
+                    {
+                        RountOf_txt.Text = "0";
+                    }
                     string rouofftext = (RountOf_txt.Text);
                     decimal roundoffchecks = Convert.ToDecimal(rouofftext);
 
