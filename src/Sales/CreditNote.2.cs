@@ -27,9 +27,11 @@ namespace SalesShop.Sales
                         SqlCommand cmd = new SqlCommand(str, DataBase.con);
                         cmd.Parameters.AddWithValue("@customername", CustomerName_txt.Text);
                         SqlDataReader dr = cmd.ExecuteReader();
-                        // olbalance, roundid and Roundbalance are fields and are only overwritten
-                        // when a row is read. If there is no row, a value from an earlier call can
-                        // remain unless it was "".
+                        // roundid and Roundbalance are fields and are only overwritten when a row
+                        // is read. If there is no row, a value from an earlier call can remain
+                        // unless it was "". olbalance is cleared first so that an earlier
+                        // customer's value does not remain.
+                        olbalance = "";
                         if (dr.Read())
                         {
                             olbalance = dr[0].ToString();
