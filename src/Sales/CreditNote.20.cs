@@ -134,7 +134,14 @@ namespace SalesShop.Sales
                 // never stays in BillTotal_txt. For example, with a bill of 500, 300 already
                 // entered and a new 250, the sum is 550, which is more than 500. No row is added
                 // and the total goes back to 300.
-                decimal finamount = Convert.ToDecimal(BillTotal_txt.Text) + Convert.ToDecimal(guna2TextBox2.Text);
+                decimal enteredamount;
+                if (!decimal.TryParse(guna2TextBox2.Text, out enteredamount))
+                {
+                    MessageBox.Show("Kindly check your informations..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    guna2TextBox2.Focus();
+                    return;
+                }
+                decimal finamount = Convert.ToDecimal(BillTotal_txt.Text) + enteredamount;
                 BillTotal_txt.Text = finamount.ToString("0.00");
                 decimal totalamount = Convert.ToDecimal(BillAmount_txt.Text);
 
@@ -220,6 +227,7 @@ namespace SalesShop.Sales
                 Decimal total = Convert.ToDecimal(total2);
 
                 BillTotal_txt.Text = total.ToString("0.00");
+                PaidAmount_txt.Text = total.ToString("0.00");
             }
 
         }
