@@ -135,7 +135,7 @@ namespace SalesShop.Sales
 
                    
 
-                    // A cash bill looks for an existing header whose serialno matches recno. If
+                    // A cash bill looks for an existing header whose billno matches recno. If
                     // one is found, the row updated is the one whose serialno matches
                     // SerialNo_txt. In that update, amount takes TotFinal_txt, status takes
                     // System_txt and billno takes tempserial. A new header instead uses docno as
@@ -144,7 +144,7 @@ namespace SalesShop.Sales
                     if (PayType_combo.Text == "Cash")
                     {
 
-                        string query2 = "select * from StoreTempSalesRound_tbl where serialno=@recno and cusname=@cusname ";
+                        string query2 = "select * from StoreTempSalesRound_tbl where billno=@recno and cusname=@cusname ";
                         SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
                         cmd2.Parameters.AddWithValue("@recno", recno + "");
                         cmd2.Parameters.AddWithValue("@cusname", CustomerName_txt.Text);
@@ -240,10 +240,10 @@ namespace SalesShop.Sales
                         if (dr5.Read())
                         {
 
-                            // This lookup filters on name and cusid columns of
+                            // This lookup filters on the cusname and cuscard columns of
                             // StoreTempSalesRound_tbl. The other lookups on this table use
-                            // cusname.
-                            string query2 = "select * from StoreTempSalesRound_tbl where billno=@recno and name=@name and cusid=@cusid";
+                            // cusname only.
+                            string query2 = "select * from StoreTempSalesRound_tbl where billno=@recno and cusname=@name and cuscard=@cusid";
                             SqlCommand cmd2 = new SqlCommand(query2, DataBase.con);
                             cmd2.Parameters.AddWithValue("@recno", recno + "");
                             cmd2.Parameters.AddWithValue("@name", CustomerName_txt.Text);
