@@ -22,8 +22,8 @@ namespace SalesShop.Sales
     {
         /// <summary>
         /// Runs once per printed page. The fields m (next grid row), serialno01 (running item
-        /// number) and pg (page number) carry state between calls. They are reset only at the end,
-        /// after the last row, so the next print job starts again from row 0.
+        /// number) and pg (page number) carry state between calls. They are reset at the end,
+        /// after the last row, or when printing fails, so the next print job starts again from row 0.
         /// </summary>
         private void A5Print_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -303,6 +303,10 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 583), format);
                     e.Graphics.DrawString("(-) Redeem Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 605));
                     e.Graphics.DrawString(RedeemDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 605), format);
+                    if (RountOf_txt.Text == "")
+                    {
+                        RountOf_txt.Text = "0";
+                    }
                     string rou = RountOf_txt.Text;
                     decimal rof = Convert.ToDecimal(rou);
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 625));
@@ -462,6 +466,9 @@ namespace SalesShop.Sales
                 // Any failure is shown as a message box, and this page ends without requesting
                 // more pages.
                 MessageBox.Show(ex.Message);
+                m = 0;
+                serialno01 = 1;
+                pg = 1;
             }
         }
     }
