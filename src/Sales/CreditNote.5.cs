@@ -772,15 +772,19 @@ namespace SalesShop.Sales
             {
                 if (gstmethod == "NonGst")
                 {
-                    // The printer settings are replaced on the document itself, so later prints of
-                    // this document go to the PDF file unless they are reset.
+                    // The printer settings are replaced on the document itself for the PDF print
+                    // and the previous settings are put back afterwards.
+                    PrinterSettings previousNongst = NongstA4print.PrinterSettings;
                     NongstA4print.PrinterSettings = new PrinterSettings { PrinterName = "Microsoft Print to PDF", PrintToFile = true, PrintFileName = filePath };
                     NongstA4print.Print();
+                    NongstA4print.PrinterSettings = previousNongst;
                 }
                 else
                 {
+                    PrinterSettings previousA4 = A4Print.PrinterSettings;
                     A4Print.PrinterSettings = new PrinterSettings { PrinterName = "Microsoft Print to PDF", PrintToFile = true, PrintFileName = filePath };
                     A4Print.Print();
+                    A4Print.PrinterSettings = previousA4;
                 }
             }
             else
@@ -793,8 +797,9 @@ namespace SalesShop.Sales
             }
 
             // Blocks the calling thread until the file can be opened exclusively, checking every
-            // 100 ms, so the PDF is complete before it is returned.
-            while (IsFileLocked(new FileInfo(filePath)))
+            // 100 ms, so the PDF is complete before it is returned. A file not written yet counts
+            // as locked, as the PDF printer writes it after Print returns; the wait ends after 30 s.
+            for (int wait = 0; wait < 300 && IsFileLocked(new FileInfo(filePath)); wait++)
             {
                 Thread.Sleep(100);
             }
