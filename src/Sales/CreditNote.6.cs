@@ -97,12 +97,15 @@ namespace SalesShop.Sales
                    // The id is read from the first matching row only. If the same coupon number
                    // appears more than once for a contact, only that row is expired.
                    string amt5 = redd2["id"].ToString();
-                   string adc = "update CouponDetails_tbl set status='Expired' where id=@id";
-                   SqlCommand cmdd = new SqlCommand(adc, DataBase.con);
-                   cmdd.Parameters.AddWithValue("@id", amt5);
-                   cmdd.ExecuteNonQuery();
                    decimal a = Convert.ToDecimal(NetAmount_txt.Text);
                    decimal b = Convert.ToDecimal(PaidAmount_txt.Text);
+                   if (!(b < a && PayType_combo.Text == "Cash"))
+                   {
+                       string adc = "update CouponDetails_tbl set status='Expired' where id=@id";
+                       SqlCommand cmdd = new SqlCommand(adc, DataBase.con);
+                       cmdd.Parameters.AddWithValue("@id", amt5);
+                       cmdd.ExecuteNonQuery();
+                   }
                    // This branch compares against NetAmount, not FinalAmount as in the no-coupon
                    // branch. An underpaid bill is refused when the pay type is Cash and saved for
                    // any other pay type.
