@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.IO;
+using System.Globalization;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 
@@ -28,42 +29,42 @@ namespace SalesShop.Sales
                 if (dataGridView1.Rows.Count <= 2)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 90;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2);
                 }
                 else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2);
                 }
                 else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 2;
                 }
                 else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 7;
                 }
                 else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 9;
                 }
                 else if (dataGridView1.Rows.Count >= 41)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 12;
                 }
@@ -111,42 +112,42 @@ namespace SalesShop.Sales
                 if (dataGridView1.Rows.Count <= 2)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 90;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2);
                 }
                 else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2);
                 }
                 else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 2;
                 }
                 else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 7;
                 }
                 else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 9;
                 }
                 else if (dataGridView1.Rows.Count >= 41)
                 {
                     float fheight = ps.DefaultPageSettings.PrintableArea.Height / 50;
-                    string str = fheight.ToString("0.00");
+                    string str = fheight.ToString("0.00", CultureInfo.InvariantCulture);
                     string str2 = str.Substring(0, str.IndexOf('.'));
                     height = Convert.ToInt16(str2) + 12;
                 }
