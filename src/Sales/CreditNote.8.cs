@@ -297,7 +297,7 @@ namespace SalesShop.Sales
                 // With tax included, the discount is taken as a percentage of the summed "amount"
                 // cells. For example, a discount of 50 on 1000 gives 5.00.
                 Decimal mulperc = Convert.ToDecimal(Discount_txt.Text) * 100;
-                Decimal ts1 = mulperc / Convert.ToDecimal(ts);
+                Decimal ts1 = ts == 0 ? 0 : mulperc / Convert.ToDecimal(ts);
                 FinalDis_txt.Text = ts1.ToString("0.00");
             }
             else
@@ -679,6 +679,11 @@ namespace SalesShop.Sales
             Balance_lbl.Text = "0";
             TotQty_txt.Text = "";
             FinalDis_txt.Text = "0";
+            RedeemDis_txt.Text = "0";
+            Tottaxable_txt.Text = "0";
+            FinalTaxableAmt_txt.Text = "0";
+            Totsgst_txt.Text = "0";
+            Totcgst_txt.Text = "0";
             Panel2.Visible = false;
             AddGst_btn.Enabled = true;
             Salestype_txt.Enabled = true;
