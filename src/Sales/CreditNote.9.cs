@@ -48,10 +48,13 @@ namespace SalesShop.Sales
                     {
                         MessageBox.Show("Kindly check your product stock," + "This product stock is not available." + "Total stock - " + count, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         row.Cells[dataGridView1.Columns["quantity"].Index].Value = "1";
-                        // After the quantity is reset to 1, the handler runs again so that the
-                        // stock check and every derived cell and total are redone for the new
-                        // quantity.
-                        dataGridView1_CellEndEdit(sender, e);
+                        // After the quantity is reset to 1, the handler runs again when stock
+                        // covers 1, so that the stock check and every derived cell and total are
+                        // redone for the new quantity.
+                        if (COUNT >= 1)
+                        {
+                            dataGridView1_CellEndEdit(sender, e);
+                        }
                     }
                     else
                     {
