@@ -465,18 +465,6 @@ namespace SalesShop.Sales
                 RedeemAmt_txt.Text = t["redeem"].ToString();
                 FinalTaxableAmt_txt.Text = t["finaltaxable"].ToString();
                 FinalDis_txt.Text = t["disperc"].ToString();
-
-                // Quantity (cell 4) is summed over whatever rows the grid holds at this moment.
-                // Convert.ToDecimal turns a null cell into 0 but throws on text that is not a
-                // number. For example, rows of 2 and 1.5 give "3.50".
-                decimal tsum = 0;
-                for (int i = 0; i < dataGridView1.Rows.Count; i++)
-                {
-                    tsum = tsum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
-                }
-                string tsu = tsum.ToString();
-                decimal dtsu = Convert.ToDecimal(tsu);
-                TotQty_txt.Text = dtsu.ToString("0.00");
             }
             // The grid is emptied here so that only the lines still in 'Process' for this bill are
             // shown, however often this method runs.
@@ -514,13 +502,24 @@ namespace SalesShop.Sales
                 dataGridView1.Rows[row].Cells[16].Value = km["id"].ToString();
                 dataGridView1.Rows[row].Cells[17].Value = km[17].ToString();
                 dataGridView1.Rows[row].Cells[18].Value = km[18].ToString();
-                dataGridView1.Rows[row].Cells[19].Value = km[19].ToString();
-                dataGridView1.Rows[row].Cells[20].Value = km[20].ToString();
+                dataGridView1.Rows[row].Cells[19].Value = km[20].ToString();
+                dataGridView1.Rows[row].Cells[20].Value = km[19].ToString();
                 dataGridView1.Rows[row].Cells[21].Value = km[21].ToString();
                 // Focus is set on every row, so only the final call has any effect. With no rows,
                 // focus stays where it was.
                 Product_txt.Focus();
             }
+            // Quantity (cell 4) is summed over whatever rows the grid holds at this moment.
+            // Convert.ToDecimal turns a null cell into 0 but throws on text that is not a
+            // number. For example, rows of 2 and 1.5 give "3.50".
+            decimal tsum = 0;
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
+            {
+                tsum = tsum + Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
+            }
+            string tsu = tsum.ToString();
+            decimal dtsu = Convert.ToDecimal(tsu);
+            TotQty_txt.Text = dtsu.ToString("0.00");
             // The side panel is hidden once a bill has been loaded.
             guna2CustomGradientPanel2.Visible = false;
         }
