@@ -114,9 +114,11 @@ namespace SalesShop.Sales
                             cmd.Parameters.AddWithValue("@card", CustomerCard_txt.Text);
                             cmd.Parameters.AddWithValue("@paid", PaidAmount_txt.Text);
                             cmd.ExecuteNonQuery();
+                            try
+                            {
                             // Cell indexes are fixed: 0 product no, 1 name, 2 unit price, 3 qty, 4
                             // amount, 5 discount, 6 discount %, 7 previous amount. A null cell
-                            // throws here, after the header row has already been inserted.
+                            // throws here, and the header row inserted above is then removed.
                             foreach (DataGridViewRow row in dataGridView1.Rows)
                             {
                                 string prodno = row.Cells[0].Value.ToString();
@@ -150,6 +152,16 @@ namespace SalesShop.Sales
                             string numberinsqry = "insert into " + table + " values(" + opno2 + ")";
                             SqlCommand numberinscmd = new SqlCommand(numberinsqry, DataBase.con);
                             numberinscmd.ExecuteNonQuery();
+                            }
+                            catch
+                            {
+                                string undoqry = "delete from DummySalesDetails_tbl where serialno=@serialno and dt=@dt; delete from DummySalesRound_tbl where serialno=@serialno and dt=@dt";
+                                SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                                undocmd.Parameters.AddWithValue("@serialno", Convert.ToString(serialno));
+                                undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                undocmd.ExecuteNonQuery();
+                                throw;
+                            }
                             //customer
                             string opnoqry1 = "select top 1 serialno from CusSno_tbl order by serialno desc";
                             SqlCommand opnocmd1 = new SqlCommand(opnoqry1, DataBase.con);
