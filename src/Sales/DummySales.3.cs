@@ -24,6 +24,8 @@ namespace SalesShop.Sales
                 }
                 else
                 {
+                    try
+                    {
                     decimal discountentry2;
                     // An empty discount is written back as "0" so that later reads of the box
                     // parse. The percentage then comes out as 0.
@@ -39,18 +41,23 @@ namespace SalesShop.Sales
 
                     // The line amount is gross minus the flat discount. Price 250, quantity 4 and
                     // discount 100 gives 900. An empty or non-numeric Price_txt throws
-                    // FormatException, because only quantity and discount are checked.
+                    // FormatException, which the catch below reports as a warning.
                     decimal TotalAmt = (Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text)) - (discountentry2);
                     Amount_txt.Text = TotalAmt.ToString();
 
                     // This is the discount as a percentage of the gross price times quantity. For
                     // example, price 250, quantity 4 and discount 100 gives 100*100/1000 = 10,
                     // shown as "10". A zero price or quantity makes the divisor zero and throws
-                    // DivideByZeroException. Nothing here catches it, unlike Discount_txt_KeyDown.
+                    // DivideByZeroException, which the catch below reports, as in Discount_txt_KeyDown.
                     decimal percentageFormat = Convert.ToDecimal(discountentry2) * 100 / (Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text));
                     DisPerc_txt.Text = percentageFormat.ToString("0");
 
                     Add_btn.Focus();
+                    }
+                    catch
+                    {
+                        MessageBox.Show("Please Follow Proper Method", "Example Soft", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
         }
