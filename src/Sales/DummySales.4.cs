@@ -101,7 +101,10 @@ namespace SalesShop.Sales
                     // logoimg staying usable after that.
                     using (var ms = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (var src = Image.FromStream(ms))
+                        {
+                            logoimg = new Bitmap(src);
+                        }
                     }
 
                     float imgwidth = float.Parse(ImgW);
@@ -362,8 +365,9 @@ namespace SalesShop.Sales
                 #region TAmount Discount
                 string t = null;
                 decimal tdis = 0;
-                // Column 4 is summed as the gross total and column 5 as the item discount total.
-                // Column 7, summed later, gives the net amount.
+                // Column 4 (line amount after item discount) is summed for the column total and
+                // column 5 as the item discount total. Column 7 (price times quantity), summed
+                // later, gives the gross Total Amount.
                 for (int a = 0; a < dataGridView1.Rows.Count; ++a)
                 {
                     tdis += Convert.ToDecimal(dataGridView1.Rows[a].Cells[4].Value);
@@ -518,14 +522,16 @@ namespace SalesShop.Sales
                     int p3 = Convert.ToInt16(p2);
                     e.Graphics.DrawString("Technology Partner - Contoso - 1800 0000 000", new Font("Calibri", 7, FontStyle.Bold), Brushes.Black, new Point(p3, dummytablerowcount = dummytablerowcount + 15));
                 }
-                // Counters are reset only when the page finishes without an exception.
+                // Counters are reset when the page finishes, and also when drawing fails.
                 i = 0;
                 pagestatus = 1;
             }
             catch (Exception ee)
             {
                 // Any failure while drawing, such as a bad number, a missing logo row or a
-                // database error, is shown as a message, and the page is left partly drawn.
+                // database error, is shown as a message, and the print job is cancelled.
+                i = 0;
+                e.Cancel = true;
                 MessageBox.Show(ee.Message);
             }
         }
