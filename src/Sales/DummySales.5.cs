@@ -122,7 +122,10 @@ namespace SalesShop.Sales
                     Text = reader8["Printheightlogoadjustno"].ToString();
                     using (var mem = new MemoryStream(data))
                     {
-                        logoimg = Image.FromStream(mem);
+                        using (var src = Image.FromStream(mem))
+                        {
+                            logoimg = new Bitmap(src);
+                        }
                     }
                     // ImgWidth is used only to centre the logo. The image itself is drawn at its
                     // natural size, so a stored width that doesn't match the image puts it
@@ -255,9 +258,8 @@ namespace SalesShop.Sales
 
                 y += 14;
                 // The row index i is a field, not a local, so it carries over between PrintPage
-                // calls. It is reset to 0 only at the end of a successful page. If an exception
-                // reaches the catch, i is left past the printed rows and the next print starts
-                // from there.
+                // calls. It is reset to 0 at the end of the page, and also in the catch when an
+                // exception stops the page, so the next print starts from the first row.
                 while (i < dataGridView1.Rows.Count)
                 {
                     // Each receipt row is drawn at a fixed x on a 4-inch page: SNo right-aligned
@@ -352,10 +354,9 @@ namespace SalesShop.Sales
                 String sum11 = abcd3.ToString();
                 decimal sum111 = Convert.ToDecimal(sum11);
 
-                // Convert.ToDecimal throws on an empty Discount_txt, so the empty check further
-                // down never gets the chance to run. Discount_txt must hold a number when
-                // printing.
-                decimal discount = Convert.ToDecimal(Discount_txt.Text);
+                // An empty Discount_txt counts as no bill discount. Any other text must hold a
+                // number when printing.
+                decimal discount = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
                 // The "Total Amount" subtotal is printed only when some discount applies, either
                 // per item or on the bill. Otherwise it would repeat the final total.
                 if (sum9 != 0 || discount != 0)
@@ -469,6 +470,7 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
+                i = 0;
                 MessageBox.Show(ex.Message);
             }
         }
