@@ -302,8 +302,12 @@ namespace SalesShop.Sales
 
                     // This uses decimal, while the Enter handler uses double. Both round the
                     // result to two places for display.
-                    decimal balance = Convert.ToDecimal(NetAmount_txt.Text) - Convert.ToDecimal(PaidAmount_txt.Text);
-                    this.BalanceAmoount_txt.Text = balance.ToString("0.00");
+                    decimal net, paid;
+                    if (decimal.TryParse(NetAmount_txt.Text, out net) && decimal.TryParse(PaidAmount_txt.Text, out paid))
+                    {
+                        decimal balance = net - paid;
+                        this.BalanceAmoount_txt.Text = balance.ToString("0.00");
+                    }
                 }
             }
         }
