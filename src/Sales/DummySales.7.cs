@@ -75,9 +75,12 @@ namespace SalesShop.Sales
                     x += Convert.ToInt32(DImgWidth);
                     using (MemoryStream ms = new MemoryStream(img))
                     {
-                        // The image is assigned to a field while its stream is disposed when this
-                        // block ends.
-                        logoimg = Image.FromStream(ms);
+                        // The image is copied into a bitmap that does not depend on the stream,
+                        // which is disposed when this block ends.
+                        using (Image tmpimg = Image.FromStream(ms))
+                        {
+                            logoimg = new Bitmap(tmpimg);
+                        }
                     }
                     float c;
                     c = float.Parse(DImgHeight);
