@@ -103,10 +103,8 @@ namespace SalesShop.Sales
                     // With a logo, header text starts 40 to the right of the logo's stored width.
                     // For example, a width of 120 puts the text at 160.
                     w = w + Convert.ToInt32(Width);
-                    using (MemoryStream ms = new MemoryStream(Logo))
-                    {
-                        logoimg = Image.FromStream(ms);
-                    }
+                    MemoryStream ms = new MemoryStream(Logo);
+                    logoimg = Image.FromStream(ms);
 
                     float rheight = float.Parse(Height);
                     // The logo is centred vertically in a 110-high header band. For example, a
