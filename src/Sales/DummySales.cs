@@ -463,15 +463,15 @@ namespace SalesShop.Sales
                         Meter_txt.Enabled = false;
                     }
                     // When both boxes hold values, the quantity is replaced by metres times
-                    // quantity. For example, 2.5 m and 3 pieces give 7.5. This runs on every Enter
-                    // in this box and in the quantity box, each time using whatever values are
-                    // currently shown.
+                    // quantity. For example, 2.5 m and 3 pieces give 7.5. The metre box is then
+                    // cleared, so a later Enter does not multiply the quantity again.
                     if (Meter_txt.Text != "" && Quantity_txt.Text != "")
                     {
                         decimal m1 = System.Convert.ToDecimal(Meter_txt.Text);
                         decimal q1 = System.Convert.ToDecimal(Quantity_txt.Text);
                         decimal am = m1 * q1;
                         Quantity_txt.Text = am.ToString();
+                        Meter_txt.Text = "";
                     }
 
                 }
@@ -500,10 +500,9 @@ namespace SalesShop.Sales
                         {
                             Price_txt.Text = "0.00";
                         }
-                        // The amount is priced from the quantity as typed, before the metre
-                        // multiplication a few lines below. For example, price 120 and quantity 3
-                        // give 360.00.
-                        double amt1 = (Convert.ToDouble(Price_txt.Text) * Convert.ToDouble(Quantity_txt.Text));
+                        // The amount is priced from the quantity times any metres still shown.
+                        // For example, price 120 and quantity 3 give 360.00.
+                        double amt1 = (Convert.ToDouble(Price_txt.Text) * Convert.ToDouble(Quantity_txt.Text) * (Meter_txt.Text != "" ? Convert.ToDouble(Meter_txt.Text) : 1));
                         Amount_txt.Text = amt1.ToString("0.00");
                         DisPerc_txt.Focus();
                     }
@@ -513,6 +512,7 @@ namespace SalesShop.Sales
                         decimal q1 = System.Convert.ToDecimal(Quantity_txt.Text);
                         decimal am = m1 * q1;
                         Quantity_txt.Text = am.ToString();
+                        Meter_txt.Text = "";
                     }
 
                 }
