@@ -388,8 +388,8 @@ namespace SalesShop.Sales
                     }
                     decimal disc = Convert.ToDecimal(dr.Cells[dataGridView1.Columns["discount"].Index].Value);
                     // The line discount is stored as a percentage of the line total. A zero
-                    // quantity or price makes tot zero and this division fails.
-                    decimal dper = (disc * 100 / tot);
+                    // quantity or price makes tot zero, and the percentage is then 0.
+                    decimal dper = tot == 0 ? 0 : (disc * 100 / tot);
                     dr.Cells[dataGridView1.Columns["disperc"].Index].Value = dper.ToString("0.00");
 
                     decimal dPer = Convert.ToDecimal(dr.Cells[dataGridView1.Columns["discount"].Index].Value);
