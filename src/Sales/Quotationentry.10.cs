@@ -49,7 +49,12 @@ namespace SalesShop.Sales
 
                     using (MemoryStream ms = new MemoryStream(imgs))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image src = Image.FromStream(ms))
+                        {
+                            Bitmap copy = new Bitmap(src);
+                            copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                            logoimg = copy;
+                        }
                     }
                     float wimg = float.Parse(largeimgwidth);
                     // Centring example: printable width 280 and image width 200 give x = 40.
@@ -256,8 +261,8 @@ namespace SalesShop.Sales
                 e.Graphics.DrawString("------------------------------------------------------------------------------------", new System.Drawing.Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new System.Drawing.Point(0, d = d + 12));
                 var v = d + 14;
                 // The row cursor i is a field, not a local. It only returns to the first row
-                // because of the reset at the end of this handler, so an exception partway through
-                // leaves it wherever it stopped.
+                // because of the reset at the end of this handler, or the one in the catch when
+                // drawing fails partway through.
                 while (i < dataGridView1.Rows.Count)
 
                 {
@@ -376,9 +381,9 @@ namespace SalesShop.Sales
                 }
                 string Results = total.ToString();
                 decimal ToatalAmt1 = Convert.ToDecimal(Results);
-                // Discount_txt must hold a number here. The empty-text check further down runs
+                // An empty Discount_txt counts as zero here. The empty-text check further down runs
                 // only after this conversion.
-                decimal dt = Convert.ToDecimal(Discount_txt.Text);
+                decimal dt = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
 
                 // "Total Amount" appears only when some discount exists, either per item or
@@ -535,8 +540,10 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
-                // Any failure shows the message and ends the page, so the printout holds whatever
-                // was drawn up to that point.
+                // Any failure shows the message, cancels the print job and resets the row cursor
+                // so the next print starts from the first grid row.
+                i = 0;
+                e.Cancel = true;
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
