@@ -43,11 +43,12 @@ namespace SalesShop.Sales
                     imgheight = dr1["ImgHeight"].ToString();
                     printheightlogono = dr1["Printheightlogoadjustno"].ToString();
 
-                    // Image.FromStream is called on a stream that is disposed straight after. The
-                    // image is kept in logoimg and drawn afterwards.
+                    // The decoded image is copied into logoimg before the stream is disposed, and
+                    // the copy is drawn afterwards.
                     using (var ms = new MemoryStream(img))
+                    using (var src = Image.FromStream(ms))
                     {
-                        logoimg = Image.FromStream(ms);
+                        logoimg = new Bitmap(src);
                     }
                     float x = float.Parse(imgwidth);
                     float pageWidth = e.PageSettings.PrintableArea.Width;
@@ -207,7 +208,7 @@ namespace SalesShop.Sales
                 int printypos = ypos + 14;
 
                 // The loop index i is a form field, not a local, so it keeps its value between
-                // calls and is set back to 0 only at the end of this handler. Any new early exit
+                // calls and is set back to 0 at the end of this handler or in its catch. Any new early exit
                 // before that reset would make the next print start partway through the grid or
                 // print no rows.
                 while (i < dataGridView1.Rows.Count)
@@ -319,10 +320,10 @@ namespace SalesShop.Sales
                 }
                 string discountamtstr = discountAmtval1.ToString();
                 decimal discountafter2s = Convert.ToDecimal(discountamtstr);
-                decimal discs = Convert.ToDecimal(Discount_txt.Text);
+                decimal discs = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
-                // Discount_txt must hold a number here. Convert.ToDecimal throws on an empty box,
-                // and the catch then ends the page.
+                // An empty Discount_txt counts as zero here. Any other text must be a number, or
+                // Convert.ToDecimal throws and the catch then ends the page.
                 if (discount != 0 || discs != 0)
                 {
                     e.Graphics.DrawString("Total Amount : " + discountafter2s.ToString("0.00"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(3, printypos += 19));
@@ -391,12 +392,12 @@ namespace SalesShop.Sales
                         g.DrawString(Description1, new Font(new System.Drawing.FontFamily("Cambria"), 9, System.Drawing.FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(5, printypos += 22), sizef), StringFormat.GenericTypographic);
                         int Desc = Description1.Length;
                         // Text longer than 100 characters gets 15 extra units below it before the
-                        // next rule. The vertical step does not otherwise depend on how many lines
-                        // the wrap produced.
+                        // next rule. Each wrapped line past the first also adds its height.
                         if (Desc > 100)
                         {
                             printypos = printypos + 15;
                         }
+                        printypos = printypos + (int)(sizef.Height - g.MeasureString("A", new Font(new System.Drawing.FontFamily("Cambria"), 9, System.Drawing.FontStyle.Bold), 345).Height);
                     }
                 }
 
@@ -474,6 +475,7 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
+                i = 0;
                 MessageBox.Show(ex.Message);
             }
         }
