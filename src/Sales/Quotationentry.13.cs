@@ -84,7 +84,12 @@ namespace SalesShop.Sales
 
                 using (MemoryStream ms = new MemoryStream(imageData))
                 {
-                     logoimg = Image.FromStream(ms);
+                     using (Image src = Image.FromStream(ms))
+                     {
+                         Bitmap copy = new Bitmap(src);
+                         copy.SetResolution(src.HorizontalResolution, src.VerticalResolution);
+                         logoimg = copy;
+                     }
                 }
                 float height = float.Parse(hit);
                 // Centres the logo in the 156 px header band that ends at the line at y 156. A
@@ -465,9 +470,8 @@ namespace SalesShop.Sales
 
 
                 string getrodtedout = RountOf_txt.Text;
-                // This branch does not replace an empty round-off with "0", so an empty box fails
-                // to parse here and the catch reports it.
-                decimal rodout = Convert.ToDecimal(getrodtedout);
+                // An empty round-off is read as zero here, without changing the textbox.
+                decimal rodout = getrodtedout == "" ? 0 : Convert.ToDecimal(getrodtedout);
                 e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(480, ADDCHARGES += 25));
                 if (rodout >= 0)
                 {
@@ -647,10 +651,9 @@ namespace SalesShop.Sales
                 FinalAmount_txt.Text = "0";
             }
             decimal l1 = Convert.ToDecimal(FinalAmount_txt.Text);
-            // Formatting with "00" rounds away from zero to a whole number: 1234.56 becomes "1235"
-            // and 1234.5 becomes "1235". Convert.ToInt32 then fails above about 2.1 billion.
-            string s1 = l1.ToString("00");
-            string sv = ConvertNumbertoWords(Convert.ToInt32(s1));
+            // Convert.ToInt32 on a decimal rounds halves to even, as Math.Round does for the printed
+            // final amount, so the words match the figure: 1234.5 reads as 1234 and 1235.5 as 1236.
+            string sv = ConvertNumbertoWords(Convert.ToInt32(l1));
              // The amount in words shares the y 820 strip with the grand figure, so it appears
              // only on the final page.
              e.Graphics.DrawString("Amount In Words :  " + sv + "   Only", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(30, 820));
@@ -667,6 +670,9 @@ namespace SalesShop.Sales
         // Any failure shows only the message. HasMorePages is still false at that point, so the
         // print job ends with this page.
         MessageBox.Show(ex.Message);
+        m = 0;
+        pg = 1;
+        sno = 1;
       }
     }
 }
