@@ -19,6 +19,8 @@ namespace SalesShop.Sales
 {
 	public partial class Quotationentry : Form
 	{
+		private int printRowIndex;
+
 		/// <summary>
 		/// Paints one A4 page of the quotation and is called again for each further page while
 		/// HasMorePages is set. The frame, header, totals and footer are drawn on every page; only
@@ -377,7 +379,8 @@ namespace SalesShop.Sales
 				PointF pt43 = new PointF(20f, 1130f);
 				PointF pt44 = new PointF(800f, 1130f);
 				e.Graphics.DrawLine(pen2, pt43, pt44);
-				int num36 = 0;
+				int num36 = printRowIndex;
+				num3 = num36 + 1;
 				// The page break is tested before a row is drawn. When num has passed 810, the
 				// page is finished: the page number is printed at the bottom right, HasMorePages
 				// asks for another PrintPage call, and the method returns without resetting pg or
@@ -389,6 +392,7 @@ namespace SalesShop.Sales
 						// pg counts pages across calls to this handler, so it must keep its value
 						// until the last page is printed.
 						e.HasMorePages = true;
+						printRowIndex = num36;
 						num = 315;
 						e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
 						pg++;
@@ -447,11 +451,13 @@ namespace SalesShop.Sales
 				// starts again at page 1 and serial number 1.
 				pg = 1;
 				num3 = 1;
+				printRowIndex = 0;
 			}
 			catch (Exception ex)
 			{
 				// Any exception, such as a bad number in a text box or a database error, is shown
 				// in a message box and ends this page without drawing the rest.
+				printRowIndex = 0;
 				MessageBox.Show(ex.Message);
 			}
 		}
