@@ -64,7 +64,8 @@ namespace SalesShop.Sales
                     // The image is decoded while the MemoryStream is still open inside the using
                     // block.
                     using (var ms = new System.IO.MemoryStream(logodata))
-                        logoimg = Image.FromStream(ms);
+                    using (var tmpimg = Image.FromStream(ms))
+                        logoimg = new Bitmap(tmpimg);
 
                     float ih = float.Parse(imgh);
                     // This centres the logo vertically in a 110-unit header band. For example, a
@@ -314,8 +315,8 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString("Tax Amount", new Font("cambria", 9, FontStyle.Bold), Brushes.Black, new Point(330, 600));
                     e.Graphics.DrawString(sgstcgsttot.ToString("0.00"), new Font("cambria", 9, FontStyle.Bold), Brushes.Black, new Point(550, 600), format);
 
-                    // Only the Excluding layout turns an empty round-off box into "0". In the
-                    // other layout, an empty box makes the conversion throw.
+                    // The Excluding layout turns an empty round-off box into "0". The other
+                    // layout reads an empty box as 0.
                     if (RountOf_txt.Text == "")
                     {
                         RountOf_txt.Text = "0";
@@ -353,6 +354,7 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 583));
                     e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 583), format);
                     string Rountvalue02 = RountOf_txt.Text;
+                    if (Rountvalue02 == "") Rountvalue02 = "0";
                     decimal Rountvalue = Convert.ToDecimal(Rountvalue02);
 
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 605));
