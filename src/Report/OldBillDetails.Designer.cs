@@ -55,7 +55,7 @@ namespace SalesShop.Report
                     imr = imr + Convert.ToInt32(width);
                     using (System.IO.MemoryStream ms = new System.IO.MemoryStream(logodata))
                     {
-                        logoimg = System.Drawing.Image.FromStream(ms);
+                        using (Image tmp = System.Drawing.Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
 
 

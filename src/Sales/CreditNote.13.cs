@@ -57,7 +57,7 @@ namespace SalesShop.Sales
 
                     using (MemoryStream ms = new MemoryStream(imgData))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float imgwwidth = float.Parse(ShopWidth);
                     // Centering rule used for every centred line: left edge = (printable width -

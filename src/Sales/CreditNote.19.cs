@@ -81,7 +81,7 @@ namespace SalesShop.Sales
                         custposred = custposred + Convert.ToInt32(ImgWidth);
                         using (MemoryStream ms = new MemoryStream(image15))
                         {
-                            logoimg = Image.FromStream(ms);
+                            using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                         }
                         // The stored height must parse as a float, or the whole page falls into
                         // the catch block.

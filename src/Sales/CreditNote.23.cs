@@ -58,7 +58,7 @@ namespace SalesShop.Sales
                     l += Convert.ToInt32(width);
                     using (MemoryStream m = new MemoryStream(lg))
                     {
-                        logoimg = Image.FromStream(m);
+                        using (Image tmp = Image.FromStream(m)) logoimg = new Bitmap(tmp);
                     }
                     float x = float.Parse(height);
                     // Centres the logo vertically in a 110 px header band. For example, a height

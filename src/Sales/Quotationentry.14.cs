@@ -72,7 +72,7 @@ namespace SalesShop.Sales
 					num4 += Convert.ToInt32(value);
 					using (MemoryStream stream = new MemoryStream(buffer))
 					{
-						logoimg = Image.FromStream(stream);
+						using (Image tmp = Image.FromStream(stream)) logoimg = new Bitmap(tmp);
 					}
 					// This centres the logo inside the 156-unit header band, which ends at the
 					// party-details box line at y 156. For example, a height of 100 gives (156 -

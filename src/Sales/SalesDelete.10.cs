@@ -49,7 +49,7 @@ namespace SalesShop.Sales
                     Printheightlogoadjustno = logordr["Printheightlogoadjustno"].ToString();
                     using (MemoryStream memoryStream = new MemoryStream(Logos))
                     {
-                        logoimg = Image.FromStream(memoryStream);
+                        using (Image tmp = Image.FromStream(memoryStream)) logoimg = new Bitmap(tmp);
                     }
                     float logowidth = float.Parse(sWidth);
                     // PrintableArea.Width is in hundredths of an inch, the same unit used for

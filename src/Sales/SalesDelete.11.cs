@@ -84,7 +84,7 @@ namespace SalesShop.Sales
 
                     using (MemoryStream mStream = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(mStream);
+                        using (Image tmp = Image.FromStream(mStream)) logoimg = new Bitmap(tmp);
                     }
 
 

@@ -62,7 +62,7 @@ namespace SalesShop.Sales
                     left = left + Convert.ToInt32(w1);
                     using (MemoryStream ms = new MemoryStream(img))
                     {
-                        logoimg = System.Drawing.Image.FromStream(ms);
+                        using (Image tmp = System.Drawing.Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float hw = float.Parse(H1);
                     // Centres the logo vertically in the 156-high band above the header box.

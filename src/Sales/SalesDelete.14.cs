@@ -58,7 +58,7 @@ namespace SalesShop.Sales
                     y = y + (Convert.ToInt32(imgwidth));
                     using (MemoryStream ms = new MemoryStream(image))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float stimgheight = float.Parse(imgheight);
                     // Centres the logo vertically in a 110-unit header band. For example,

@@ -63,10 +63,9 @@ namespace SalesShop.Sales
                     Printheightlogoadjustno = rdr["Printheightlogoadjustno"].ToString();
                     using (var ms = new System.IO.MemoryStream(imgs))
                     {
-                        // The image is kept in logoimg after its stream has been disposed. GDI+
-                        // can need that stream for later reads, so reusing logoimg outside this
-                        // block may fail.
-                        logoimg = System.Drawing.Image.FromStream(ms);
+                        // A copy is kept in logoimg, as GDI+ can need the stream, which is
+                        // disposed when this block ends.
+                        using (Image tmp = System.Drawing.Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float imageWidth = float.Parse(ImgWidth);
 

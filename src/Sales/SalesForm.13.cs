@@ -46,7 +46,7 @@ namespace SalesShop.Sales
 					logoAdjust = sqlDataReader["Printheightlogoadjustno"].ToString();
 					using (MemoryStream memoryStream = new MemoryStream(buffer))
 					{
-						this.logoimg = Image.FromStream(memoryStream);
+						using (Image tmp = Image.FromStream(memoryStream)) this.logoimg = new Bitmap(tmp);
 					}
 					float logoWidth = float.Parse(imgWidth);
 					// Centres the logo in the printable width. For example, a 280-wide printable

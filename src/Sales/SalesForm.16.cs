@@ -58,7 +58,7 @@ namespace SalesShop.Sales
 
                     using (MemoryStream stream = new MemoryStream(bytes))
                     {
-                        logoimg = Image.FromStream(stream);
+                        using (Image tmp = Image.FromStream(stream)) logoimg = new Bitmap(tmp);
                     }
 
                     float width = float.Parse(imgwidth);

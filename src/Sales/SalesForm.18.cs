@@ -70,7 +70,7 @@ namespace SalesShop.Sales
                     {
                         // The logo is decoded again on every page, and the field is replaced each
                         // time.
-                        logoimg = Image.FromStream(ms);
+                        using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float imgheight = float.Parse(ImgHeight);
                     // Centres the logo vertically in the band above the rule at y=156, for example

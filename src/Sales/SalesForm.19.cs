@@ -68,7 +68,7 @@ namespace SalesShop.Sales
                     x = x + Convert.ToInt32(b);
 
                     using (MemoryStream theMSTR = new MemoryStream(byteimg))
-                        logoimg = Image.FromStream(theMSTR);
+                        using (Image tmp = Image.FromStream(theMSTR)) logoimg = new Bitmap(tmp);
 
                     float value = float.Parse(c);
                     // The logo is centred vertically in the band above the party box, whose top

@@ -52,9 +52,8 @@ namespace SalesShop.Sales
                     using (var ms = new MemoryStream(imgArray))
                     {
                         // Image.FromStream keeps reading from its stream, and the stream is
-                        // disposed when the using block ends. Drawing logoimg after that can fail
-                        // for some image formats.
-                        logoimg = Image.FromStream(ms);
+                        // disposed when the using block ends, so logoimg holds a copy.
+                        using (Image tmp = Image.FromStream(ms)) logoimg = new Bitmap(tmp);
                     }
                     float imageheight1 = float.Parse(height1);
                     // This centres the logo vertically in a header band 110 high. A logo 70 high

@@ -45,6 +45,7 @@ namespace SalesShop.Sales
                 // including an empty one, prints the tax layout.
                 if (gstmethod == "NonGst")
                 {
+                    PrinterSettings previousNongst = NongstA4print.PrinterSettings;
                     NongstA4print.PrinterSettings = new PrinterSettings
                     {
                         PrinterName = "Microsoft Print to PDF",
@@ -52,9 +53,11 @@ namespace SalesShop.Sales
                         PrintFileName = filePath
                     };
                     NongstA4print.Print();
+                    NongstA4print.PrinterSettings = previousNongst;
                 }
                 else
                 {
+                    PrinterSettings previousA4 = A4Print.PrinterSettings;
                     A4Print.PrinterSettings = new PrinterSettings
                     {
                         PrinterName = "Microsoft Print to PDF",
@@ -62,6 +65,7 @@ namespace SalesShop.Sales
                         PrintFileName = filePath
                     };
                     A4Print.Print();
+                    A4Print.PrinterSettings = previousA4;
                 }
             }
             else
