@@ -396,6 +396,7 @@ namespace SalesShop.Barcode
 
                                 if (totqty == 0)
                                 {
+                                    e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
                                     dataGridView1.Rows.RemoveAt(rowIndex);
                                 }
 
@@ -437,6 +438,7 @@ namespace SalesShop.Barcode
 
                                 if (totqty == 0)
                                 {
+                                    e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
                                     dataGridView1.Rows.RemoveAt(rowIndex);
                                 }
 

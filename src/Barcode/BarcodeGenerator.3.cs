@@ -599,19 +599,21 @@ namespace SalesShop.Barcode
                                 e.HasMorePages = true;
                                 if (totqty == 0)
                                 {
-                                    // CurentIndex is a field not set in this handler. The row it
-                                    // points at is removed when nothing is left.
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    // The finished row is removed when nothing is left, and
+                                    // another page is requested only while other selected rows
+                                    // remain.
+                                    e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
+                                    dataGridView1.Rows.RemoveAt(indexofselectedrow);
                                 }
                                 // The row count is checked first, because the removal above can
                                 // empty the grid before the row is indexed.
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
-                                    DataGridViewRow dr = dataGridView1.Rows[indexofselectedrow];
                                     // The remaining quantity is written back into the grid, so the
                                     // next page and the screen both see what is still left to
                                     // print.
-                                    dataGridView1.Rows[indexofselectedrow].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                        dataGridView1.Rows[indexofselectedrow].Cells[4].Value = totqty;
                                     decimal totqty1 = 0;
                                     for (int j1 = 0; j1 < dataGridView1.Rows.Count; j1++)
                                     {
@@ -649,12 +651,13 @@ namespace SalesShop.Barcode
                                 e.HasMorePages = true;
                                 if (totqty == 0)
                                 {
-                                    dataGridView1.Rows.RemoveAt(CurentIndex);
+                                    e.HasMorePages = dataGridView1.SelectedRows.Count > 1;
+                                    dataGridView1.Rows.RemoveAt(indexofselectedrow);
                                 }
                                 if (dataGridView1.Rows.Count != 0 && dataGridView1.Rows != null)
                                 {
-                                    DataGridViewRow dr = dataGridView1.Rows[indexofselectedrow];
-                                    dataGridView1.Rows[indexofselectedrow].Cells[4].Value = totqty;
+                                    if (totqty != 0)
+                                        dataGridView1.Rows[indexofselectedrow].Cells[4].Value = totqty;
                                     decimal totqty1 = 0;
                                     for (int j1 = 0; j1 < dataGridView1.Rows.Count; j1++)
                                     {

@@ -207,7 +207,7 @@ namespace SalesShop.Barcode
 
             for (CurentIndex = 0; CurentIndex < dataGridView1.Rows.Count; CurentIndex++)
             {
-                while (totalnumber < w1)
+                while (totalnumber < w1 && CurentIndex < dataGridView1.Rows.Count)
                 {
 
                     DataGridViewRow row = dataGridView1.Rows[CurentIndex];

@@ -33,7 +33,7 @@ namespace SalesShop.Barcode
                 // Keeps printing from the current row while the running count for this job stays
                 // below the total quantity. A page only ends through the returns further down,
                 // after two labels when itemperpage starts at 0.
-                while (totalnumber < qtyvalue)
+                while (totalnumber < qtyvalue && CurentIndex < dataGridView1.Rows.Count)
                 {
 
                     DataGridViewRow row = dataGridView1.Rows[CurentIndex];

@@ -433,7 +433,8 @@ namespace SalesShop.Purchase
                         // Page-break check. When the row's last label has just been drawn, up to 3
                         // calls' worth of labels stay on one page (itemperpage 0 to 2). Otherwise
                         // the threshold is 2. When it is exceeded, the position is reset, another
-                        // page is requested, and the handler returns.
+                        // page is requested (after a row's last label only while other selected
+                        // rows remain), and the handler returns.
                         if (qty1 == totalnumber)
                         {
                             if (itemperpage <= 2)
@@ -448,13 +449,13 @@ namespace SalesShop.Purchase
                                 itemperpage = 0;
                                   yCord = 0;
                                 x = 10;
-                                e.HasMorePages = true;
+                                e.HasMorePages = dataGridView3.SelectedRows.Count > 1;
                                
                                 if (dataGridView3.Rows.Count != 0 && dataGridView3.Rows != null)
                                 {
-                                    // Writes the remaining count into purqty and recomputes the
-                                    // grid total of purqty for the quantity box.
-                                    dataGridView3.Rows[rowIndex].Cells["purqty"].Value = totqty;
+                                    // Deletes the finished row and recomputes the grid total of
+                                    // purqty for the quantity box.
+                                    ((System.Data.DataRowView)dataGridView3.Rows[rowIndex].DataBoundItem).Delete();
 
 
                                     decimal gtotal;
