@@ -105,6 +105,35 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // Counts the pages drawn and stops after ten, so a print that never ends fails instead.
+        class PageCount : PreviewPrintController
+        {
+            public int Pages;
+            public override System.Drawing.Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                if (++Pages > 10) throw new InvalidOperationException("endless print");
+                return base.OnStartPage(document, e);
+            }
+        }
+
+        // A 25-line NonGst bill fills one A4 page and goes on to a second, where printing ends.
+        [Fact]
+        public void SalesBillOfManyLinesPrintsNonGstA4OnTwoPages()
+        {
+            Shop("Sales", "A4", "NonGst");
+            SalesBill("SalesRound_tbl", "SalesDetails_tbl", "7", Today);
+            string cols = "serialno,cusname,dt,prodname,unitprc,qty,amount,prodno,employeeid,purdt,dis,disperc,prevamount,status,billno,vat,cgst,sgst,taxable,final,hsn,measure,brand,size,gender,offerdisperc,offerdis,mrpamount";
+            for (int n = 0; n < 23; n++)
+                Env.Exec("insert into SalesDetails_tbl(" + cols + ") select " + cols + " from SalesDetails_tbl where prodname='SHIRT' limit 1");
+            var f = Open(() => new R.OldBillDetails("7", Today));
+            Assert.Equal(25, Grid(f).Rows.Count);
+            var pages = new PageCount();
+            C<PrintDocument>(f, "NongstA4print").PrintController = pages;
+            Assert.Empty(Click(f, "Print_btn"));
+            Assert.Equal(2, pages.Pages);
+            f.Close();
+        }
+
         // The grid draws each line of the bill: its product name shows in the cell (selected, so
         // drawn in the designer's black selection colour).
         [Fact]

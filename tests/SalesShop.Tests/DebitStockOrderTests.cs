@@ -275,5 +275,39 @@ namespace SalesShop.Tests
             Assert.Equal("2", C(form, "SerialNo_txt").Text);
             form.Close();
         }
+
+        [Fact]
+        public void DebitNoteIncludingSplitTaxStaysAtTheSplitRate()
+        {
+            Shop();
+            Env.Exec("insert into AgentInfo_tbl(agentname,street,area,city,state,code,pincode,mobile,gstno) values('Ravi','1 Main St','North','Chennai','Tamil Nadu','33','600001','98765','33ABC')");
+            Env.Exec("update GstDetails_tbl set gst='Including' where name='DebitNote'");
+            var form = new shop::SalesShop.DebitNote.DebitNoteEntry();
+            form.Show();
+            Pick(form, "Name_combo", "Ravi");
+            Set(form, "No_txt", "INV-7");
+            Set(form, "Product_combo", "Shirt");
+            Set(form, "Size_combo", "M");
+            Set(form, "qty_txt", "1");
+            Set(form, "Rate_txt", "1180");
+            Key(form, "Rate_txt");
+            Set(form, "discount1_txt", "0");
+            Key(form, "discount1_txt");
+            Set(form, "cgst_txt", "9");
+            Click(form, "Add_btm");
+            Assert.Equal("180.00", C(form, "taxamount_txt").Text);
+
+            // 1180 holds 9 + 9 percent: 180.00 of tax, whichever rate field is entered.
+            Set(form, "Sgst_txt", "9");
+            Key(form, "Sgst_txt");
+            Assert.Equal("180.00", C(form, "taxamount_txt").Text);
+            Set(form, "cgst_txt", "9");
+            Key(form, "cgst_txt");
+            Assert.Equal("180.00", C(form, "taxamount_txt").Text);
+            // An emptied rate is taken as 0, without an error.
+            Set(form, "Sgst_txt", "");
+            Assert.Empty(Key(form, "Sgst_txt"));
+            form.Close();
+        }
     }
 }

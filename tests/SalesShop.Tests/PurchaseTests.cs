@@ -275,6 +275,28 @@ namespace SalesShop.Tests
         }
 
         [Fact]
+        public void LabelQueuePrintsEverySelectedRow()
+        {
+            Shop();
+            Env.Exec("insert into Barcode_tbl(codeprint,barcodename,printername,status,stickername) values('Barcode','MY SHOP','PDF','True','MEDIUM')");
+            Stock("9001", "M", 2, "PC1", "NotPrint");
+            Stock("9002", "L", 2, "PC1", "NotPrint");
+            P.BarCodePrint f = null;
+            Dialogs.Answer(() => { f = new P.BarCodePrint(); f.Show(); });
+            DataGridView g = Grid(f, "dataGridView1");
+            Assert.Equal(2, g.Rows.Count);
+
+            // Both rows selected, two labels each: both are printed and leave the queue.
+            Func<int> pages = Capture(f, "SelectMediumPrint");
+            g.ClearSelection();
+            g.Rows[0].Selected = g.Rows[1].Selected = true;
+            Click(f, "Print_btn");
+            Assert.True(pages() > 0);
+            Assert.Equal(new[] { "Print", "Print" }, new[] { Bar("9001"), Bar("9002") });
+            Assert.Empty(g.Rows.Cast<DataGridViewRow>());
+        }
+
+        [Fact]
         public void PurchaseDetails()
         {
             Shop();
@@ -443,6 +465,26 @@ namespace SalesShop.Tests
             Click(f, "button2");
             Assert.Equal(0, Count("select count(*) from PurchasePayment_tbl where amount=200"));
             Assert.Equal(1, Count("select count(*) from PurchasePayment_tbl where amount=350"));
+        }
+
+        [Fact]
+        public void SupplierPaymentEnterTakesAPartAmount()
+        {
+            Shop();
+            Buy();
+            P.BillWisePayment f = null;
+            Dialogs.Answer(() => { f = new P.BillWisePayment(""); f.Show(); });
+            var supplier = (ComboBox)C(f, "Supplier_Combo");
+            Dialogs.Answer(() => supplier.SelectedIndex = supplier.Items.IndexOf("Ravi"));
+            DoubleClick(f, "dataGridView1", 0);
+            Assert.Equal("550.00", C(f, "BalanceAmount_txt").Text);
+
+            // 300 of the 550 bill is taken on Enter; 600 is more than the bill and is refused.
+            Dialogs.Answer(() => C(f, "Amount_txt").Text = "300");
+            Assert.Equal("250.00", C(f, "BalanceAmount_txt").Text);
+            Assert.Empty(Key(f, "Amount_txt", Keys.Enter));
+            Dialogs.Answer(() => C(f, "Amount_txt").Text = "600");
+            Assert.Contains("Warning", Key(f, "Amount_txt", Keys.Enter).Single());
         }
     }
 }

@@ -330,6 +330,27 @@ namespace SalesShop.Tests
             Assert.Equal(0, Grid(f).Rows.Count);
         }
 
+        // A product sold by the metre: 2 pieces of 2.5 m at 100 are 5 m for 500.00, however
+        // often Enter is pressed in the quantity box.
+        [Fact]
+        public void DummySalesMetreProductMultipliesOnce()
+        {
+            Shop();
+            Env.Exec("insert into ProductName_tbl(prodname,measure,hsn) values('CLOTH','Meter','5208')");
+            DummySales f = null;
+            Dialogs.Answer(() => { f = new DummySales("ADMIN"); f.Show(); });
+            C(f, "Product_txt").Text = "CLOTH";
+            C(f, "Price_txt").Text = "100";
+            Key(f, "Price_txt", Keys.Enter);
+            Assert.True(C(f, "Meter_txt").Enabled);
+            C(f, "Meter_txt").Text = "2.5";
+            C(f, "Quantity_txt").Text = "2";
+            Key(f, "Quantity_txt", Keys.Enter);
+            Key(f, "Quantity_txt", Keys.Enter);
+            Assert.Equal(5m, Convert.ToDecimal(C(f, "Quantity_txt").Text));
+            Assert.Equal("500.00", C(f, "Amount_txt").Text);
+        }
+
         // The 4-inch manual bill prints each of its lines.
         [Fact]
         public void DummySalesFourInchBillPrintsEachLine()
