@@ -261,7 +261,8 @@ namespace SalesShop.Report
             // replaces it before the screen shows anything.
             for (int i = 0; i < dataGridView1.Rows.Count; ++i)
             {
-                tot001 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[9].Value);
+                object prev = dataGridView1.Rows[i].Cells[9].Value;
+                tot001 += prev == DBNull.Value ? 0 : Convert.ToDecimal(prev);
             }
             string total001 = tot001.ToString();
             decimal total002 = Convert.ToDecimal(total001);

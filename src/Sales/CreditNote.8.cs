@@ -305,7 +305,7 @@ namespace SalesShop.Sales
                 // With tax excluded, the percentage is taken from the taxable total instead. For
                 // example, a discount of 50 on a taxable 800 gives 6.25.
                 Decimal mulper = Convert.ToDecimal(Discount_txt.Text) * 100;
-                Decimal ts3 = mulper / Convert.ToDecimal(Tottaxable_txt.Text);
+                Decimal ts3 = Convert.ToDecimal(Tottaxable_txt.Text) == 0 ? 0 : mulper / Convert.ToDecimal(Tottaxable_txt.Text);
                 FinalDis_txt.Text = ts3.ToString("0.00");
 
             }
@@ -342,12 +342,13 @@ namespace SalesShop.Sales
                 {
                     // Each row goes into a bucket keyed on half its tax rate, because each half is
                     // charged at that rate. A vat of 5 becomes "2.5", 12 becomes "6", 18 becomes
-                    // "9" and 28 becomes "14". The match is on the text of the decimal, so any
-                    // other half lands in the warning branch and its amount joins no bucket.
+                    // "9" and 28 becomes "14". The match is on the text of the decimal without
+                    // trailing zeros, so a rate stored as 12.00 still gives "6"; any other half
+                    // lands in the warning branch and its amount joins no bucket.
                     string Vat = dataGridView1.Rows[i].Cells[9].Value.ToString();
                     Decimal gstlist = Convert.ToDecimal(Vat);
                     Decimal cgstperc = gstlist / 2;
-                    string sgstper = cgstperc.ToString();
+                    string sgstper = cgstperc.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                     if (sgstper == "0")
                     {
 
@@ -407,7 +408,7 @@ namespace SalesShop.Sales
                     string Vat = dataGridView1.Rows[i].Cells[9].Value.ToString();
                     Decimal gstlist = Convert.ToDecimal(Vat);
                     Decimal cgstperc = gstlist / 2;
-                    string sgstper = cgstperc.ToString();
+                    string sgstper = cgstperc.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                     if (sgstper == "0")
                     {
 

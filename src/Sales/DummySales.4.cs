@@ -400,7 +400,7 @@ namespace SalesShop.Sales
                 a1 = netl.ToString();
                 decimal Amount = Convert.ToDecimal(a1);
 
-                decimal Discount_txt1 = Convert.ToDecimal(Discount_txt.Text);
+                decimal Discount_txt1 = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
                 // The gross total line appears only when some discount exists. Otherwise it would
                 // repeat the final total.

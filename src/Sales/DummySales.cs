@@ -733,8 +733,9 @@ namespace SalesShop.Sales
             RFusionExport.RFusionExport Rfex = new RFusionExport.RFusionExport();
             Rfex.ToPDF(A4Print, path);
 
-            // 6️⃣ Wait until file lock released
-            while (IsFileLocked(new FileInfo(path)))
+            // 6️⃣ Wait until file lock released; a file not written counts as locked, so the wait
+            // ends after 30 s.
+            for (int wait = 0; wait < 300 && IsFileLocked(new FileInfo(path)); wait++)
             {
                 System.Threading.Thread.Sleep(100);
             }

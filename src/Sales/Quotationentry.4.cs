@@ -835,9 +835,9 @@ namespace SalesShop.Sales
             
 
             // The loop waits until the export has released the file. IsFileLocked also returns
-            // true when the file does not exist, so if the export never creates it, this loop does
-            // not end.
-            while (IsFileLocked(new FileInfo(fullPath)))
+            // true when the file does not exist, so if the export never creates it, the wait ends
+            // after 30 s.
+            for (int wait = 0; wait < 300 && IsFileLocked(new FileInfo(fullPath)); wait++)
             {
                 Thread.Sleep(100);
             }

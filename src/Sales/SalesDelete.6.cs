@@ -736,9 +736,9 @@ namespace SalesShop.Sales
                 pdf.ToPDF(A4Print, fileName);
 
             // Polls every 100 ms until the file can be opened for exclusive access. If the file
-            // was never created, opening it throws FileNotFoundException, which is not an
-            // IOException caught by IsFileLocked, so the error surfaces in update's catch.
-            while (IsFileLocked(new FileInfo(fileName)))
+            // was never created, opening it throws FileNotFoundException, an IOException that
+            // IsFileLocked counts as locked, so the wait ends after 30 s.
+            for (int wait = 0; wait < 300 && IsFileLocked(new FileInfo(fileName)); wait++)
             {
                 System.Threading.Thread.Sleep(100);
             }

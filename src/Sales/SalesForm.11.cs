@@ -73,10 +73,9 @@ public partial class SalesForm : Form
 					string text = ((DataGridView)dataGridView1).Rows[j].Cells[9].Value.ToString();
 					// The rate in column 9 is halved to get each side's share, so the switch keys
 					// are half-rates. For example, 5 gives "2.5" and 28 gives "14". The match is
-					// on the decimal's string, so 12.00 becomes "6.00" and falls to the default
-					// case.
+					// on the decimal's string without trailing zeros, so 12.00 still becomes "6".
 					decimal value = Convert.ToDecimal(text) / 2m;
-					string text2 = value.ToString();
+					string text2 = value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 					switch (text2)
 					{
 					case "0":
@@ -126,7 +125,7 @@ public partial class SalesForm : Form
 				{
 					string text3 = ((DataGridView)dataGridView1).Rows[j].Cells[9].Value.ToString();
 					decimal value3 = Convert.ToDecimal(text3) / 2m;
-					string text4 = value3.ToString();
+					string text4 = value3.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 					switch (text4)
 					{
 					case "0":
@@ -175,6 +174,7 @@ public partial class SalesForm : Form
 			decimal d10 = Convert.ToDecimal(num7);
 			decimal num19 = d10 * num / 100m;
 			decimal d11 = d10 - num19;
+			decimal bandTotal = num8 - num8 * num / 100m + d5 + d7 + d9 + d11;
 			string text5 = "2.5";
 			string text6 = "6";
 			string text7 = "9";
@@ -185,10 +185,9 @@ public partial class SalesForm : Form
 				// redeemed deduction out of unused bands.
 				if (d5 > 0m)
 				{
-					// The redeemed amount is taken off each band whose discounted total is
-					// positive, not split across bands. With two bands in use it is deducted
-					// twice.
-					decimal num20 = (Convert.ToDecimal(d5) - num15) * Convert.ToDecimal(text5);
+					// Each band has its share of the redeemed amount taken off, split between
+					// the bands in proportion to their discounted totals.
+					decimal num20 = (Convert.ToDecimal(d5) - RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
 					// When tax is included, the half-rate share of a gross amount is amount × 2.5
 					// / 105. For example, 1050 × 2.5 / 105 = 25 for each of state and central tax.
 					// The divisors 105, 112, 118 and 128 are 100 plus the full rate.
@@ -197,7 +196,7 @@ public partial class SalesForm : Form
 			}
 			else if (gstmethod == "Excluding" && d5 > 0m)
 			{
-				decimal num21 = (Convert.ToDecimal(d5) - num15) * Convert.ToDecimal(text5);
+				decimal num21 = (Convert.ToDecimal(d5) - RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
 				// When tax is excluded, the half-rate applies directly to the taxable amount. For
 				// example, 1000 × 2.5 / 100 = 25.
 				num3 = num21 / 100m;
@@ -206,39 +205,39 @@ public partial class SalesForm : Form
 			{
 				if (d7 > 0m)
 				{
-					decimal num22 = (Convert.ToDecimal(d7) - num15) * Convert.ToDecimal(text6);
+					decimal num22 = (Convert.ToDecimal(d7) - RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
 					num4 = num22 / 112m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d7 > 0m)
 			{
-				decimal num23 = (Convert.ToDecimal(d7) - num15) * Convert.ToDecimal(text6);
+				decimal num23 = (Convert.ToDecimal(d7) - RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
 				num4 = num23 / 100m;
 			}
 			if (gstmethod == "Including")
 			{
 				if (d9 > 0m)
 				{
-					decimal num24 = (Convert.ToDecimal(d9) - num15) * Convert.ToDecimal(text7);
+					decimal num24 = (Convert.ToDecimal(d9) - RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
 					num5 = num24 / 118m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d9 > 0m)
 			{
-				decimal num25 = (Convert.ToDecimal(d9) - num15) * Convert.ToDecimal(text7);
+				decimal num25 = (Convert.ToDecimal(d9) - RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
 				num5 = num25 / 100m;
 			}
 			if (gstmethod == "Including")
 			{
 				if (d11 > 0m)
 				{
-					decimal num26 = (Convert.ToDecimal(d11) - num15) * Convert.ToDecimal(text8);
+					decimal num26 = (Convert.ToDecimal(d11) - RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
 					num6 = num26 / 128m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d11 > 0m)
 			{
-				decimal num27 = (Convert.ToDecimal(d11) - num15) * Convert.ToDecimal(text8);
+				decimal num27 = (Convert.ToDecimal(d11) - RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
 				num6 = num27 / 100m;
 			}
 			// The central and state halves are equal, so one sum fills both fields.

@@ -177,7 +177,7 @@ namespace SalesShop.Sales
                         // A Cash bill counts as already held when a row exists for recno under the
                         // same customer name. In that case it is updated, otherwise a new row is
                         // inserted.
-                        string selecte = "select * from StoreTempSalesRound_tbl where serialno=@recno and cusname=@cusname ";
+                        string selecte = "select * from StoreTempSalesRound_tbl where billno=@recno and cusname=@cusname ";
                         SqlCommand combs = new SqlCommand(selecte, DataBase.con);
                         combs.Parameters.AddWithValue("@recno", (object)recno ?? "");
                         combs.Parameters.AddWithValue("@cusname", CustomerName_txt.Text);
@@ -211,7 +211,7 @@ namespace SalesShop.Sales
                         SqlDataReader sa = combs.ExecuteReader();
                         if (sa.Read())
                         {
-                            string selecta = "select * from StoreTempSalesRound_tbl where billno=@recno and name=@name and cusid=@cusid";
+                            string selecta = "select * from StoreTempSalesRound_tbl where billno=@recno and cusname=@name and cuscard=@cusid";
                             SqlCommand combsa = new SqlCommand(selecta, DataBase.con);
                             combsa.Parameters.AddWithValue("@recno", (object)recno ?? "");
                             combsa.Parameters.AddWithValue("@name", CustomerName_txt.Text);

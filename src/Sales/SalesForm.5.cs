@@ -77,8 +77,9 @@ namespace SalesShop.Sales
                     dt.ToPDF(A4Print, filePath);
             }
 
-            // Wait for the file to be released
-            while (IsFileLocked(new System.IO.FileInfo(filePath)))
+            // Wait for the file to be released. A file not written yet counts as locked, as the
+            // PDF printer writes it after Print returns; the wait ends after 30 s.
+            for (int wait = 0; wait < 300 && IsFileLocked(new System.IO.FileInfo(filePath)); wait++)
             {
                 Thread.Sleep(100);
             }

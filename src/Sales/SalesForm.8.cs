@@ -364,7 +364,7 @@ namespace SalesShop.Sales
 
             // Rows are bucketed by half their tax rate, which is the state or central share.
             // Example: a rate of 12 becomes "6". The comparison is against the decimal's string
-            // form, so a stored rate of "12.00" yields "6.00" and lands in the invalid branch.
+            // form without trailing zeros, so a stored rate of "12.00" still yields "6".
             if (gstmethod == "Including")
             {
                 for (int i = 0; i < dataGridView1.Rows.Count; i++)
@@ -373,7 +373,7 @@ namespace SalesShop.Sales
                     // that bucket never feeds a tax figure below.
                     string vat = dataGridView1.Rows[i].Cells[9].Value.ToString();
                     decimal twolyrsvat = Convert.ToDecimal(vat) / 2;
-                    string twolyrsvat1 = twolyrsvat.ToString();
+                    string twolyrsvat1 = twolyrsvat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                     // The bucket names are offset by one slab: "six" collects the 2.5 share,
                     // "nine" the 6, "fourteen" the 9 and "eighteen" the 14. The names further down
                     // follow the same shift.
@@ -441,7 +441,7 @@ namespace SalesShop.Sales
                 {
                     string vat = dataGridView1.Rows[i].Cells[9].Value.ToString();
                     decimal twolyrsvat = Convert.ToDecimal(vat) / 2;
-                    string twolyrsvat1 = twolyrsvat.ToString();
+                    string twolyrsvat1 = twolyrsvat.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
                     // This is the same bucketing as the inclusive branch, but it sums column 12
                     // instead of column 5, so in excluding mode the pre-tax values are split by
                     // slab.
@@ -517,6 +517,8 @@ namespace SalesShop.Sales
             decimal fourteen1 = Convert.ToDecimal(eighteen);
             decimal fourteene = fourteen1 * disper / 100;
             decimal fourteennet = fourteen1 - fourteene;
+            decimal zeronet = twopointsixfive - twopointsixfive * disper / 100;
+            decimal bandTotal = zeronet + twopointfournet + sixnet + ninenet + fourteennet;
 
 
             // These are the per-side rates, so each split figure holds only one half of the full
@@ -546,11 +548,11 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - redammount) * Convert.ToDecimal(twofivevalue);
+                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
                     // For inclusive pricing, the tax inside a gross amount is value × half-rate /
                     // (100 + full rate). Example: (1050 − 0) × 2.5 / 105 = 25, which is the state
-                    // share of a 5% inclusive 1050. The redeem amount is subtracted inside every
-                    // slab, so it is deducted once per slab that has value.
+                    // share of a 5% inclusive 1050. Each slab has its share of the redeem amount
+                    // subtracted, split between the slabs in proportion to their discounted totals.
                     twopointfive = twofivee / 105;
 
                 }
@@ -561,7 +563,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - redammount) * Convert.ToDecimal(twofivevalue);
+                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
                     // For exclusive pricing, the tax is value × half-rate / 100. Example: 1000 ×
                     // 2.5 / 100 = 25.
                     twopointfive = twofivee / 100;
@@ -583,7 +585,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal sixx2 = (Convert.ToDecimal(sixnet) - redammount) * Convert.ToDecimal(sixvalue);
+                    decimal sixx2 = (Convert.ToDecimal(sixnet) - RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
                     // This uses the 12% slab divisor: 1120 × 6 / 112 = 60.
                     seven = sixx2 / 112;
 
@@ -595,7 +597,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal sixx2 = (Convert.ToDecimal(sixnet) - redammount) * Convert.ToDecimal(sixvalue);
+                    decimal sixx2 = (Convert.ToDecimal(sixnet) - RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
                     seven = sixx2 / 100;
 
                 }
@@ -618,7 +620,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal ninee2 = (Convert.ToDecimal(ninenet) - redammount) * Convert.ToDecimal(ninevalue);
+                    decimal ninee2 = (Convert.ToDecimal(ninenet) - RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
                     // This uses the 18% slab divisor: 1180 × 9 / 118 = 90.
                     twenty = ninee2 / 118;
 
@@ -630,7 +632,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal ninee2 = (Convert.ToDecimal(ninenet) - redammount) * Convert.ToDecimal(ninevalue);
+                    decimal ninee2 = (Convert.ToDecimal(ninenet) - RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
                     twenty = ninee2 / 100;
 
                 }
@@ -653,7 +655,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - redammount) * Convert.ToDecimal(fourteenvalue);
+                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
                     // This uses the 28% slab divisor: 1280 × 14 / 128 = 140.
                     forty = fourteene2 / 128;
 
@@ -665,7 +667,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - redammount) * Convert.ToDecimal(fourteenvalue);
+                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
                     forty = fourteene2 / 100;
 
                 }
@@ -709,6 +711,10 @@ namespace SalesShop.Sales
             // Enter keypress in the discount box.
             PaidAmount_txt.Focus();
 
+        }
+        private static decimal RedeemShare(decimal redeem, decimal band, decimal bandTotal)
+        {
+            return bandTotal == 0 ? 0 : redeem * band / bandTotal;
         }
 
         private void Discount_txt_KeyDown(object sender, KeyEventArgs e)
