@@ -231,7 +231,7 @@ namespace SalesShop.Sales
                     // inserts the same way as the cash path.
                     if (PayType_combo.Text == "Credit")
                     {
-                        string query5 = "select * from CustomerDetails_tbl where name=@name and cusid = @cusid and  mobile = @mobile";
+                        string query5 = "select * from CustomerDetails_tbl where customername=@name and cusid = @cusid and  contact = @mobile";
                         SqlCommand cmd5 = new SqlCommand(query5, DataBase.con);
                         cmd5.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                         cmd5.Parameters.AddWithValue("@cusid", CustomerCard_txt.Text);

@@ -63,12 +63,10 @@ namespace SalesShop.Sales
                         // becomes "6" and 18 becomes "9".
                         string gst_rate = dataGridView1.Rows[i].Cells[9].Value.ToString();
 
-                        // The halved rate is matched as text, so its string form must equal a
-                        // bucket label exactly. A cell value of "12.00" keeps its trailing zeros
-                        // after dividing, gives "6.00", matches no bucket and falls through to the
-                        // warning.
+                        // The halved rate is matched as text, formatted without trailing zeros,
+                        // so a cell value of "12.00" still gives "6".
                         decimal gst_rate_ = Convert.ToDecimal(gst_rate) / 2;
-                        string gst = gst_rate_.ToString();
+                        string gst = gst_rate_.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 
 
                         if (gst == "0")
@@ -157,7 +155,7 @@ namespace SalesShop.Sales
                         string gst_rate = dataGridView1.Rows[i].Cells[9].Value.ToString();
 
                         decimal gst_rate_ = Convert.ToDecimal(gst_rate) / 2;
-                        string gst = gst_rate_.ToString();
+                        string gst = gst_rate_.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 
 
                         if (gst == "0")
@@ -214,7 +212,8 @@ namespace SalesShop.Sales
 
 
 
-                // Redeemed points are taken out of every slab below, not spread across them.
+                // Redeemed points are spread across the slabs below in proportion to their
+                // discounted values.
                 var redeem = Convert.ToDecimal(RedeemDis_txt.Text);
 
 
@@ -247,6 +246,7 @@ namespace SalesShop.Sales
 
                 var fortycal = fourty * rate / 100;
                 var fourtyper = fourty - fortycal;
+                var bandTotal = gst_five - gst_five * rate / 100 + twopointfiveper + tenpointfiveper + elevenper + fourtyper;
 
 
 
@@ -274,7 +274,7 @@ namespace SalesShop.Sales
                         // Tax inside a tax-inclusive price is amount × half rate / (100 + full
                         // rate). For example, 1050 at 5% gives 1050 × 2.5 / 105 = 25.00 per side,
                         // leaving a taxable value of 1000.
-                        var a = (Convert.ToDecimal(twopointfiveper) - redeem) * Convert.ToDecimal(halfRateFive);
+                        var a = (Convert.ToDecimal(twopointfiveper) - redeem * twopointfiveper / bandTotal) * Convert.ToDecimal(halfRateFive);
                         gst_five_rate = a / 105;
 
                     }
@@ -285,7 +285,7 @@ namespace SalesShop.Sales
                     {
                         // Tax on a price without tax is amount × half rate / 100. For example,
                         // 1000 at 5% gives 25.00 per side.
-                        var a = (Convert.ToDecimal(twopointfiveper) - redeem) * Convert.ToDecimal(halfRateFive);
+                        var a = (Convert.ToDecimal(twopointfiveper) - redeem * twopointfiveper / bandTotal) * Convert.ToDecimal(halfRateFive);
                         gst_five_rate = a / 100;
 
                     }
@@ -302,7 +302,7 @@ namespace SalesShop.Sales
                 {
                     if (tenpointfiveper > 0)
                     {
-                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem) * Convert.ToDecimal(halfRateTwelve);
+                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem * tenpointfiveper / bandTotal) * Convert.ToDecimal(halfRateTwelve);
                         gst_twopointfive_rate = a / 112;
 
                     }
@@ -312,7 +312,7 @@ namespace SalesShop.Sales
                 {
                     if (tenpointfiveper > 0)
                     {
-                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem) * Convert.ToDecimal(halfRateTwelve);
+                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem * tenpointfiveper / bandTotal) * Convert.ToDecimal(halfRateTwelve);
                         gst_twopointfive_rate = a / 100;
                     }
                 }
@@ -322,7 +322,7 @@ namespace SalesShop.Sales
                 {
                     if (elevenper > 0)
                     {
-                        var a = (Convert.ToDecimal(elevenper) - redeem) * Convert.ToDecimal(halfRateEighteen);
+                        var a = (Convert.ToDecimal(elevenper) - redeem * elevenper / bandTotal) * Convert.ToDecimal(halfRateEighteen);
                         gst_tenpointfive_rate = a / 118;
 
                     }
@@ -331,7 +331,7 @@ namespace SalesShop.Sales
                 {
                     if (elevenper > 0)
                     {
-                        var a = (Convert.ToDecimal(elevenper) - redeem) * Convert.ToDecimal(halfRateEighteen);
+                        var a = (Convert.ToDecimal(elevenper) - redeem * elevenper / bandTotal) * Convert.ToDecimal(halfRateEighteen);
                         gst_tenpointfive_rate = a / 100;
                     }
                 }
@@ -344,7 +344,7 @@ namespace SalesShop.Sales
                 {
                     if (fourtyper > 0)
                     {
-                        var a = (Convert.ToDecimal(fourtyper) - redeem) * Convert.ToDecimal(halfRateTwentyEight);
+                        var a = (Convert.ToDecimal(fourtyper) - redeem * fourtyper / bandTotal) * Convert.ToDecimal(halfRateTwentyEight);
                         gst_eleven_rate = a / 128;
 
                     }
@@ -353,7 +353,7 @@ namespace SalesShop.Sales
                 {
                     if (fourtyper > 0)
                     {
-                        var a = (Convert.ToDecimal(fourtyper) - redeem) * Convert.ToDecimal(halfRateTwentyEight);
+                        var a = (Convert.ToDecimal(fourtyper) - redeem * fourtyper / bandTotal) * Convert.ToDecimal(halfRateTwentyEight);
                         gst_eleven_rate = a / 100;
 
                     }

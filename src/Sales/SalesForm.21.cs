@@ -203,7 +203,7 @@ namespace SalesShop.Sales
                     // but both paths end in the same update-or-insert.
                     if (PayType_combo.Text == "Credit")
                     {
-                        string selecte = "select * from CustomerDetails_tbl where name=@name and cusid = @cusid and  mobile = @mobile";
+                        string selecte = "select * from CustomerDetails_tbl where customername=@name and cusid = @cusid and  contact = @mobile";
                         SqlCommand combs = new SqlCommand(selecte, DataBase.con);
                         combs.Parameters.AddWithValue("@name", CustomerName_txt.Text);
                         combs.Parameters.AddWithValue("@cusid", CustomerCard_txt.Text);
