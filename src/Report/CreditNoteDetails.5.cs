@@ -431,9 +431,9 @@ namespace SalesShop.Report
                 e.Graphics.DrawString(RountOf_txt.Text, new Font("cambria", 11, FontStyle.Bold),
                Brushes.Black, new Point(790, 940), format);
                 string discamt = Discount_txt.Text;
-                // Convert.ToDecimal throws on empty or non-numeric text. The catch at the end then
-                // shows the message and stops the page.
-                decimal DisAmt2 = Convert.ToDecimal(discamt);
+                // An empty discount counts as 0. Non-numeric text throws, and the catch at the end
+                // then shows the message and stops the page.
+                decimal DisAmt2 = discamt == "" ? 0 : Convert.ToDecimal(discamt);
                 // A negative discount is shown with the sign moved to the end. Remove(0,1) drops
                 // the leading '-', so "-12.50" prints as "12.50-".
                 if (DisAmt2 >= 0)
