@@ -299,7 +299,9 @@ namespace SalesShop.Sales
             }
 
         }
-        private static decimal RedeemShare(decimal redeem, decimal band, decimal bandTotal)
+        // The share of a redeem amount that falls to one tax band, in proportion to the band's
+        // discounted total. The sales and sales edit screens split the redeem the same way.
+        internal static decimal RedeemShare(decimal redeem, decimal band, decimal bandTotal)
         {
             return bandTotal == 0 ? 0 : redeem * band / bandTotal;
         }

@@ -274,7 +274,7 @@ namespace SalesShop.Sales
                         // Tax inside a tax-inclusive price is amount × half rate / (100 + full
                         // rate). For example, 1050 at 5% gives 1050 × 2.5 / 105 = 25.00 per side,
                         // leaving a taxable value of 1000.
-                        var a = (Convert.ToDecimal(twopointfiveper) - redeem * twopointfiveper / bandTotal) * Convert.ToDecimal(halfRateFive);
+                        var a = (Convert.ToDecimal(twopointfiveper) - CreditNote.RedeemShare(redeem, twopointfiveper, bandTotal)) * Convert.ToDecimal(halfRateFive);
                         gst_five_rate = a / 105;
 
                     }
@@ -285,7 +285,7 @@ namespace SalesShop.Sales
                     {
                         // Tax on a price without tax is amount × half rate / 100. For example,
                         // 1000 at 5% gives 25.00 per side.
-                        var a = (Convert.ToDecimal(twopointfiveper) - redeem * twopointfiveper / bandTotal) * Convert.ToDecimal(halfRateFive);
+                        var a = (Convert.ToDecimal(twopointfiveper) - CreditNote.RedeemShare(redeem, twopointfiveper, bandTotal)) * Convert.ToDecimal(halfRateFive);
                         gst_five_rate = a / 100;
 
                     }
@@ -302,7 +302,7 @@ namespace SalesShop.Sales
                 {
                     if (tenpointfiveper > 0)
                     {
-                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem * tenpointfiveper / bandTotal) * Convert.ToDecimal(halfRateTwelve);
+                        var a = (Convert.ToDecimal(tenpointfiveper) - CreditNote.RedeemShare(redeem, tenpointfiveper, bandTotal)) * Convert.ToDecimal(halfRateTwelve);
                         gst_twopointfive_rate = a / 112;
 
                     }
@@ -312,7 +312,7 @@ namespace SalesShop.Sales
                 {
                     if (tenpointfiveper > 0)
                     {
-                        var a = (Convert.ToDecimal(tenpointfiveper) - redeem * tenpointfiveper / bandTotal) * Convert.ToDecimal(halfRateTwelve);
+                        var a = (Convert.ToDecimal(tenpointfiveper) - CreditNote.RedeemShare(redeem, tenpointfiveper, bandTotal)) * Convert.ToDecimal(halfRateTwelve);
                         gst_twopointfive_rate = a / 100;
                     }
                 }
@@ -322,7 +322,7 @@ namespace SalesShop.Sales
                 {
                     if (elevenper > 0)
                     {
-                        var a = (Convert.ToDecimal(elevenper) - redeem * elevenper / bandTotal) * Convert.ToDecimal(halfRateEighteen);
+                        var a = (Convert.ToDecimal(elevenper) - CreditNote.RedeemShare(redeem, elevenper, bandTotal)) * Convert.ToDecimal(halfRateEighteen);
                         gst_tenpointfive_rate = a / 118;
 
                     }
@@ -331,7 +331,7 @@ namespace SalesShop.Sales
                 {
                     if (elevenper > 0)
                     {
-                        var a = (Convert.ToDecimal(elevenper) - redeem * elevenper / bandTotal) * Convert.ToDecimal(halfRateEighteen);
+                        var a = (Convert.ToDecimal(elevenper) - CreditNote.RedeemShare(redeem, elevenper, bandTotal)) * Convert.ToDecimal(halfRateEighteen);
                         gst_tenpointfive_rate = a / 100;
                     }
                 }
@@ -344,7 +344,7 @@ namespace SalesShop.Sales
                 {
                     if (fourtyper > 0)
                     {
-                        var a = (Convert.ToDecimal(fourtyper) - redeem * fourtyper / bandTotal) * Convert.ToDecimal(halfRateTwentyEight);
+                        var a = (Convert.ToDecimal(fourtyper) - CreditNote.RedeemShare(redeem, fourtyper, bandTotal)) * Convert.ToDecimal(halfRateTwentyEight);
                         gst_eleven_rate = a / 128;
 
                     }
@@ -353,7 +353,7 @@ namespace SalesShop.Sales
                 {
                     if (fourtyper > 0)
                     {
-                        var a = (Convert.ToDecimal(fourtyper) - redeem * fourtyper / bandTotal) * Convert.ToDecimal(halfRateTwentyEight);
+                        var a = (Convert.ToDecimal(fourtyper) - CreditNote.RedeemShare(redeem, fourtyper, bandTotal)) * Convert.ToDecimal(halfRateTwentyEight);
                         gst_eleven_rate = a / 100;
 
                     }

@@ -187,7 +187,7 @@ public partial class SalesForm : Form
 				{
 					// Each band has its share of the redeemed amount taken off, split between
 					// the bands in proportion to their discounted totals.
-					decimal num20 = (Convert.ToDecimal(d5) - RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
+					decimal num20 = (Convert.ToDecimal(d5) - CreditNote.RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
 					// When tax is included, the half-rate share of a gross amount is amount × 2.5
 					// / 105. For example, 1050 × 2.5 / 105 = 25 for each of state and central tax.
 					// The divisors 105, 112, 118 and 128 are 100 plus the full rate.
@@ -196,7 +196,7 @@ public partial class SalesForm : Form
 			}
 			else if (gstmethod == "Excluding" && d5 > 0m)
 			{
-				decimal num21 = (Convert.ToDecimal(d5) - RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
+				decimal num21 = (Convert.ToDecimal(d5) - CreditNote.RedeemShare(num15, d5, bandTotal)) * Convert.ToDecimal(text5);
 				// When tax is excluded, the half-rate applies directly to the taxable amount. For
 				// example, 1000 × 2.5 / 100 = 25.
 				num3 = num21 / 100m;
@@ -205,39 +205,39 @@ public partial class SalesForm : Form
 			{
 				if (d7 > 0m)
 				{
-					decimal num22 = (Convert.ToDecimal(d7) - RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
+					decimal num22 = (Convert.ToDecimal(d7) - CreditNote.RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
 					num4 = num22 / 112m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d7 > 0m)
 			{
-				decimal num23 = (Convert.ToDecimal(d7) - RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
+				decimal num23 = (Convert.ToDecimal(d7) - CreditNote.RedeemShare(num15, d7, bandTotal)) * Convert.ToDecimal(text6);
 				num4 = num23 / 100m;
 			}
 			if (gstmethod == "Including")
 			{
 				if (d9 > 0m)
 				{
-					decimal num24 = (Convert.ToDecimal(d9) - RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
+					decimal num24 = (Convert.ToDecimal(d9) - CreditNote.RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
 					num5 = num24 / 118m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d9 > 0m)
 			{
-				decimal num25 = (Convert.ToDecimal(d9) - RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
+				decimal num25 = (Convert.ToDecimal(d9) - CreditNote.RedeemShare(num15, d9, bandTotal)) * Convert.ToDecimal(text7);
 				num5 = num25 / 100m;
 			}
 			if (gstmethod == "Including")
 			{
 				if (d11 > 0m)
 				{
-					decimal num26 = (Convert.ToDecimal(d11) - RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
+					decimal num26 = (Convert.ToDecimal(d11) - CreditNote.RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
 					num6 = num26 / 128m;
 				}
 			}
 			else if (gstmethod == "Excluding" && d11 > 0m)
 			{
-				decimal num27 = (Convert.ToDecimal(d11) - RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
+				decimal num27 = (Convert.ToDecimal(d11) - CreditNote.RedeemShare(num15, d11, bandTotal)) * Convert.ToDecimal(text8);
 				num6 = num27 / 100m;
 			}
 			// The central and state halves are equal, so one sum fills both fields.

@@ -548,7 +548,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
+                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - CreditNote.RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
                     // For inclusive pricing, the tax inside a gross amount is value × half-rate /
                     // (100 + full rate). Example: (1050 − 0) × 2.5 / 105 = 25, which is the state
                     // share of a 5% inclusive 1050. Each slab has its share of the redeem amount
@@ -563,7 +563,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
+                    decimal twofivee = (Convert.ToDecimal(twopointfournet) - CreditNote.RedeemShare(redammount, twopointfournet, bandTotal)) * Convert.ToDecimal(twofivevalue);
                     // For exclusive pricing, the tax is value × half-rate / 100. Example: 1000 ×
                     // 2.5 / 100 = 25.
                     twopointfive = twofivee / 100;
@@ -585,7 +585,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal sixx2 = (Convert.ToDecimal(sixnet) - RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
+                    decimal sixx2 = (Convert.ToDecimal(sixnet) - CreditNote.RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
                     // This uses the 12% slab divisor: 1120 × 6 / 112 = 60.
                     seven = sixx2 / 112;
 
@@ -597,7 +597,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal sixx2 = (Convert.ToDecimal(sixnet) - RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
+                    decimal sixx2 = (Convert.ToDecimal(sixnet) - CreditNote.RedeemShare(redammount, sixnet, bandTotal)) * Convert.ToDecimal(sixvalue);
                     seven = sixx2 / 100;
 
                 }
@@ -620,7 +620,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal ninee2 = (Convert.ToDecimal(ninenet) - RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
+                    decimal ninee2 = (Convert.ToDecimal(ninenet) - CreditNote.RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
                     // This uses the 18% slab divisor: 1180 × 9 / 118 = 90.
                     twenty = ninee2 / 118;
 
@@ -632,7 +632,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal ninee2 = (Convert.ToDecimal(ninenet) - RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
+                    decimal ninee2 = (Convert.ToDecimal(ninenet) - CreditNote.RedeemShare(redammount, ninenet, bandTotal)) * Convert.ToDecimal(ninevalue);
                     twenty = ninee2 / 100;
 
                 }
@@ -655,7 +655,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
+                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - CreditNote.RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
                     // This uses the 28% slab divisor: 1280 × 14 / 128 = 140.
                     forty = fourteene2 / 128;
 
@@ -667,7 +667,7 @@ namespace SalesShop.Sales
                 {
 
 
-                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
+                    decimal fourteene2 = (Convert.ToDecimal(fourteennet) - CreditNote.RedeemShare(redammount, fourteennet, bandTotal)) * Convert.ToDecimal(fourteenvalue);
                     forty = fourteene2 / 100;
 
                 }
@@ -711,10 +711,6 @@ namespace SalesShop.Sales
             // Enter keypress in the discount box.
             PaidAmount_txt.Focus();
 
-        }
-        private static decimal RedeemShare(decimal redeem, decimal band, decimal bandTotal)
-        {
-            return bandTotal == 0 ? 0 : redeem * band / bandTotal;
         }
 
         private void Discount_txt_KeyDown(object sender, KeyEventArgs e)
