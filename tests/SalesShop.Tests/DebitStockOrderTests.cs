@@ -39,6 +39,18 @@ namespace SalesShop.Tests
             Env.Exec("insert into PcSetting_tbl(machine,pcname) values(@p0,'PC1')", Environment.MachineName);
         }
 
+        // Fills one debit note line: product, size, quantity, rate (Enter) and discount (Enter).
+        static void Line(object form, string product, string size, string qty, string rate, string discount)
+        {
+            Set(form, "Product_combo", product);
+            Set(form, "Size_combo", size);
+            Set(form, "qty_txt", qty);
+            Set(form, "Rate_txt", rate);
+            Key(form, "Rate_txt");
+            Set(form, "discount1_txt", discount);
+            Key(form, "discount1_txt");
+        }
+
         [Fact]
         public void DebitNoteSavesSplitAndIgstNotesAndPrints()
         {
@@ -58,13 +70,7 @@ namespace SalesShop.Tests
             Set(form, "No_txt", "INV-7");
             foreach (var line in new[] { new[] { "Shirt", "2", "100", "10" }, new[] { "Pant", "1", "50", "0" } })
             {
-                Set(form, "Product_combo", line[0]);
-                Set(form, "Size_combo", "M");
-                Set(form, "qty_txt", line[1]);
-                Set(form, "Rate_txt", line[2]);
-                Key(form, "Rate_txt");
-                Set(form, "discount1_txt", line[3]);
-                Key(form, "discount1_txt");
+                Line(form, line[0], "M", line[1], line[2], line[3]);
                 Click(form, "Add_btm");
             }
             Assert.Equal("230.00", C(form, "txt_total1").Text);
@@ -111,13 +117,7 @@ namespace SalesShop.Tests
             Assert.True(C<CheckBox>(form, "Interest_check").Checked);
             Assert.Equal("5", C(form, "Gst_txt").Text);
             Set(form, "No_txt", "INV-8");
-            Set(form, "Product_combo", "Saree");
-            Set(form, "Size_combo", "Free");
-            Set(form, "qty_txt", "1");
-            Set(form, "Rate_txt", "105");
-            Key(form, "Rate_txt");
-            Set(form, "discount1_txt", "0");
-            Key(form, "discount1_txt");
+            Line(form, "Saree", "Free", "1", "105", "0");
             Click(form, "Add_btm");
             Assert.Equal("5.00", C(form, "taxamount_txt").Text);
             Assert.Equal("105.00", C(form, "finaltot_txt").Text);
@@ -286,13 +286,7 @@ namespace SalesShop.Tests
             form.Show();
             Pick(form, "Name_combo", "Ravi");
             Set(form, "No_txt", "INV-7");
-            Set(form, "Product_combo", "Shirt");
-            Set(form, "Size_combo", "M");
-            Set(form, "qty_txt", "1");
-            Set(form, "Rate_txt", "1180");
-            Key(form, "Rate_txt");
-            Set(form, "discount1_txt", "0");
-            Key(form, "discount1_txt");
+            Line(form, "Shirt", "M", "1", "1180", "0");
             Set(form, "cgst_txt", "9");
             Click(form, "Add_btm");
             Assert.Equal("180.00", C(form, "taxamount_txt").Text);
