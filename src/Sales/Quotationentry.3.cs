@@ -581,6 +581,21 @@ namespace SalesShop.Sales
 
                                         TotFinal_txt.Text = objf.ToString("0.00");
 
+                                        FinalTaxableAmt_txt.Text = objt.ToString("0.00");
+                                        decimal taxableamt = 0;
+                                        for (int obj1 = 0; obj1 < dataGridView1.Rows.Count; ++obj1)
+                                        {
+                                            taxableamt += Convert.ToDecimal(dataGridView1.Rows[obj1].Cells[12].Value);
+                                        }
+                                        if (gstmethod == "Excluding")
+                                        {
+                                            Subatotal_txt.Text = taxableamt.ToString("0.00");
+                                        }
+                                        else
+                                        {
+                                            Subatotal_txt.Text = amt1.ToString("0.00");
+                                        }
+
                                         Quantity_txt.Text = "";
                                         Product_txt.Text = null;
                                         Price_txt.Text = "";
