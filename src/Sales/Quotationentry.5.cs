@@ -329,14 +329,15 @@ namespace SalesShop.Sales
                                             }
                                             // For metre-measured goods, quantity becomes metres
                                             // times pieces. For example, 2.5 m and 3 pieces give
-                                            // 7.5. Pressing Enter again multiplies the already
-                                            // multiplied value.
+                                            // 7.5. The metre box is then cleared, so a later
+                                            // Enter does not multiply the quantity again.
                                             if (Meter_txt.Text != "" && Quantity_txt.Text != "")
                                             {
                                                 decimal meter_p = Convert.ToDecimal(Meter_txt.Text);
                                                 decimal quantiy_p = Convert.ToDecimal(Quantity_txt.Text);
                                                 decimal mulmeter = meter_p * quantiy_p;
                                                 Quantity_txt.Text = mulmeter.ToString();
+                                                Meter_txt.Text = "";
                                             }
                                         }
                                     }
