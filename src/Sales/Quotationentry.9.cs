@@ -183,11 +183,13 @@ namespace SalesShop.Sales
                     cmd.Parameters.AddWithValue("@system", System_txt.Text);
                     cmd.Parameters.AddWithValue("@card", CustomerCard_txt.Text);
                     cmd.ExecuteNonQuery();
+                    try
+                    {
 
 
 
-                    // The header row is already stored before the item lines. If a line throws,
-                    // the lines before it stay saved.
+                    // The header row is stored before the item lines. If a line throws, the
+                    // header and earlier lines are removed again.
                     foreach (DataGridViewRow d in dataGridView1.Rows)
                     {
                         // The column order is sno, code, product, price, qty, amount, discount,
@@ -254,6 +256,16 @@ namespace SalesShop.Sales
                     string log = "insert into " + sh + " values(" + opno2.ToString() + ")";
                     SqlCommand cmd5 = new SqlCommand(log, DataBase.con);
                     cmd5.ExecuteNonQuery();
+                    }
+                    catch
+                    {
+                        string undoqry = "delete from TempSalesDetails_tbl where serialno=@serialno and dt=@dt; delete from TempSalesRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", (object)serialno ?? DBNull.Value);
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
+                    }
 
 
                     string log2 = "insert into LogReport_tbl values(@employee,@time,@action)";
