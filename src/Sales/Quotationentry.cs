@@ -464,6 +464,7 @@ namespace SalesShop.Sales
                 Prevbalanceamount = "";
                 CurrentBalance = "";
                 TotalBalance = "";
+                olbalance = "";
                 if (CustomerName_txt.Text != "")
                 {
                   
@@ -476,8 +477,8 @@ namespace SalesShop.Sales
                         olbalance = dr[0].ToString();
                     }
                     // A customer with no row, or with a NULL oldbalance, is treated as owing 0.00.
-                    // Note that olbalance is a field and is not cleared above, so a value from an
-                    // earlier customer lookup stays in place when the new name has no row.
+                    // olbalance is cleared above, so a value from an earlier customer lookup is
+                    // not reused when the new name has no row.
                     if (olbalance == "")
                     {
                         olbalance = "0.00";
