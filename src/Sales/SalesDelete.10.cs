@@ -384,7 +384,7 @@ namespace SalesShop.Sales
                 string tot_it = tot_items.ToString();
                 decimal tot_d = Convert.ToDecimal(tot_it);
 
-                decimal discount_Tot = Convert.ToDecimal(Discount_txt.Text);
+                decimal discount_Tot = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
                 // The Total Amount line appears only when there is an item discount or a bill
                 // discount. Without either, the gross total above already says the same.
