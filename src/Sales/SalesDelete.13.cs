@@ -26,7 +26,8 @@ namespace SalesShop.Sales
 
         private void guna2GradientButton3_Click(object sender, EventArgs e)
         {
-            if (OtherPayType_combo.Text != "" && OtherAddAmount_txt.Text != "")
+            Decimal typedAmount;
+            if (OtherPayType_combo.Text != "" && OtherAddAmount_txt.Text != "" && Decimal.TryParse(OtherAddAmount_txt.Text, out typedAmount))
             {
                 int n;
                 n = guna2DataGridView2.Rows.Add();
@@ -38,8 +39,8 @@ namespace SalesShop.Sales
                 Decimal sum = 00;
                 // Every row in the grid is summed again, including the one just added. For
                 // example, rows of 500 and 250.5 give 750.5, which is shown as "750.50".
-                // Convert.ToDecimal throws if a cell holds text that is not a number, and that
-                // includes the amount typed in just now.
+                // Convert.ToDecimal throws if a cell holds text that is not a number. The amount
+                // typed in is checked to be a number before its row is added.
                 for (int i = 0; i < guna2DataGridView2.Rows.Count; ++i)
                 {
                     sum += Convert.ToDecimal(guna2DataGridView2.Rows[i].Cells[1].Value);
@@ -77,8 +78,7 @@ namespace SalesShop.Sales
                     guna2DataGridView2.Rows.RemoveAt(itemRowObj.Index);
                 }
                 // The total is rebuilt from the rows that remain rather than by subtracting the
-                // removed amounts. Unlike the add handler, PaidAmount_txt is not updated here, so
-                // it keeps the earlier total.
+                // removed amounts. As in the add handler, PaidAmount_txt is updated with it.
                 Decimal sum = 00;
                 for (int i = 0; i < guna2DataGridView2.Rows.Count; ++i)
                 {
@@ -87,6 +87,7 @@ namespace SalesShop.Sales
                 string fnl = sum.ToString();
                 Decimal amnt = Convert.ToDecimal(fnl);
                 OtherTotalAmount_txt.Text = amnt.ToString("0.00");
+                PaidAmount_txt.Text = amnt.ToString("0.00");
             }
         }
 
