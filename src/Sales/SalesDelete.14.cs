@@ -405,6 +405,7 @@ namespace SalesShop.Sales
                 // Any exception on this page is shown in a message box. The page is then output
                 // with whatever was drawn before the failure, and no further pages are requested.
                 MessageBox.Show(ex.Message);
+                m = 0; serialno01 = 1; pg = 1;
             }
 
         }
