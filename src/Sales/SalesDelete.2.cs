@@ -471,8 +471,14 @@ namespace SalesShop.Sales
 
                             // The amount is price times quantity, so 250.00 × 3 gives "750.00".
                             // Both values are parsed with the current culture, and non-numeric
-                            // text throws here outside any try block.
-                            double amt = Convert.ToDouble(Price_txt.Text) * Convert.ToDouble(Quantity_txt.Text);
+                            // text shows a warning and stops here.
+                            double price, qty;
+                            if (!double.TryParse(Price_txt.Text, out price) || !double.TryParse(Quantity_txt.Text, out qty))
+                            {
+                                MessageBox.Show("Kindly check your price and quantity..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
+                            double amt = price * qty;
                             Amount_txt.Text = amt.ToString("0.00");
                             
                             DisPerc_txt.Focus();
