@@ -69,10 +69,8 @@ namespace SalesShop.Sales
                         if (qtyi < 0)
                         {
                             selectedRow.Cells[dataGridView1.Columns["qty"].Index].Value = "1";
-                            // Re-enters this handler after the quantity is clamped, so the row is
-                            // checked and recalculated with the new value; this recursion only
-                            // stops once stock covers the quantity.
-                            dataGridView1_CellEndEdit(sender, e);
+                            // No quantity fits a negative combined stock, so the handler is not
+                            // re-entered here and the row keeps the fallback quantity.
                         }
                         else
                         {
@@ -201,6 +199,7 @@ Convert.ToDecimal(selectedRow.Cells[dataGridView1.Columns["gst"].Index].Value); 
                             selectedRow.Cells[dataGridView1.Columns["cgst"].Index].Value = "0.00";
                             decimal ttaxable = Convert.ToDecimal(baseamt1);
                             selectedRow.Cells[dataGridView1.Columns["taxable"].Index].Value = ttaxable.ToString("0.00");
+                            selectedRow.Cells[dataGridView1.Columns["finalamt"].Index].Value = Math.Round(baseamt1).ToString("0.00");
                         }
 
 
