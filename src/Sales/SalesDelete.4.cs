@@ -27,6 +27,7 @@ namespace SalesShop.Sales
             {
                 DisPerc_txt.Text = "0";
             }
+            int newrowindex = -1;
             try
             {
                 // Product, quantity and amount must all be filled before anything is looked up.
@@ -154,9 +155,10 @@ namespace SalesShop.Sales
                                             }
                                             // The row is added to the grid before any of the
                                             // price, tax or offer parsing below. An exception in
-                                            // that parsing reaches the outer catch and leaves this
-                                            // row in the grid, partly filled.
+                                            // that parsing reaches the outer catch, which takes
+                                            // this partly filled row back out of the grid.
                                             int n = dataGridView1.Rows.Add();
+                                            newrowindex = n;
                                             dataGridView1.Rows[n].Cells[1].Value = Id_txt.Text;
                                             dataGridView1.Rows[n].Cells[2].Value = Product_txt.Text;
                                             dataGridView1.Rows[n].Cells[3].Value = Price_txt.Text;
@@ -398,7 +400,7 @@ namespace SalesShop.Sales
                                                     // every time, but adds a dated percentage only when
                                                     // its window covers the current time. It is the
                                                     // plain sum of percentages, so 5 and 2 show as 7.
-                                                    decimal offerperamt = (Convert.ToDecimal(discvalue5) + Convert.ToDecimal(discvalue6) + Convert.ToDecimal(discvalue7) + Convert.ToDecimal(discvalue4) + offeramt8a + offeramt9a + offeramt3a);
+                                                    decimal offerperamt = (Convert.ToDecimal(discvalue5) + Convert.ToDecimal(discvalue6) + Convert.ToDecimal(discvalue7) + Convert.ToDecimal(discvalue4) + offeramt8a + offeramt9a + offeramt3a + offeramt2a);
                                                     decimal offeramt1 = offeramt5 + offeramt6 + offeramt7 + offeramt4 + offeramt9 + offeramt3 + offeramt2 + offeramt8;
                                                     // Every offer share is a percentage of the same base
                                                     // gettot, and all of them stack with the manual
@@ -617,7 +619,7 @@ namespace SalesShop.Sales
                                                     decimal offeramt6 = (Convert.ToDecimal(gettot) * Convert.ToDecimal(discvalue6) / 100);
                                                     decimal offeramt7 = (Convert.ToDecimal(gettot) * Convert.ToDecimal(discvalue7) / 100);
                                                     decimal offeramt4 = (Convert.ToDecimal(gettot) * Convert.ToDecimal(discvalue4) / 100);
-                                                    decimal offerperamt = (Convert.ToDecimal(discvalue9) + Convert.ToDecimal(discvalue6) + Convert.ToDecimal(discvalue7) + Convert.ToDecimal(discvalue4) + offeramt8a + offeramt10a + offeramt3a);
+                                                    decimal offerperamt = (Convert.ToDecimal(discvalue9) + Convert.ToDecimal(discvalue6) + Convert.ToDecimal(discvalue7) + Convert.ToDecimal(discvalue4) + offeramt8a + offeramt10a + offeramt3a + offeramt2a);
                                                     decimal offeramt1 = offeramt9 + offeramt6 + offeramt7 + offeramt4 + offeramt8 + offeramt3 + offeramt2 + offeramt10;
                                                     GetFinalAmount = Convert.ToDecimal(gettot) - (CalcAmount + offeramt9 + offeramt6 + offeramt7 + offeramt4 + offeramt3 + offeramt8 + offeramt10 + offeramt2);
                                                     dataGridView1.Rows[n].Cells["offerdisc"].Value = offeramt1.ToString("0.00");
@@ -655,6 +657,7 @@ namespace SalesShop.Sales
                                                 dataGridView1.Rows[n].Cells["amount"].Value = amount.ToString("0.00");
                                                 Add_btn.Focus();
                                             }
+                                            newrowindex = -1;
 
 
                                             if (TotalAmount_txt.Text == "")
@@ -937,14 +940,13 @@ namespace SalesShop.Sales
                                                 newDataRow.Cells["gst"].Value = Vat_txt.Text;
                                                 newDataRow.Cells["cgst"].Value = GetOfferPerAmt1.ToString("0.00");
                                                 newDataRow.Cells["sgst"].Value = GetOfferPerAmt2.ToString("0.00");
-                                                // The line amount and finalamt here subtract only
-                                                // the discount amount from the gross, not the offer
-                                                // amount, while the tax above was worked on the
-                                                // amount net of offers.
-                                                double Calc2 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt);
+                                                // The line amount and finalamt here subtract both
+                                                // the discount amount and the offer amount from the
+                                                // gross, the same base the tax above was worked on.
+                                                double Calc2 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3);
                                                 newDataRow.Cells[5].Value = Calc2.ToString("0.00");
                                                 newDataRow.Cells["finalamt"].Value = Calc2.ToString("0.00");
-                                                double Calc3 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Calc;
+                                                double Calc3 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3) - Calc;
                                                 newDataRow.Cells["taxable"].Value = Calc3.ToString("0.00");
                                             }
                                             else if (gstmethod == "Excluding")
@@ -1110,7 +1112,12 @@ namespace SalesShop.Sales
             {
 
                 // Parse errors, SQL errors and null cells anywhere above all end here as a bare
-                // message box. Changes already made to the grid or text boxes stay as they are.
+                // message box. A new row left partly filled is removed; other changes already
+                // made to the grid or text boxes stay as they are.
+                if (newrowindex >= 0)
+                {
+                    dataGridView1.Rows.RemoveAt(newrowindex);
+                }
                 MessageBox.Show(ex.Message);
             }
 
