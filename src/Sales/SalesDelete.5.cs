@@ -241,8 +241,8 @@ namespace SalesShop.Sales
 
                 decimal a5 = Convert.ToDecimal(Discount_txt.Text) * 100;
                 // For example, a discount of 50 on amounts totalling 1000 gives 5.00 percent. An
-                // empty grid makes se zero, and the division then throws.
-                decimal a4 = a5 / Convert.ToDecimal(se);
+                // empty grid makes se zero, and the percentage is then 0.
+                decimal a4 = se == 0 ? 0 : a5 / Convert.ToDecimal(se);
 
                 FinalDis_txt.Text = a4.ToString("0.00");
             }
