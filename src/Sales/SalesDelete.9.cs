@@ -496,9 +496,8 @@ namespace SalesShop.Sales
                     totalmrptot += Convert.ToDecimal(dataGridView1.Rows[i1].Cells[8].Value);
                 lb = totalmrptot.ToString();
                 itemtd = Convert.ToDecimal(lb).ToString("0.00");
-                // Discount_txt must hold a number here. An empty box throws before the later
-                // empty-string check is reached.
-                wp = Convert.ToDecimal(Discount_txt.Text);
+                // An empty Discount_txt counts as no discount. Any other text must be a number.
+                wp = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
                 // The total and item-discount lines appear only when some discount exists.
                 // Otherwise the subtotal already is the total.
                 if (mtotamt != 0 || wp != 0)
