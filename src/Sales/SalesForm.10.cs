@@ -19,9 +19,9 @@ namespace SalesShop.Sales {
                     decimal dis;
                     if (DisAmt_txt.Text == "") { DisAmt_txt.Text = "0"; dis = 0; } else { dis = (Convert.ToDecimal(DisAmt_txt.Text)); }
 
-                    // Everything in this handler sits inside a try with an empty catch. Input that
-                    // fails to parse, or a zero price times quantity in the rate calculation,
-                    // leaves the fields as far as they got, and the key press then ends silently.
+                    // Everything in this handler sits inside a try whose catch shows the error. Input
+                    // that fails to parse, or a zero price times quantity in the rate calculation,
+                    // leaves the fields as far as they got, and a warning is then shown.
                     decimal amount = (Convert.ToDecimal(Price_txt.Text) * (Convert.ToDecimal(Quantity_txt.Text))) - (dis);
                     Amount_txt.Text = Math.Round(amount).ToString();
                     decimal dispersec = (Convert.ToDecimal(dis) * 100) / ((Convert.ToDecimal(Price_txt.Text) * (Convert.ToDecimal(Quantity_txt.Text))));
@@ -99,7 +99,9 @@ namespace SalesShop.Sales {
                 if (e.KeyCode == Keys.F4) {
                     Save_btn_Click(sender, e);
                 }
-            } catch { }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         private void Price_txt_KeyDown(object sender, KeyEventArgs e) {
