@@ -413,10 +413,9 @@ namespace SalesShop.Sales
 				}
 				string amountSumText = amountSum.ToString();
 				decimal totalAmount = Convert.ToDecimal(amountSumText);
-				decimal billDiscount = Convert.ToDecimal(this.Discount_txt.Text);
+				decimal billDiscount = this.Discount_txt.Text == "" ? 0m : Convert.ToDecimal(this.Discount_txt.Text);
 				// The total-amount and item-discount lines appear only when some discount applies.
-				// Convert.ToDecimal throws on an empty Discount_txt, and that happens before the
-				// empty check further down.
+				// An empty Discount_txt counts as no bill discount.
 				if (itemDiscount != 0m || billDiscount != 0m)
 				{
 					e.Graphics.DrawString("Total Amount : " + totalAmount.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(3, rowY += 19));
@@ -573,8 +572,8 @@ namespace SalesShop.Sales
 				}
 				// this.i is a form field that carries the grid row index across the item loops, so
 				// it has to go back to 0 here, or the next print would start past the last row and
-				// show no items. If an exception is thrown earlier, control jumps to the catch and
-				// this reset is skipped.
+				// show no items. If an exception is thrown earlier, control jumps to the catch,
+				// which resets it as well.
 				this.i = 0;
 				printedRows = 1;
 			}
@@ -582,6 +581,7 @@ namespace SalesShop.Sales
 			{
 				// Any failure, such as a bad number in a text box, bad grid data or a database
 				// error, shows only the message. The page is still sent out as drawn so far.
+				this.i = 0;
 				MessageBox.Show(ex.Message);
 			}
 		}
