@@ -511,9 +511,8 @@ namespace SalesShop.Sales
                 string bb2 = aa2.ToString();
                 decimal cc2 = Convert.ToDecimal(bb2);
 
-                // Discount_txt must hold a number here. Empty text makes Convert throw, which
-                // stops the page through the catch below.
-                decimal multi_flat_discount = Convert.ToDecimal(Discount_txt.Text);
+                // Discount_txt must hold a number here. Empty text counts as no flat discount.
+                decimal multi_flat_discount = Discount_txt.Text == "" ? 0 : Convert.ToDecimal(Discount_txt.Text);
 
 
 
@@ -707,7 +706,7 @@ namespace SalesShop.Sales
                 }
 
                 // Resetting i and k here lets the next print job start from the first grid row.
-                // This line is reached only when the whole page was drawn without an exception.
+                // After an exception, the catch below resets i instead.
                 i = 0;
                 k = 1;
             }
@@ -716,6 +715,7 @@ namespace SalesShop.Sales
             {
                 // Any error stops drawing for this page and is shown in a message box. Whatever
                 // was drawn before the error stays on the page.
+                i = 0;
                 MessageBox.Show(ex.Message);
 
             }
