@@ -489,7 +489,7 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString(RedeemDis_txt.Text, new Font("cambria", 11.0f, FontStyle.Bold), Brushes.Black, new Point(790, lastsidepos), format);
 
                     string offtxt = RountOf_txt.Text;
-                    decimal roundoff = Convert.ToDecimal(offtxt);
+                    decimal roundoff = offtxt == "" ? 0 : Convert.ToDecimal(offtxt);
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11.0f, FontStyle.Bold), Brushes.Black, new Point(480, lastsidepos = lastsidepos + 25));
                     if (roundoff >= 0)
                     {
