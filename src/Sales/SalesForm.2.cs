@@ -50,6 +50,7 @@ namespace SalesShop.Sales
                     SqlCommand cmd = new SqlCommand(query, DataBase.con);
                     cmd.Parameters.AddWithValue("@customername", CustomerName_txt.Text);
                     SqlDataReader dr = cmd.ExecuteReader();
+                    olbalance = "";
                     if (dr.Read())
                     {
                         olbalance = dr[0].ToString();
