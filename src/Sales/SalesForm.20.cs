@@ -238,6 +238,7 @@ namespace SalesShop.Sales
                 decimal nt = Convert.ToDecimal(ntot);
 
                 BillTotal_txt.Text = nt.ToString("0.00");
+                PaidAmount_txt.Text = nt.ToString("0.00");
             }
             
         }
