@@ -307,7 +307,14 @@ namespace SalesShop.Sales
 				// The balance is taken from FinalAmount_txt minus the paid amount, not from
 				// NetAmount_txt. For example, 1500 - 1000 gives 500.00. A negative result means
 				// overpayment.
-				double num = Convert.ToDouble(FinalAmount_txt.Text) - Convert.ToDouble(PaidAmount_txt.Text);
+				double num2;
+				double num3;
+				if (!double.TryParse(FinalAmount_txt.Text, out num2) || !double.TryParse(PaidAmount_txt.Text, out num3))
+				{
+					MessageBox.Show("Kindly check your paid amount...!!", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return;
+				}
+				double num = num2 - num3;
 				BalanceAmoount_txt.Text = num.ToString("0.00");
 			}
 			PayType_combo.Focus();
