@@ -42,9 +42,11 @@ namespace SalesShop.Sales
                         row.Cells[dataGridView1.Columns["quantity"].Index].Value = "1";
                         // Re-enters this handler with the quantity reset to 1, so the row is
                         // checked against stock again and then recalculated. If the stock is below
-                        // 1 the message appears once more and the call repeats for as long as the
-                        // stock stays below 1.
-                        dataGridView1_CellEndEdit(sender, e);
+                        // 1 the handler is not re-entered.
+                        if (stk >= 1)
+                        {
+                            dataGridView1_CellEndEdit(sender, e);
+                        }
                     }
                     else
                     {
@@ -156,10 +158,11 @@ namespace SalesShop.Sales
                         }
                         else
                         {
-                            decimal substrct = gettot - Convert.ToDecimal(disamt);
+                            decimal substrct = gettot - Convert.ToDecimal(disamt) - getper;
                             // This stores a decimal value rather than formatted text, unlike the
                             // other branches.
                             row.Cells[dataGridView1.Columns["amount"].Index].Value = substrct;
+                            row.Cells[dataGridView1.Columns["finalamt"].Index].Value = Math.Round(substrct).ToString("0.00");
                             decimal sumsgst1 = Convert.ToDecimal(substrct) * Convert.ToDecimal(sgstval);
 
                             decimal sumcgst = sumsgst1 / 100;
