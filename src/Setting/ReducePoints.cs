@@ -307,13 +307,20 @@ namespace SalesShop.Setting
         {
             try
             {
-                // Only name, redeem and point boxes are required here. Disccount_txt is filled
-                // only once the Enter key check in Redeem_txt_KeyDown has passed.
+                // Only name, redeem and point boxes are required here. The amount is checked
+                // against the balance again and copied to Disccount_txt one-for-one.
                 if (CustomerName1_txt.Text == "" || Redeem_txt.Text == "" || point_txt.Text == "")
                 {
                     MessageBox.Show("Kindly fill all details..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
+                decimal redeemAmount = Convert.ToDecimal(Redeem_txt.Text);
+                if (redeemAmount < 0 || Convert.ToDecimal(point_txt.Text) < redeemAmount)
+                {
+                    MessageBox.Show("Kinldy select eligible customer..!", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                Disccount_txt.Text = Redeem_txt.Text;
                 string cmdText = "select * from Redeem_tbl where refno=@refno";
                 SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
                 sqlCommand.Parameters.AddWithValue("@refno", SerialNo_txt.Text);
