@@ -120,10 +120,12 @@ namespace SalesShop.Stock
 
                                
 
+                                try
+                                {
                                 // Each grid line becomes one AddStockDetails_tbl row. Its per-size
                                 // rows from TempQty_tbl then become stock rows. Every cell read
-                                // below must be non-null, or ToString throws and the loop stops
-                                // partway.
+                                // below must be non-null, or ToString throws, the loop stops
+                                // partway and the rows written for this bill are removed.
                                 foreach (DataGridViewRow r in this.dataGridView1.Rows)
                                 {
                                     category1 = r.Cells["Cat"].Value.ToString();
@@ -319,6 +321,16 @@ namespace SalesShop.Stock
 
                                     }
                                 }
+                                }
+                                catch
+                                {
+                                    string undoqry = "delete from FinalQty_tbl where prodno in (select prodid from StockMng_tbl where recno=@serialno and purdt=@dt and status='AddStock'); delete from StockMng_tbl where recno=@serialno and purdt=@dt and status='AddStock'; delete from AddStockDetails_tbl where serialno=@serialno and dt=@dt; delete from AddStockRound_tbl where serialno=@serialno and dt=@dt";
+                                    SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                                    undocmd.Parameters.AddWithValue("@serialno", depot);
+                                    undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                    undocmd.ExecuteNonQuery();
+                                    throw;
+                                }
 
                                 // Deletes every temporary size row for this system once all lines
                                 // are saved, not only the rows matched above.
@@ -390,8 +402,8 @@ namespace SalesShop.Stock
                 }
                 catch (Exception ex)
                 {
-                    // An exception does not undo inserts already executed on the connection. Rows
-                    // written before the failure stay in place.
+                    // A failure in the grid lines has already removed the rows written for this
+                    // bill; a later one does not undo inserts already executed on the connection.
                     MessageBox.Show("Exception :" + ex);
                 }
                 finally
