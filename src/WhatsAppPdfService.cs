@@ -275,9 +275,9 @@ namespace SalesShop
 
                     foreach (var item in files)
                     {
-                        // This is a substring match. Any file whose name contains the trail id is
+                        // Any file whose name starts with the trail id followed by '_' is
                         // removed, whatever its status or bill number.
-                        if (item.Type == FtpObjectType.File && item.Name.Contains(trailid))
+                        if (item.Type == FtpObjectType.File && item.Name.StartsWith(trailid + "_", StringComparison.Ordinal))
                         {
                             client.DeleteFile(item.FullName);
                         }
