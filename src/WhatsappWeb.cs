@@ -29,15 +29,26 @@ namespace SalesShop
             };
             Controls.Add(webView);
 
-            // CoreWebView2 is null until this completes, so the settings and Source must come
-            // after it.
-            await webView.EnsureCoreWebView2Async();
+            try
+            {
+                // CoreWebView2 is null until this completes, so the settings and Source must come
+                // after it.
+                await webView.EnsureCoreWebView2Async();
 
-            // Disable dev tools and status bar
-            webView.CoreWebView2.Settings.AreDevToolsEnabled = false;
-            webView.CoreWebView2.Settings.IsStatusBarEnabled = false;
+                // Disable dev tools and status bar
+                webView.CoreWebView2.Settings.AreDevToolsEnabled = false;
+                webView.CoreWebView2.Settings.IsStatusBarEnabled = false;
 
-            webView.Source = new Uri(url);
+                webView.Source = new Uri(url);
+            }
+            catch (Exception ex)
+            {
+                if (IsDisposed || Disposing)
+                {
+                    return;
+                }
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         protected override void Dispose(bool disposing)
