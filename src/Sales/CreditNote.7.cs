@@ -250,13 +250,15 @@ namespace SalesShop.Sales
                                             }
                                             // When a meter value is given, the quantity becomes
                                             // meter times quantity. For example, 2.5 × 4 gives a
-                                            // quantity of 10.0.
+                                            // quantity of 10.0. The meter box is then cleared, so
+                                            // a later Enter does not multiply the quantity again.
                                             if (Meter_txt.Text != "" && Quantity_txt.Text != "")
                                             {
                                                 decimal dmeter = Convert.ToDecimal(Meter_txt.Text);
                                                 decimal dpetitLtr = Convert.ToDecimal(Quantity_txt.Text);
                                                 decimal dtotalLtr = (dmeter * dpetitLtr);
                                                 Quantity_txt.Text = dtotalLtr.ToString();
+                                                Meter_txt.Text = "";
                                             }
                                         }
                                     }
