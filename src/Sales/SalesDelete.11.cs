@@ -795,6 +795,7 @@ namespace SalesShop.Sales
                 // Any failure shows its message and ends this page. HasMorePages stays false
                 // unless it was already set.
                 MessageBox.Show(ex.Message);
+                m = 0; pg = 1; sno = 1;
             }
         }
 
