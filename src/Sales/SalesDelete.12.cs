@@ -386,10 +386,10 @@ namespace SalesShop.Sales
 
                 e.Graphics.DrawString(RountOf_txt.Text, new Font("cambria", 11, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(790, 940), format);
 
-                // Convert.ToDecimal throws on empty or non-numeric text. The catch below then
-                // shows the message, and the rest of this page, including every item row, is not
-                // drawn.
-                string ss1 = Discount_txt.Text; decimal outp1 = Convert.ToDecimal(ss1);
+                // An empty discount counts as 0. Convert.ToDecimal throws on non-numeric text. The
+                // catch below then shows the message, and the rest of this page, including every
+                // item row, is not drawn.
+                string ss1 = Discount_txt.Text; decimal outp1 = ss1 == "" ? 0 : Convert.ToDecimal(ss1);
 
                 if (outp1 >= 0)
                 {
