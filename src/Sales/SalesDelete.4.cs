@@ -963,10 +963,10 @@ namespace SalesShop.Sales
                                                 newDataRow.Cells["gst"].Value = Vat_txt.Text;
                                                 newDataRow.Cells["cgst"].Value = GetOfferPerAmt1.ToString("0.00");
                                                 newDataRow.Cells["sgst"].Value = GetOfferPerAmt2.ToString("0.00");
-                                                double Calc2 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) + Calc;
+                                                double Calc2 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3) + Calc;
                                                 newDataRow.Cells[5].Value = Calc2.ToString("0.00");
                                                 newDataRow.Cells["finalamt"].Value = Calc2.ToString("0.00");
-                                                double Calc3 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt);
+                                                double Calc3 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3);
                                                 newDataRow.Cells["taxable"].Value = Calc3.ToString("0.00");
                                             }
                                             else
@@ -981,11 +981,11 @@ namespace SalesShop.Sales
                                                 newDataRow.Cells["cgst"].Value = "0.00";
                                                 newDataRow.Cells["sgst"].Value = "0.00";
 
-                                                double Calc = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt);
+                                                double Calc = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3);
                                                 newDataRow.Cells[5].Value = Calc.ToString("0.00");
                                                 newDataRow.Cells["finalamt"].Value = Calc.ToString("0.00");
 
-                                                double Calc1 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt);
+                                                double Calc1 = (getquan * Convert.ToDouble(lpquantity)) - Convert.ToDouble(disamt) - Convert.ToDouble(Calcpt3);
                                                 newDataRow.Cells["taxable"].Value = Calc1.ToString("0.00");
                                             }
 
