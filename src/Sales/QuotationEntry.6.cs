@@ -37,9 +37,9 @@ namespace SalesShop.Sales
                 decimal math1 = Convert.ToDecimal(TXN1);
                 // The rupee discount is turned into a percentage of the subtotal. Example: a
                 // discount of 50 on a subtotal of 1000 gives 5.00. An empty grid or a zero
-                // subtotal makes this a division by zero.
+                // subtotal gives 0.
                 decimal disc = Convert.ToDecimal(Discount_txt.Text) * 100;
-                decimal dd = disc / Convert.ToDecimal(math1);
+                decimal dd = math1 == 0 ? 0 : disc / Convert.ToDecimal(math1);
                 FinalDis_txt.Text = dd.ToString("0.00");
             }
             else
