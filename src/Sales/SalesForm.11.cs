@@ -32,7 +32,7 @@ public partial class SalesForm : Form
 	/// <summary>
 	/// Handles Enter in the bill-discount box by recalculating the discount, the per-band
 	/// central/state tax and the net, final and balance fields. Other keys do nothing. A
-	/// non-numeric entry makes Convert.ToDecimal throw.
+	/// non-numeric entry shows a warning and changes nothing.
 	/// </summary>
 	private void FinalDis_txt_KeyDown(object sender, KeyEventArgs e)
 	{
@@ -42,7 +42,12 @@ public partial class SalesForm : Form
 			{
 				((Control)FinalDis_txt).Text = "0";
 			}
-			decimal num = Convert.ToDecimal(((Control)FinalDis_txt).Text);
+			decimal num;
+			if (!decimal.TryParse(((Control)FinalDis_txt).Text, out num))
+			{
+				MessageBox.Show("Kindly check your discount percentage..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
 			decimal num2 = default(decimal);
 			decimal num3 = default(decimal);
 			decimal num4 = default(decimal);
