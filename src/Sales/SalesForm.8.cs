@@ -718,7 +718,14 @@ namespace SalesShop.Sales
             if (e.KeyData == Keys.Enter)
             {
 
-                DiscountAmt();
+                try
+                {
+                    DiscountAmt();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
             }
         }
