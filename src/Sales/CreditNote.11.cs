@@ -20,14 +20,19 @@ namespace SalesShop.Sales
             if (e.KeyData == Keys.Return)
             {
                 // An empty box counts as zero so the Convert calls below do not throw; any other
-                // non-numeric text still throws a FormatException.
+                // non-numeric text shows a warning and changes nothing.
                 if (FinalDis_txt.Text == "")
                 {
                     FinalDis_txt.Text = "0";
                 }
                 // newTotalVal keeps the discount percentage for the per-band tax step further
                 // down.
-                decimal newTotalVal = Convert.ToDecimal(FinalDis_txt.Text);
+                decimal newTotalVal;
+                if (!decimal.TryParse(FinalDis_txt.Text, out newTotalVal))
+                {
+                    MessageBox.Show("Kindly check your discount percentage..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 decimal Tot_lbl = 0;
                 decimal between5 = 0; decimal between12 = 0; decimal between18 = 0; decimal between28 = 0;
                 decimal initialcgst5 = 0; decimal initialcgst12 = 0; decimal initialcgst18 = 0;

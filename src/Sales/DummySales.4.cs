@@ -27,6 +27,12 @@ namespace SalesShop.Sales
                 {
                     TotalAmount_txt.Text = "0";
                 }
+                decimal typed;
+                if (!decimal.TryParse(FinalDis_txt.Text, out typed))
+                {
+                    MessageBox.Show("Kindly check your discount %..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 string s = FinalDis_txt.Text;
                 // Percentage discount on the bill total. For example, total 1000 at 10% gives t =
                 // 10000, discount 100 and net 900.
