@@ -173,10 +173,11 @@ namespace SalesShop.Sales
                         else
                         {
                             // When no GST method is set, tax cells are forced to 0.00 and the
-                            // taxable value equals the amount after the item discount only. The
-                            // offer discount is not deducted on this path.
-                            decimal totqty = gettot - Convert.ToDecimal(discount);
+                            // taxable value equals the amount after the item discount and the
+                            // offer discount.
+                            decimal totqty = gettot - Convert.ToDecimal(discount) - offeramount;
                             row.Cells[dataGridView1.Columns["amount"].Index].Value = totqty;
+                            row.Cells[dataGridView1.Columns["finalamt"].Index].Value = Math.Round(totqty).ToString("0.00");
                             decimal sg = Convert.ToDecimal(totqty) * Convert.ToDecimal(sgst);
                             decimal sgst11 = sg / 100;
                             row.Cells[dataGridView1.Columns["sgst"].Index].Value = "0.00";

@@ -440,6 +440,7 @@ namespace SalesShop.Sales
                         // rupees) is simply deducted from the gross.
                         decimal taxable = gettot - Convert.ToDecimal(dPer);
                         dr.Cells[dataGridView1.Columns["amount"].Index].Value = taxable;
+                        dr.Cells[dataGridView1.Columns["finalamt"].Index].Value = Math.Round(taxable).ToString("0.00");
                         decimal taxSGst = Convert.ToDecimal(taxable) * Convert.ToDecimal(perc);
                         decimal sgstp = taxSGst / 100;
                         dr.Cells[dataGridView1.Columns["sgst"].Index].Value = "0.00";
