@@ -262,11 +262,11 @@ namespace SalesShop.Sales
                 {
                     PaidAmount_txt.Text = "0";
                 }
-                else
+                else if (decimal.TryParse(PaidAmount_txt.Text, out decimal paid))
                 {
-                    // Text that is not numeric, such as a lone ".", makes Convert.ToDecimal throw.
-                    // There is no catch in this handler.
-                    decimal k = Convert.ToDecimal(FinalAmount_txt.Text) - Convert.ToDecimal(PaidAmount_txt.Text);
+                    // Text that is not numeric, such as a lone "." or "1.2.", leaves the balance
+                    // as it was; Enter in the box then warns.
+                    decimal k = Convert.ToDecimal(FinalAmount_txt.Text) - paid;
                     BalanceAmoount_txt.Text = k.ToString("0.00");
                     BalAmt_lbl.Text = BalanceAmoount_txt.Text;
                     Balance_lbl.Text = BalanceAmoount_txt.Text;
