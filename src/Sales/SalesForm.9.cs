@@ -505,7 +505,14 @@ namespace SalesShop.Sales
             // Enter in the redeem discount field applies the bill-level discount calculation.
             if (e.KeyData == Keys.Return)
             {
-                DiscountAmt();
+                try
+                {
+                    DiscountAmt();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
