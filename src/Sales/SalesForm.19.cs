@@ -14,6 +14,8 @@ namespace SalesShop.Sales
     {
         #region Nong4A4
 
+        private int nongA4Row = 0;
+
         private void NongstA4print_PrintPage(object sender, PrintPageEventArgs e)
         {
             // Any failure, such as a bad number, missing logo data or database error, shows only
@@ -22,7 +24,7 @@ namespace SalesShop.Sales
             {
                 int y = 315;
                 int pos_img = 10;
-                int sno = 1;
+                int sno = nongA4Row + 1;
 
                 // ---------------------------------
                 // BORDER & HEADER
@@ -531,11 +533,6 @@ namespace SalesShop.Sales
                     Brushes.Black,
                     new Point(790, 880), format);
 
-                e.Graphics.DrawString(Discount_txt.Text,
-                    new Font("cambria", 11, FontStyle.Bold),
-                    Brushes.Black,
-                    new Point(790, 910), format);
-
                 e.Graphics.DrawString(RountOf_txt.Text,
                     new Font("cambria", 11, FontStyle.Bold),
                     Brushes.Black,
@@ -554,8 +551,8 @@ namespace SalesShop.Sales
                 else
                 {
                     // A negative discount is shown with the sign moved to the end. For example,
-                    // "-12.50" becomes "12.50-". This is drawn over the same spot at 910 where the
-                    // raw text was drawn above.
+                    // "-12.50" becomes "12.50-". This is drawn at the same spot at 910 as a
+                    // non-negative discount.
                     e.Graphics.DrawString(sub4.Remove(0, 1) + "-",
                         new Font("cambria", 11, FontStyle.Bold),
                         Brushes.Black,
@@ -667,7 +664,7 @@ namespace SalesShop.Sales
                 // ---------------------------------
                 // PAGE LOOP (Item rows)
                 // ---------------------------------
-                for (int i = 0; i < dataGridView1.Rows.Count; ++i)
+                for (int i = nongA4Row; i < dataGridView1.Rows.Count; ++i)
                 {
                     // Rows are drawn from y = 315 downward. Once y passes 810, the page is closed
                     // before the next row could run past the table bottom at 840. The handler then
@@ -684,6 +681,7 @@ namespace SalesShop.Sales
                             Brushes.Black,
                             new Point(790, 1132), format);
                         pg++;
+                        nongA4Row = i;
                         return;
                     }
 
@@ -770,13 +768,15 @@ namespace SalesShop.Sales
                     y = y + 25;
                     sno++;
                 }
-                // Both counters are reset once every row has been drawn, so the next print job
+                // The counters are reset once every row has been drawn, so the next print job
                 // starts again at page 1 and row 1.
                 pg = 1;
                 sno = 1;
+                nongA4Row = 0;
             }
             catch (Exception ex)
             {
+                nongA4Row = 0;
                 MessageBox.Show(ex.Message);
             }
         }
