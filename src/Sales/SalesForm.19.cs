@@ -539,8 +539,9 @@ namespace SalesShop.Sales
                     new Point(790, 940), format);
 
                 string sub4 = Discount_txt.Text;
-                // Discount_txt must parse as a decimal here or the whole page aborts in the catch.
-                decimal suba4 = Convert.ToDecimal(sub4);
+                // An empty Discount_txt counts as no discount; other text must parse as a decimal
+                // here or the whole page aborts in the catch.
+                decimal suba4 = sub4 == "" ? 0 : Convert.ToDecimal(sub4);
                 if (suba4 >= 0)
                 {
                     e.Graphics.DrawString(Discount_txt.Text,
