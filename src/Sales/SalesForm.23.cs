@@ -324,8 +324,7 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString("Tax Amount", new Font("cambria", 9, FontStyle.Bold), Brushes.Black, new Point(330, 620));
                     e.Graphics.DrawString(totaltax.ToString("0.00"), new Font("cambria", 9, FontStyle.Bold), Brushes.Black, new Point(550, 620), format);
 
-                    // The same empty-to-"0" guard is missing in the other branch, so there an
-                    // empty round-off box throws.
+                    // The other branch also treats an empty round-off box as "0".
                     if (RountOf_txt.Text == "")
                     {
                         RountOf_txt.Text = "0";
@@ -363,7 +362,7 @@ namespace SalesShop.Sales
                     e.Graphics.DrawString("(-) Redeem Amount", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 605));
                     e.Graphics.DrawString(RedeemDis_txt.Text, new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(550, 605), format);
 
-                    string rou = RountOf_txt.Text;
+                    string rou = RountOf_txt.Text == "" ? "0" : RountOf_txt.Text;
                     decimal rou1 = Convert.ToDecimal(rou);
                     e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(330, 625));
 
