@@ -696,6 +696,7 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
         }

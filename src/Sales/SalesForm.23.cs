@@ -430,8 +430,8 @@ namespace SalesShop.Sales
                 int productrow = 220;
 
                 // Rows are drawn from the form-level index m, not from zero, so a page resumes
-                // where the last one stopped; m is only reset to 0 once every row has been
-                // printed, and an exception part-way leaves it mid-list for the next print.
+                // where the last one stopped; m is reset to 0 once every row has been printed,
+                // or by the catch when an exception stops the page part-way.
                 while (m < dataGridView1.Rows.Count)
                 {
                     // A row starting below y 510 would run into the totals block that begins at y
@@ -571,6 +571,7 @@ new RectangleF(new PointF(205, (float)productrow),
                 // Any failure, whether a missing logo row, a bad number or a database error, shows
                 // only a message and ends this page. HasMorePages stays false, so the print job
                 // stops.
+                m = 0;
                 MessageBox.Show(ex.Message);
             }
 
