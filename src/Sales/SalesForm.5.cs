@@ -205,15 +205,18 @@ namespace SalesShop.Sales
                 if (dr.Read())
                 {
                     string id = dr["id"].ToString();
-                    // The coupon is marked Expired before the payment-type check below, so a
-                    // coupon stays Expired even when that check stops the save.
-                    string quary1 = "update CouponDetails_tbl set status='Expired' where id=@id";
-                    SqlCommand comm1 = new SqlCommand(quary1, DataBase.con);
-                    comm1.Parameters.AddWithValue("@id", id);
-                    comm1.ExecuteNonQuery();
-
                     decimal NetAmount = Convert.ToDecimal(NetAmount_txt.Text);
                     decimal PaidAmount = Convert.ToDecimal(PaidAmount_txt.Text);
+                    // The coupon is marked Expired only when the payment-type check below lets
+                    // the save go ahead.
+                    if (!(PaidAmount < NetAmount && PayType_combo.Text == "Cash"))
+                    {
+                        string quary1 = "update CouponDetails_tbl set status='Expired' where id=@id";
+                        SqlCommand comm1 = new SqlCommand(quary1, DataBase.con);
+                        comm1.Parameters.AddWithValue("@id", id);
+                        comm1.ExecuteNonQuery();
+                    }
+
                     // Compared against NetAmount here, whereas the no-coupon path compares
                     // PaidAmount against FinalAmount. An underpaid coupon bill is refused only
                     // when the pay type is exactly "Cash".
