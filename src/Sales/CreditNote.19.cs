@@ -20,11 +20,13 @@ namespace SalesShop.Sales
     {
 
         #region A4sizeprintesequncenongst
+        private int nongA4Row = 0;
+
         //PaperSize A4 Prnview
         /// <summary>
         /// Print handler for one A4 page. PrintDocument calls it again for each page while
-        /// HasMorePages is true. The pg field keeps its value between those calls; the local
-        /// counters do not.
+        /// HasMorePages is true. The pg and nongA4Row fields keep their values between those
+        /// calls; the local counters do not.
         /// </summary>
         private void NongstA4print_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -36,9 +38,9 @@ namespace SalesShop.Sales
                 int peakheight = 315;
                 int top3 = 10;
 
-                // Serial number shown in the Sno column. It starts at 1 each time this handler
-                // runs.
-                Int32 l = 1;
+                // Serial number shown in the Sno column. It goes on from the first row of this
+                // page.
+                Int32 l = nongA4Row + 1;
                 {
 
                     // The outer frame runs from x=20 to x=800 and from y=20 to y=1130. Every rule
@@ -537,7 +539,7 @@ namespace SalesShop.Sales
 
                     // Rows are drawn top-down from peakheight. The loop stops at the page limit
                     // below or at the end of the grid.
-                    for (int i = 0; i < dataGridView1.Rows.Count; ++i)
+                    for (int i = nongA4Row; i < dataGridView1.Rows.Count; ++i)
                     {
                         // Once the next row would start below y=810, the page is closed. This
                         // leaves room before the table's bottom rule at y=840. Setting
@@ -551,6 +553,7 @@ namespace SalesShop.Sales
                             // rule, then pg is advanced for the next page.
                             e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
                             pg = pg + 1;
+                            nongA4Row = i;
                             return;
                         }
 
@@ -614,6 +617,7 @@ namespace SalesShop.Sales
                     // next print job starts at page 1.
                     pg = 1;
                     l = 1;
+                    nongA4Row = 0;
 
                 }
 
@@ -622,6 +626,7 @@ namespace SalesShop.Sales
             {
                 // Any failure, such as a bad number, date or image, ends this page with a message
                 // box. HasMorePages stays false, so printing stops there.
+                nongA4Row = 0; pg = 1;
                 MessageBox.Show(ex.Message);
             }
 
