@@ -216,13 +216,15 @@ namespace SalesShop.Sales
 											// is multiplied by it and the quantity field is
 											// overwritten. For example, meter 2.5 and quantity 4
 											// give 10.0, and the amount below is priced on that
-											// result.
+											// result. The meter field is then cleared, so a later
+											// Enter does not multiply the quantity again.
 											if (Meter_txt.Text != "" && Quantity_txt.Text != "")
 											{
 												decimal d = Convert.ToDecimal(Meter_txt.Text);
 												decimal value = Convert.ToDecimal(Quantity_txt.Text);
 												decimal d2 = checked(d * value);
 												Quantity_txt.Text = d2.ToString();
+												Meter_txt.Text = "";
 											}
 										}
 									}
