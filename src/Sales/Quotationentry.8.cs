@@ -200,7 +200,12 @@ namespace SalesShop.Sales
                 {
                     FinalDis_txt.Text = "0";
                 }
-                decimal FinalDisper = Convert.ToDecimal(FinalDis_txt.Text);
+                decimal FinalDisper;
+                if (!decimal.TryParse(FinalDis_txt.Text, out FinalDisper))
+                {
+                    MessageBox.Show("Kindly check your discount percentage..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 decimal sum1 = 0;
                 decimal TA = 0, TATotal2p5 = 0, TATotal6 = 0, TATotal9 = 0, TATotal14 = 0, TATotal = 0;
                 decimal TA6 = 0, TA9 = 0, TA14 = 0;

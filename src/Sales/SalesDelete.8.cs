@@ -20,7 +20,12 @@ namespace SalesShop.Sales
                     FinalDis_txt.Text = "0";
 
                 }
-                Decimal rate = Convert.ToDecimal(FinalDis_txt.Text);
+                Decimal rate;
+                if (!decimal.TryParse(FinalDis_txt.Text, out rate))
+                {
+                    MessageBox.Show("Kindly check your discount percentage..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
 
                 decimal sp = 0;
 
