@@ -24,6 +24,7 @@ namespace SalesShop.Sales
                 DisPerc_txt.Text = "0";
             }
 
+            int newrowindex = -1;
             try
             {
 
@@ -142,6 +143,7 @@ namespace SalesShop.Sales
                                                 RedeemAmt_txt.Text = "0";
                                             }
                                             int rowId = dataGridView1.Rows.Add(); //Sales Details
+                                            newrowindex = rowId;
                                             dataGridView1.Rows[rowId].Cells[1].Value = Id_txt.Text;
                                             dataGridView1.Rows[rowId].Cells[2].Value = Product_txt.Text;
                                             dataGridView1.Rows[rowId].Cells[3].Value = Price_txt.Text;
@@ -713,6 +715,7 @@ namespace SalesShop.Sales
 
 
 
+                                            newrowindex = -1;
                                             if (TotalAmount_txt.Text == "")
                                             {
                                                 TotalAmount_txt.Text = "0";
@@ -880,6 +883,7 @@ namespace SalesShop.Sales
                                                 RedeemAmt_txt.Text = "0";
                                             }
                                             int rowId1 = dataGridView1.Rows.Add(); //Sales Details
+                                            newrowindex = rowId1;
                                             dataGridView1.Rows[rowId1].Cells[1].Value = Id_txt.Text;
                                             dataGridView1.Rows[rowId1].Cells[2].Value = Product_txt.Text;
                                             dataGridView1.Rows[rowId1].Cells[3].Value = Price_txt.Text;
@@ -905,6 +909,7 @@ namespace SalesShop.Sales
 
                                             //----------Calcualte the Total amount in Text box----------//
 
+                                            newrowindex = -1;
                                             if (TotalAmount_txt.Text == "")
                                             {
                                                 TotalAmount_txt.Text = "0";
@@ -1598,8 +1603,12 @@ namespace SalesShop.Sales
 
             catch (Exception ex)
             {
-                // Any failure is shown as a message only. Rows and totals already changed before
-                // the failure remain as they are.
+                // Any failure is shown as a message only. A new row left partly filled is removed;
+                // other rows and totals already changed before the failure remain as they are.
+                if (newrowindex >= 0)
+                {
+                    dataGridView1.Rows.RemoveAt(newrowindex);
+                }
                 MessageBox.Show(ex.Message);
             }
 

@@ -26,6 +26,7 @@ namespace SalesShop.Sales
             {
                 DisPerc_txt.Text = "0";
             }
+            int newrowindex = -1;
             try
             {
                 // Product, quantity and amount must all be filled before anything is added.
@@ -144,6 +145,7 @@ namespace SalesShop.Sales
                                         // loops below read columns 4, 5, 10, 11, 12 and 13 by
                                         // index, so the grid column order must stay as it is.
                                         int n = dataGridView1.Rows.Add();
+                                        newrowindex = n;
                                         dataGridView1.Rows[n].Cells[1].Value = Id_txt.Text;
                                         dataGridView1.Rows[n].Cells[2].Value = Product_txt.Text;
                                         dataGridView1.Rows[n].Cells[3].Value = Price_txt.Text;
@@ -166,6 +168,7 @@ namespace SalesShop.Sales
                                         // New rows carry the literal text "null" in the id column.
                                         dataGridView1.Rows[n].Cells["id"].Value = "null";
 
+                                        newrowindex = -1;
                                         if (TotalAmount_txt.Text == "")
                                         {
                                             TotalAmount_txt.Text = "0";
@@ -622,8 +625,13 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
-                // Any parse or database error is only shown to the user. Fields and rows changed
-                // before the error keep their new values.
+                // Any parse or database error is only shown to the user. A new row left partly
+                // filled is removed; other fields and rows changed before the error keep their
+                // new values.
+                if (newrowindex >= 0)
+                {
+                    dataGridView1.Rows.RemoveAt(newrowindex);
+                }
                 MessageBox.Show(ex.Message);
             }
 

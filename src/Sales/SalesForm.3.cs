@@ -33,6 +33,7 @@ namespace SalesShop.Sales
 			{
 				DisPerc_txt.Text = "0";
 			}
+			int newrowindex = -1;
 			try
 			{
 				// Product, quantity and amount must all be filled in. Otherwise the user is warned
@@ -166,6 +167,7 @@ namespace SalesShop.Sales
 										// amount, 6 discount amount, 7 discount percent, 8 gross.
 										// The totals later read columns 10 to 13 by index.
 										int index2 = dataGridView1.Rows.Add();
+										newrowindex = index2;
 										dataGridView1.Rows[index2].Cells[1].Value = Id_txt.Text;
 										dataGridView1.Rows[index2].Cells[2].Value = Product_txt.Text;
 										dataGridView1.Rows[index2].Cells[3].Value = Price_txt.Text;
@@ -632,6 +634,7 @@ namespace SalesShop.Sales
 											dataGridView1.Rows[index2].Cells["amount"].Value = d29.ToString("0.00");
 											Add1_btn.Focus();
 										}
+										newrowindex = -1;
 										if (TotalAmount_txt.Text == "")
 										{
 											TotalAmount_txt.Text = "0";
@@ -771,6 +774,7 @@ namespace SalesShop.Sales
 										// and taxable values are copied as shown in Cgstamt_txt,
 										// Sgstamt_txt and Taxable_txt.
 										int index3 = dataGridView1.Rows.Add();
+										newrowindex = index3;
 										dataGridView1.Rows[index3].Cells[1].Value = Id_txt.Text;
 										dataGridView1.Rows[index3].Cells[2].Value = Product_txt.Text;
 										dataGridView1.Rows[index3].Cells[3].Value = Price_txt.Text;
@@ -793,6 +797,7 @@ namespace SalesShop.Sales
 										dataGridView1.Rows[index3].Cells["offerdisc"].Value = "0.00";
 										dataGridView1.Rows[index3].Cells["offerdiscperc"].Value = "0.00";
 										dataGridView1.Rows[index3].Cells["mrpamount"].Value = mrpamount;
+										newrowindex = -1;
 										if (TotalAmount_txt.Text == "")
 										{
 											TotalAmount_txt.Text = "0";
@@ -1348,7 +1353,12 @@ namespace SalesShop.Sales
 			catch (Exception ex)
 			{
 				// Any failure, such as a bad number, a null cell or a database error, ends up here
-				// as a plain message. Changes already made to the grid are not undone.
+				// as a plain message. A new row left partly filled is removed; other changes already
+				// made to the grid are not undone.
+				if (newrowindex >= 0)
+				{
+					dataGridView1.Rows.RemoveAt(newrowindex);
+				}
 				MessageBox.Show(ex.Message);
 			}
 		}
