@@ -92,6 +92,48 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // The same product entered again merges into its line; the taxable total and subtotal follow.
+        [Fact]
+        public void QuotationRepeatedProductUpdatesTaxableTotal()
+        {
+            Seed();
+            var f = Open(() => new Quotationentry("ADMIN", "", "", ""));
+            Dialogs.Answer(() => { C(f, "Quantity_txt").Text = "2"; Enter(f, "Id_txt", "101"); });
+            Dialogs.Answer(() => { C(f, "Quantity_txt").Text = "1"; Enter(f, "Id_txt", "101"); });
+            Assert.Equal(1, Get<DataGridView>(f, "dataGridView1").Rows.Count);
+            Assert.Equal("300.00", C(f, "Subatotal_txt").Text);
+            Dialogs.Answer(() =>
+            {
+                C(f, "CustomerName_txt").Text = "Ravi";
+                C(f, "Contact_txt").Text = "9000000001";
+                Click(f, "Save_btn");
+            }, DialogResult.No);
+            Assert.Equal(300.0, Num(Env.Scalar("select finaltaxable from QuotRound_tbl")));
+            f.Close();
+        }
+
+        // A product sold by the metre: 3 pieces of 2.5 m are 7.5 m, however often Enter is pressed
+        // in the quantity box.
+        [Fact]
+        public void QuotationMetreProductMultipliesOnce()
+        {
+            Seed();
+            Env.Exec("insert into StockMng_tbl (prodid,prodname,cat,type,brand,gender,hsn,vat,curstock,saleamount,wsalesamount,mrpamount,purdt,deletedstatus) values('103','CLOTH','Men','M','Acme','Male','5208','0',50,100,90,120,'2024-01-01','')");
+            Env.Exec("insert into ProductName_tbl (prodname,hsn,measure) values('CLOTH','5208','Meter')");
+            var f = Open(() => new Quotationentry("ADMIN", "", "", ""));
+            Dialogs.Answer(() =>
+            {
+                Enter(f, "Id_txt", "103");
+                C(f, "Meter_txt").Text = "2.5";
+                C(f, "Quantity_txt").Text = "3";
+                Enter(f, "Quantity_txt");
+                Enter(f, "Quantity_txt");
+            });
+            Assert.Equal(7.5m, Convert.ToDecimal(C(f, "Quantity_txt").Text));
+            Assert.Equal("750.00", C(f, "Amount_txt").Text);
+            f.Close();
+        }
+
         // A saved bill "5" of today: two shirts, paid in cash, with its payment and day-sheet rows.
         static void SeedBill()
         {
@@ -147,6 +189,33 @@ namespace SalesShop.Tests
             Assert.Equal(2.0, Num(Env.Scalar("select itemcount from SalesRound_tbl where serialno='5'")));
             Assert.Equal(lines, Num(Env.Scalar("select Amount from SalesPayment_tbl where Billno='5'")));
             Assert.Equal(lines, Num(Env.Scalar("select amount from Income_tbl where des='BillNo:5 - CustomerName:Ravi'")));
+            f.Close();
+        }
+
+        // The bill's shirt line carries a 10% offer; scanning the shirt again merges into that line,
+        // which keeps the offer off the new gross (3 x 100 - 30), as a freshly added line would.
+        [Theory]
+        [InlineData("Including")]
+        [InlineData("Excluding")]
+        public void RescannedLineKeepsItsOfferDiscount(string gst)
+        {
+            SeedBill();
+            Env.Exec("update GstDetails_tbl set gst=@p0 where name='Sales'", gst);
+            Env.Exec("update SalesDetails_tbl set offerdisperc=10, offerdis=20, amount=180, final=180, taxable=180 where serialno='5'");
+            var f = OpenBill();
+            var grid = Get<DataGridView>(f, "dataGridView1");
+            Dialogs.Answer(() =>
+            {
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "101");
+            });
+            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal(3.0, Num(grid.Rows[0].Cells["qty"].Value));
+            Assert.Equal(30.0, Num(grid.Rows[0].Cells["offerdisc"].Value));
+            Assert.Equal(270.0, Num(grid.Rows[0].Cells["amount"].Value));
+            Assert.Equal(270.0, Num(grid.Rows[0].Cells["finalamt"].Value));
+            Assert.Equal(270.0, Num(grid.Rows[0].Cells["taxable"].Value));
+            Assert.Equal("270.00", C(f, "TotFinal_txt").Text);
             f.Close();
         }
 
@@ -249,6 +318,38 @@ namespace SalesShop.Tests
             UpiQr(true);
             var f = OpenBill();
             PrintAll(f, Layouts);
+            f.Close();
+        }
+
+        // A bill whose discount box is cleared prints every layout, with no error on the way.
+        [Fact]
+        public void EditedBillWithEmptyDiscountPrintsEveryLayout()
+        {
+            SeedBill();
+            var f = OpenBill();
+            C(f, "Discount_txt").Text = "";
+            PrintAll(f, Layouts);
+            f.Close();
+        }
+
+        // A 25-line bill fills one non-GST A4 page and goes on to a second, where printing ends.
+        [Fact]
+        public void EditedBillOfManyLinesPrintsNonGstA4OnTwoPages()
+        {
+            SeedBill();
+            string cols = "serialno,cusname,dt,prodname,unitprc,qty,amount,prodno,employeeid,purdt,dis,disperc,prevamount,status,billno,vat,cgst,sgst,taxable,final,hsn,measure,brand,size,gender,offerdisperc,offerdis,mrpamount";
+            for (int n = 0; n < 24; n++)
+                Env.Exec("insert into SalesDetails_tbl(" + cols + ") select " + cols + " from SalesDetails_tbl where serialno='5' limit 1");
+            var f = Open(() => new SalesDelete("ADMIN"));
+            Dialogs.Answer(() => { C(f, "BillNo_txt").Text = "5"; Click(f, "Search_btn"); });
+            Assert.Equal(25, Get<DataGridView>(f, "dataGridView1").Rows.Count);
+            var doc = Get<PrintDocument>(f, "NongstA4print");
+            doc.PrintController = new PreviewPrintController();
+            // Stops after ten pages, so a print that never ends fails instead.
+            int pages = 0;
+            doc.PrintPage += (s, e) => { if (++pages >= 10) e.HasMorePages = false; };
+            Assert.Empty(Dialogs.Answer(() => doc.Print()));
+            Assert.Equal(2, pages);
             f.Close();
         }
     }

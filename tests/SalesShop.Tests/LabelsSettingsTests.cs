@@ -331,6 +331,28 @@ namespace SalesShop.Tests
         }
 
         [Fact]
+        public void RedeemClickedWithoutEnterChecksTheBalance()
+        {
+            Env.Fresh();
+            Env.Exec("insert into CustomerDetails_tbl(customername,contact,place,point,cusid,cuscard) values('Kavi','9876500001','Salem',100,'1','CARD1')");
+            S.ReducePoints f = null;
+            Said(() => { f = new S.ReducePoints("ADMIN", "Kavi", "9876500001"); f.Show(); });
+            Assert.Equal("100", C(f, "point_txt").Text);
+
+            // More than the balance, typed and Redeem clicked without Enter: refused, nothing stored.
+            C(f, "Redeem_txt").Text = "150";
+            Assert.Contains(Click(f, "Update_btn"), t => t.Contains("eligible"));
+            Assert.Equal(0, Count("select count(*) from Redeem_tbl"));
+            Assert.Equal(100.0, Convert.ToDouble(Env.Scalar("select point from CustomerDetails_tbl where contact='9876500001'")));
+
+            // A valid amount clicked without Enter stores its discount one-for-one.
+            C(f, "Redeem_txt").Text = "40";
+            Assert.Contains(Click(f, "Update_btn"), t => t.Contains("Successfully updated"));
+            Assert.Equal(40.0, Convert.ToDouble(Env.Scalar("select discount from Redeem_tbl where refno='R1'")));
+            Assert.Equal(60.0, Convert.ToDouble(Env.Scalar("select point from CustomerDetails_tbl where contact='9876500001'")));
+        }
+
+        [Fact]
         public void ShopAndPrintInfo()
         {
             Env.Fresh();

@@ -177,6 +177,26 @@ namespace SalesShop.Tests
             Assert.True(Convert.ToDecimal(Env.Scalar("select point from CustomerDetails_tbl where contact='9000000001'")) > 40);
         }
 
+        // A coupon bill underpaid in cash is refused, and its coupon stays usable.
+        [Fact]
+        public void RefusedCouponBillKeepsTheCoupon()
+        {
+            Shop();
+            Env.Exec("insert into CustomerDetails_tbl(customername,contact,cuscard,cusid,place,point) values('RAMU','9000000001','CARD7','1','Town',40)");
+            Env.Exec("insert into CouponDetails_tbl(couponno,contact,status) values('C9','9000000001','Process')");
+            var f = Open();
+            Scan(f, "1001");
+            C(f, "CustomerName_txt").Text = "RAMU";
+            C(f, "Contact_txt").Text = "9000000001";
+            C(f, "CouponNo_txt").Text = "C9";
+            Assert.Empty(Key(f, "CouponNo_txt", Keys.Enter));
+            Dialogs.Answer(() => C(f, "PaidAmount_txt").Text = "100");
+            Assert.Equal("Cash", C(f, "PayType_combo").Text);
+            Assert.Contains(Click(f, "Save_btn", DialogResult.No), m => m.Contains("payment type"));
+            Assert.Equal(0, Env.Rows("select * from SalesRound_tbl").Rows.Count);
+            Assert.Equal("Process", Env.Scalar("select status from CouponDetails_tbl where couponno='C9'"));
+        }
+
         [Fact]
         public void CustomerByNameAndContactAndEmployeeCheck()
         {
@@ -223,6 +243,49 @@ namespace SalesShop.Tests
             Assert.Equal(C(f, "FinalAmount_txt").Text, C(f, "PaidAmount_txt").Text);
             Click(f, "Save_btn", DialogResult.No);
             Assert.Equal(2, Env.Rows("select * from SalesPayment_tbl where type='Other'").Rows.Count);
+        }
+
+        // Removing a split-payment row takes its share off the paid amount as well as the split total.
+        [Fact]
+        public void RemovingASplitPaymentRowLowersThePaidAmount()
+        {
+            Shop();
+            var f = Open();
+            Scan(f, "1001");
+            Dialogs.Answer(() => C(f, "PayType_combo").Text = "Other");
+            C(f, "guna2ComboBox1").Text = "Cash";
+            C(f, "guna2TextBox2").Text = "200";
+            Click(f, "guna2GradientButton2");
+            C(f, "guna2ComboBox1").Text = "Card";
+            C(f, "guna2TextBox2").Text = "150";
+            Click(f, "guna2GradientButton2");
+            Assert.Equal("350.00", C(f, "PaidAmount_txt").Text);
+            var split = C<DataGridView>(f, "guna2DataGridView2");
+            split.ClearSelection();
+            split.Rows[1].Selected = true;
+            Click(f, "guna2GradientButton1");
+            Assert.Equal(1, split.Rows.Count);
+            Assert.Equal("200.00", C(f, "BillTotal_txt").Text);
+            Assert.Equal("200.00", C(f, "PaidAmount_txt").Text);
+        }
+
+        // With no GST method (NonGst), a quantity edit takes the item's offer off the line and
+        // updates its final amount, as adding the line did.
+        [Fact]
+        public void NonGstQuantityEditKeepsTheOfferAndFinalAmount()
+        {
+            Shop();
+            Env.Exec("update GstDetails_tbl set status='NonGst' where name='Sales'");
+            Env.Exec("update Default_tbl set status='True' where type='Offerdis'");
+            Env.Exec("insert into Discount_tbl(name,disperc,status,startdt,enddt,dtstatus) values('SHIRT',10,'Item',null,null,'False')");
+            var f = Open();
+            Scan(f, "1001");
+            Grid(f).Rows[0].Cells["quantity"].Value = "2";
+            Grid(f).Rows[0].Selected = true;
+            Dialogs.Answer(() => Raise(Grid(f), "OnCellEndEdit", new DataGridViewCellEventArgs(4, 0)));
+            Assert.Equal(100m, decimal.Parse(Cell(f, 0, "offerdisc")));
+            Assert.Equal(900m, decimal.Parse(Cell(f, 0, "amount")));
+            Assert.Equal(900m, decimal.Parse(Cell(f, 0, "finalamt")));
         }
 
         [Fact]
@@ -277,6 +340,26 @@ namespace SalesShop.Tests
             var f = Open();
             Scan(f, "1001");
             Render(f, "A4Print", "NongstA4print", "A5Print", "print4inch", "printDocument3");
+        }
+
+        // 21 lines overflow one non-GST A4 page: the second page goes on from line 21, and the
+        // print ends there.
+        [Fact]
+        public void NonGstA4BillOfTwentyOneLinesTakesTwoPages()
+        {
+            Shop();
+            for (int n = 1; n <= 21; n++)
+                Item((2000 + n).ToString(), "ITEM" + n, 100, 5, 10);
+            var f = Open();
+            for (int n = 1; n <= 21; n++)
+                Scan(f, (2000 + n).ToString());
+            Assert.Equal(21, Grid(f).Rows.Count);
+            var d = C<PrintDocument>(f, "NongstA4print");
+            int pages = 0;
+            // Stops a print that would never end after five pages.
+            d.PrintPage += (s, e) => { if (++pages == 5) e.HasMorePages = false; };
+            Render(f, "NongstA4print");
+            Assert.Equal(2, pages);
         }
 
         [Fact]
