@@ -11,8 +11,7 @@ namespace SalesShop.Sales
 {
     public partial class SalesDelete : Form
     {
-        private int a4PrintRowIndex = 0;
-        private int a4PrintSerialNo = 1;
+        private int nongA4Row = 0;
 
         private void NongstA4print_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -23,7 +22,7 @@ namespace SalesShop.Sales
                 // short rows fit per page before the 810 limit.
                 int height = 315;
                 Int32 p = 10;
-                int i = a4PrintSerialNo;
+                int i = nongA4Row + 1;
 
                 Pen pen1 = new Pen(Color.Black, 1);//adjust the size of border here
                                                    // to add border to top of the page  
@@ -466,7 +465,7 @@ namespace SalesShop.Sales
                 PointF cs1res2 = new PointF(800, 1130);
                 e.Graphics.DrawLine(pen2, cs1res1, cs1res2);
 
-                int j = a4PrintRowIndex;
+                int j = nongA4Row;
                 while (j < dataGridView1.Rows.Count)
                 {
                     // Page-break check. It runs before a row is drawn, so a row starting at 810 or
@@ -483,8 +482,7 @@ namespace SalesShop.Sales
                         // calls for the same print job.
                         e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8, System.Drawing.FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
                         pg = pg + 1;
-                        a4PrintRowIndex = j;
-                        a4PrintSerialNo = i;
+                        nongA4Row = j;
                         return;
                     }
 
@@ -564,15 +562,14 @@ namespace SalesShop.Sales
                 j = 0;
                 pg = 1;
                 i = 1;
-                a4PrintRowIndex = 0;
-                a4PrintSerialNo = 1;
+                nongA4Row = 0;
             }
             catch (Exception ex)
             {
                 // Any failure aborts the current page and only reports the message. HasMorePages
                 // stays false unless it was already set, so the print job ends here.
                 MessageBox.Show(ex.Message);
-                a4PrintRowIndex = 0; a4PrintSerialNo = 1; pg = 1;
+                nongA4Row = 0; pg = 1;
             }
         }
     }
