@@ -205,7 +205,7 @@ namespace SalesShop.Purchase
                                         yCord = -200;
                                     }
 
-                                    if (((CheckBox)checkBox1).Checked)
+                                    if (checkBox1.Checked)
                                     {
                                         if (num5 <= 3)
                                         {
@@ -243,7 +243,7 @@ namespace SalesShop.Purchase
                                         xCord = -160;
                                     }
 
-                                    if (((CheckBox)checkBox1).Checked)
+                                    if (checkBox1.Checked)
                                     {
                                         if (num5 <= 3)
                                         {
@@ -284,7 +284,7 @@ namespace SalesShop.Purchase
                                         yCord = -200;
                                     }
 
-                                    if (((CheckBox)checkBox1).Checked)
+                                    if (checkBox1.Checked)
                                     {
                                         if (num5 <= 3)
                                         {
@@ -308,7 +308,7 @@ namespace SalesShop.Purchase
                                         xCord = -160;
                                     }
 
-                                    if (((CheckBox)checkBox1).Checked)
+                                    if (checkBox1.Checked)
                                     {
                                         if (num5 <= 3)
                                         {

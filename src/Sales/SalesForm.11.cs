@@ -38,12 +38,12 @@ public partial class SalesForm : Form
 	{
 		if (e.KeyData == Keys.Return)
 		{
-			if (((Control)FinalDis_txt).Text == "")
+			if (FinalDis_txt.Text == "")
 			{
-				((Control)FinalDis_txt).Text = "0";
+				FinalDis_txt.Text = "0";
 			}
 			decimal num;
-			if (!decimal.TryParse(((Control)FinalDis_txt).Text, out num))
+			if (!decimal.TryParse(FinalDis_txt.Text, out num))
 			{
 				MessageBox.Show("Kindly check your discount percentage..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -58,11 +58,11 @@ public partial class SalesForm : Form
 			decimal num9 = default(decimal);
 			decimal num10 = default(decimal);
 			decimal num11 = default(decimal);
-			if (((Control)RedeemDis_txt).Text == "")
+			if (RedeemDis_txt.Text == "")
 			{
-				((Control)RedeemDis_txt).Text = "0";
+				RedeemDis_txt.Text = "0";
 			}
-			decimal num12 = Convert.ToDecimal(((Control)RedeemDis_txt).Text);
+			decimal num12 = Convert.ToDecimal(RedeemDis_txt.Text);
 			decimal d2;
 			decimal num13;
 			decimal num14;
@@ -73,9 +73,9 @@ public partial class SalesForm : Form
 			// the base is read from Tottaxable_txt rather than from the grid.
 			if (gstmethod == "Including")
 			{
-				for (j = 0; j < ((DataGridView)dataGridView1).Rows.Count; j++)
+				for (j = 0; j < dataGridView1.Rows.Count; j++)
 				{
-					string text = ((DataGridView)dataGridView1).Rows[j].Cells[9].Value.ToString();
+					string text = dataGridView1.Rows[j].Cells[9].Value.ToString();
 					// The rate in column 9 is halved to get each side's share, so the switch keys
 					// are half-rates. For example, 5 gives "2.5" and 28 gives "14". The match is
 					// on the decimal's string without trailing zeros, so 12.00 still becomes "6".
@@ -84,19 +84,19 @@ public partial class SalesForm : Form
 					switch (text2)
 					{
 					case "0":
-						num8 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+						num8 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 						break;
 					case "2.5":
-						num9 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+						num9 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 						break;
 					case "6":
-						num10 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+						num10 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 						break;
 					case "9":
-						num11 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+						num11 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 						break;
 					case "14":
-						num7 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+						num7 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 						break;
 					// An unmatched rate shows a box for each such row. That row's amount is left
 					// out of every band but still counts in the bill total.
@@ -106,65 +106,65 @@ public partial class SalesForm : Form
 					}
 				}
 				d2 = default(decimal);
-				for (j = 0; j < ((DataGridView)dataGridView1).Rows.Count; j++)
+				for (j = 0; j < dataGridView1.Rows.Count; j++)
 				{
-					d2 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[5].Value);
+					d2 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 				}
 				string value2 = d2.ToString();
 				num2 = Convert.ToDecimal(value2);
 				// The discount is computed on the tax-inclusive subtotal. The redeemed amount is
 				// then subtracted to give the net.
-				num13 = Convert.ToDecimal(num2) * Convert.ToDecimal(((Control)FinalDis_txt).Text);
+				num13 = Convert.ToDecimal(num2) * Convert.ToDecimal(FinalDis_txt.Text);
 				num14 = num13 / 100m;
-				((Control)Discount_txt).Text = num14.ToString("0.00");
-				otherPercentage = num2 - Convert.ToDecimal(((Control)Discount_txt).Text) - Convert.ToDecimal(((Control)RedeemDis_txt).Text);
-				((Control)NetAmount_txt).Text = otherPercentage.ToString("0.00");
+				Discount_txt.Text = num14.ToString("0.00");
+				otherPercentage = num2 - Convert.ToDecimal(Discount_txt.Text) - Convert.ToDecimal(RedeemDis_txt.Text);
+				NetAmount_txt.Text = otherPercentage.ToString("0.00");
 				Total_lbl.Text = otherPercentage.ToString("0.00");
-				((Control)Subatotal_txt).Text = num2.ToString("0.00");
-				((Control)FinalAmount_txt).Text = otherPercentage.ToString("0.00");
+				Subatotal_txt.Text = num2.ToString("0.00");
+				FinalAmount_txt.Text = otherPercentage.ToString("0.00");
 				Balance_lbl.Text = otherPercentage.ToString("0.00");
 			}
 			else
 			{
-				for (j = 0; j < ((DataGridView)dataGridView1).Rows.Count; j++)
+				for (j = 0; j < dataGridView1.Rows.Count; j++)
 				{
-					string text3 = ((DataGridView)dataGridView1).Rows[j].Cells[9].Value.ToString();
+					string text3 = dataGridView1.Rows[j].Cells[9].Value.ToString();
 					decimal value3 = Convert.ToDecimal(text3) / 2m;
 					string text4 = value3.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
 					switch (text4)
 					{
 					case "0":
-						num8 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[12].Value);
+						num8 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[12].Value);
 						break;
 					case "2.5":
-						num9 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[12].Value);
+						num9 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[12].Value);
 						break;
 					case "6":
-						num10 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[12].Value);
+						num10 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[12].Value);
 						break;
 					case "9":
-						num11 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[12].Value);
+						num11 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[12].Value);
 						break;
 					case "14":
-						num7 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[12].Value);
+						num7 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[12].Value);
 						break;
 					default:
 						MessageBox.Show("Invalid Vat Percentage..");
 						break;
 					}
 				}
-				num2 = Convert.ToDecimal(((Control)Tottaxable_txt).Text);
-				d = Convert.ToDecimal(num2) * Convert.ToDecimal(((Control)FinalDis_txt).Text);
+				num2 = Convert.ToDecimal(Tottaxable_txt.Text);
+				d = Convert.ToDecimal(num2) * Convert.ToDecimal(FinalDis_txt.Text);
 				decimal value4 = d / 100m;
-				((Control)Discount_txt).Text = value4.ToString("0.00");
-				decimal d3 = num2 - Convert.ToDecimal(((Control)Discount_txt).Text) - Convert.ToDecimal(((Control)RedeemDis_txt).Text);
+				Discount_txt.Text = value4.ToString("0.00");
+				decimal d3 = num2 - Convert.ToDecimal(Discount_txt.Text) - Convert.ToDecimal(RedeemDis_txt.Text);
 
 				
-				((Control)FinalTaxableAmt_txt).Text = d3.ToString("0.00");
-				((Control)Subatotal_txt).Text = num2.ToString("0.00");
-				((Control)FinalAmount_txt).Text = d3.ToString("0.00");
+				FinalTaxableAmt_txt.Text = d3.ToString("0.00");
+				Subatotal_txt.Text = num2.ToString("0.00");
+				FinalAmount_txt.Text = d3.ToString("0.00");
 			}
-			decimal num15 = Convert.ToDecimal(((Control)RedeemDis_txt).Text);
+			decimal num15 = Convert.ToDecimal(RedeemDis_txt.Text);
 			decimal d4 = Convert.ToDecimal(num9);
 			// The bill-discount percentage is applied to each band separately. For example, a 1000
 			// band at 10% gives 100 off and leaves 900.
@@ -247,30 +247,30 @@ public partial class SalesForm : Form
 			}
 			// The central and state halves are equal, so one sum fills both fields.
 			decimal num28 = num3 + num4 + num5 + num6;
-			((Control)Totsgst_txt).Text = num28.ToString("0.00");
-			((Control)Totcgst_txt).Text = num28.ToString("0.00");
+			Totsgst_txt.Text = num28.ToString("0.00");
+			Totcgst_txt.Text = num28.ToString("0.00");
 			if (gstmethod == "Including")
 			{
 				// The taxable amount is recovered as net minus both tax halves. Tottaxable_txt
 				// then also has the discount taken off, although net already excludes it.
-				decimal value5 = Convert.ToDecimal(((Control)NetAmount_txt).Text) - (Convert.ToDecimal(((Control)Totsgst_txt).Text) + Convert.ToDecimal(((Control)Totcgst_txt).Text));
-				((Control)FinalTaxableAmt_txt).Text = value5.ToString("0.00");
+				decimal value5 = Convert.ToDecimal(NetAmount_txt.Text) - (Convert.ToDecimal(Totsgst_txt.Text) + Convert.ToDecimal(Totcgst_txt.Text));
+				FinalTaxableAmt_txt.Text = value5.ToString("0.00");
 				// Tottaxable_txt is overwritten here. In the "Excluding" method that field is the
 				// input base, so pressing Enter again in that mode would read this changed value.
-				decimal value6 = Convert.ToDecimal(((Control)FinalTaxableAmt_txt).Text) - Convert.ToDecimal(((Control)Discount_txt).Text);
-				((Control)Tottaxable_txt).Text = value6.ToString("0.00");
+				decimal value6 = Convert.ToDecimal(FinalTaxableAmt_txt.Text) - Convert.ToDecimal(Discount_txt.Text);
+				Tottaxable_txt.Text = value6.ToString("0.00");
 			}
 			else
 			{
 				// In the "Excluding" method the net adds both tax halves to the discounted taxable
 				// amount written above. For example, 900 + 22.50 + 22.50 = 945.00.
-				decimal num29 = Convert.ToDecimal(((Control)FinalTaxableAmt_txt).Text) + Convert.ToDecimal(((Control)Totsgst_txt).Text) + Convert.ToDecimal(((Control)Totcgst_txt).Text);
-				((Control)NetAmount_txt).Text = num29.ToString("0.00");
-				((Control)FinalAmount_txt).Text = num29.ToString("0.00");
+				decimal num29 = Convert.ToDecimal(FinalTaxableAmt_txt.Text) + Convert.ToDecimal(Totsgst_txt.Text) + Convert.ToDecimal(Totcgst_txt.Text);
+				NetAmount_txt.Text = num29.ToString("0.00");
+				FinalAmount_txt.Text = num29.ToString("0.00");
 				Total_lbl.Text = num29.ToString("0.00");
 				Balance_lbl.Text = num29.ToString("0.00");
 			}
-			((Control)PaidAmount_txt).Focus();
+			PaidAmount_txt.Focus();
 		}
 	}
 
@@ -297,7 +297,7 @@ public partial class SalesForm : Form
 		e.Graphics.DrawString("Date   :", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(5, 140));
 		// The bill date comes from the picker's text, while the time is the moment of printing. A
 		// back-dated bill therefore shows the current time.
-		DateTime dateTime = Convert.ToDateTime(((Control)dateTimePicker1).Text);
+		DateTime dateTime = Convert.ToDateTime(dateTimePicker1.Text);
 		e.Graphics.DrawString(dateTime.ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(50, 140));
 		e.Graphics.DrawString("Sales Man: " + login, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(165, 115));
 		e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, 160));
@@ -309,27 +309,27 @@ public partial class SalesForm : Form
 		e.Graphics.DrawString("Amount", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(225, 175));
 		// The loop starts from the field i, not a local. It is reset to 0 only at the end of this
 		// handler, so i must be 0 before printing begins.
-		for (; i < ((DataGridView)dataGridView1).Rows.Count; i++)
+		for (; i < dataGridView1.Rows.Count; i++)
 		{
-			e.Graphics.DrawString(((DataGridView)dataGridView1).Rows[i].Cells[3].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 160f, num3, format);
-			string text = ((DataGridView)dataGridView1)[4, i].Value.ToString();
+			e.Graphics.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 160f, num3, format);
+			string text = dataGridView1[4, i].Value.ToString();
 			decimal num4 = Convert.ToDecimal(text);
 			// A quantity that is not positive is shown with its first character, the sign, dropped
 			// and a trailing "-". For example, "-2" prints as "2-". Zero takes this branch too and
 			// loses its first digit.
 			if (num4 > 0m)
 			{
-				e.Graphics.DrawString(((DataGridView)dataGridView1).Rows[i].Cells[4].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 210f, num3, format);
+				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 210f, num3, format);
 			}
 			else
 			{
 				string text2 = text.Remove(0, 1);
 				e.Graphics.DrawString(text2.ToString() + "-", new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 210f, num3, format);
 			}
-			string s6 = ((DataGridView)dataGridView1).Rows[i].Cells[8].FormattedValue.ToString();
+			string s6 = dataGridView1.Rows[i].Cells[8].FormattedValue.ToString();
 			double num5 = Convert.ToDouble(s6);
 			string s2 = num5.ToString("0.00");
-			string text3 = ((DataGridView)dataGridView1)[8, i].Value.ToString();
+			string text3 = dataGridView1[8, i].Value.ToString();
 			decimal num6 = Convert.ToDecimal(text3);
 			if (num6 > 0m)
 			{
@@ -342,16 +342,16 @@ public partial class SalesForm : Form
 				string text4 = text3.Remove(0, 1);
 				e.Graphics.DrawString(text4 + "-", new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 280f, num3, format);
 			}
-			s = ((DataGridView)dataGridView1).Rows[i].Cells[2].FormattedValue.ToString();
+			s = dataGridView1.Rows[i].Cells[2].FormattedValue.ToString();
 			// Item names are cut to 14 characters to fit the 3-inch width.
 			e.Graphics.DrawString(s.Substring(0, Math.Min(14, s.Length)), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(35, num3));
 			e.Graphics.DrawString(num.ToString(), new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 25f, num3, format);
-			string s3 = ((DataGridView)dataGridView1).Rows[i].Cells[7].FormattedValue.ToString();
+			string s3 = dataGridView1.Rows[i].Cells[7].FormattedValue.ToString();
 			decimal num7 = Convert.ToDecimal(s3);
 			if (num7 != 0m)
 			{
-				e.Graphics.DrawString("DISCOUNT :" + ((DataGridView)dataGridView1).Rows[i].Cells[7].FormattedValue.ToString() + "%", new Font("Calibri", 8f, FontStyle.Bold), Brushes.Black, new Point(5, num3 + 15));
-				string s4 = ((DataGridView)dataGridView1).Rows[i].Cells[6].FormattedValue.ToString();
+				e.Graphics.DrawString("DISCOUNT :" + dataGridView1.Rows[i].Cells[7].FormattedValue.ToString() + "%", new Font("Calibri", 8f, FontStyle.Bold), Brushes.Black, new Point(5, num3 + 15));
+				string s4 = dataGridView1.Rows[i].Cells[6].FormattedValue.ToString();
 				double num8 = Convert.ToDouble(s4);
 				string s5 = num8.ToString("0.00");
 				e.Graphics.DrawString(s5 + "-", new Font("Calibri", 9f, FontStyle.Bold), Brushes.Black, 280f, num3 + 15, format);
@@ -363,16 +363,16 @@ public partial class SalesForm : Form
 			num3 = ((num7 != 0m) ? (num3 + 30) : (num3 + 25));
 		}
 		decimal num11 = default(decimal);
-		for (int j = 0; j < ((DataGridView)dataGridView1).Rows.Count; j++)
+		for (int j = 0; j < dataGridView1.Rows.Count; j++)
 		{
-			num11 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[j].Cells[8].Value);
+			num11 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[8].Value);
 		}
 		string value = num11.ToString();
 		decimal num12 = Convert.ToDecimal(value);
 		decimal num13 = default(decimal);
-		for (int k = 0; k < ((DataGridView)dataGridView1).Rows.Count; k++)
+		for (int k = 0; k < dataGridView1.Rows.Count; k++)
 		{
-			num13 += Convert.ToDecimal(((DataGridView)dataGridView1).Rows[k].Cells[6].Value);
+			num13 += Convert.ToDecimal(dataGridView1.Rows[k].Cells[6].Value);
 		}
 		string value2 = num13.ToString();
 		decimal num14 = Convert.ToDecimal(value2);
@@ -381,45 +381,45 @@ public partial class SalesForm : Form
 		// lines are placed relative to this new value.
 		e.Graphics.DrawString(num12.ToString("0.00"), new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 280f, num3 = num3 + 15, format);
 		e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(230, num3 + 15));
-		e.Graphics.DrawString("Total Items : " + ((Control)NoOfItems_txt).Text, new Font("Calibri", 13f, FontStyle.Bold), Brushes.Black, new Point(3, num3));
+		e.Graphics.DrawString("Total Items : " + NoOfItems_txt.Text, new Font("Calibri", 13f, FontStyle.Bold), Brushes.Black, new Point(3, num3));
 		if (num14 != 0m)
 		{
 			e.Graphics.DrawString("Item Discount : -" + num14.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(3, num3 + 20));
 		}
-		e.Graphics.DrawString("Total Qty   : " + ((Control)TotQty_txt).Text, new Font("Calibri", 13f, FontStyle.Bold), Brushes.Black, new Point(3, num3 = num3 + 40));
+		e.Graphics.DrawString("Total Qty   : " + TotQty_txt.Text, new Font("Calibri", 13f, FontStyle.Bold), Brushes.Black, new Point(3, num3 = num3 + 40));
 		e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(230, num3 + 20));
-		e.Graphics.DrawString(((Control)TotalAmount_txt).Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 280f, num3 = num3 + 10, format);
+		e.Graphics.DrawString(TotalAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, 280f, num3 = num3 + 10, format);
 		// The discount line is skipped when the box is empty or holds exactly "0". A value like
 		// "0.00" still prints. Because of the outer check, the inner empty check never runs.
-		if (((Control)Discount_txt).Text != "" && ((Control)Discount_txt).Text != "0")
+		if (Discount_txt.Text != "" && Discount_txt.Text != "0")
 		{
-			if (((Control)Discount_txt).Text == "")
+			if (Discount_txt.Text == "")
 			{
-				((Control)Discount_txt).Text = "0.00";
+				Discount_txt.Text = "0.00";
 			}
-			double num15 = Convert.ToDouble(((Control)Discount_txt).Text);
+			double num15 = Convert.ToDouble(Discount_txt.Text);
 			e.Graphics.DrawString("Discount Amount -: " + num15.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(3, num3 = num3 + 25));
 		}
-		e.Graphics.DrawString("Total :" + ((Control)NetAmount_txt).Text, new Font("Cambria", 20f, FontStyle.Bold), Brushes.Black, new Point(40, num3 = num3 + 25));
+		e.Graphics.DrawString("Total :" + NetAmount_txt.Text, new Font("Cambria", 20f, FontStyle.Bold), Brushes.Black, new Point(40, num3 = num3 + 25));
 		// An empty paid box is set to "0.00" on the form itself, not just on the receipt, so it is
 		// no longer empty after printing.
-		if (((Control)PaidAmount_txt).Text == "")
+		if (PaidAmount_txt.Text == "")
 		{
-			((Control)PaidAmount_txt).Text = "0.00";
+			PaidAmount_txt.Text = "0.00";
 		}
-		double num16 = Convert.ToDouble(((Control)PaidAmount_txt).Text);
+		double num16 = Convert.ToDouble(PaidAmount_txt.Text);
 		e.Graphics.DrawString("Paid Amount : " + num16.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(8, num3 = num3 + 30));
-		if (((Control)BalanceAmoount_txt).Text == "")
+		if (BalanceAmoount_txt.Text == "")
 		{
-			((Control)BalanceAmoount_txt).Text = "0.00";
+			BalanceAmoount_txt.Text = "0.00";
 		}
 		// The balance is parsed, which throws on non-numeric text, but it is never printed.
-		double num17 = Convert.ToDouble(((Control)BalanceAmoount_txt).Text);
+		double num17 = Convert.ToDouble(BalanceAmoount_txt.Text);
 		// The redeemed amount appears only when checkBox2 is ticked. It is printed as the raw text
 		// from the box.
 		if (checkBox2.Checked)
 		{
-			e.Graphics.DrawString("Redeem Amount-:" + ((Control)RedeemDis_txt).Text, new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(8, num3 = num3 + 25));
+			e.Graphics.DrawString("Redeem Amount-:" + RedeemDis_txt.Text, new Font("Calibri", 12f, FontStyle.Bold), Brushes.Black, new Point(8, num3 = num3 + 25));
 		}
 		e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num3 = num3 + 25));
 		e.Graphics.DrawString("***THANK YOU - COME AGAIN ***", new Font("Calibri", 11f, FontStyle.Bold), Brushes.Black, new Point(25, num3 = num3 + 10));
