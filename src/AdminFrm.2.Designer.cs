@@ -326,7 +326,7 @@ namespace SalesShop
             this.Top2_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Top2_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
             this.Top2_btn.ForeColor = System.Drawing.Color.Gray;
-            this.Top2_btn.IconChar = (FontAwesome.Sharp.IconChar) 61562;
+            this.Top2_btn.IconChar = FontAwesome.Sharp.IconChar.CartShopping;
             this.Top2_btn.IconColor = System.Drawing.Color.Gray;
             this.Top2_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Top2_btn.IconSize = 20;
@@ -350,7 +350,7 @@ namespace SalesShop
             this.Top1_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Top1_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
             this.Top1_btn.ForeColor = System.Drawing.Color.Gray;
-            this.Top1_btn.IconChar = (FontAwesome.Sharp.IconChar) 62096;
+            this.Top1_btn.IconChar = FontAwesome.Sharp.IconChar.BagShopping;
             this.Top1_btn.IconColor = System.Drawing.Color.Gray;
             this.Top1_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Top1_btn.IconSize = 20;
