@@ -206,13 +206,13 @@ namespace SalesShop
             // WhatsApp send still runs after an FTP failure.
             try
             {
-                // Step 4: Delete previous files
+                // Delete previous files
                 DeleteAllPreviousFiles(ftpHost, ftpFolder, ftpUsername, ftpPassword, trailId);
 
-                // Step 5: Upload new file
+                // Upload new file
                 UploadFileUsingFluentFTP(ftpHost, ftpUsername, ftpPassword, localFilePath, ftpPath);
 
-                // Step 6: Send PDF via WhatsApp
+                // Send PDF via WhatsApp
                 await SendPdfViaWhatsApp(phoneNumber, publicFileUrl, cusname, billno, amount,shopname,  messages);
             }
             catch (Exception ex)

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SalesShop.Tests
 {
-    // The other screens the menus open (issue 14): day sheet, graphs, employees, cancels, returns,
+    // The other screens the menus open: day sheet, graphs, employees, cancels, returns,
     // orders, supplier payments and balances, debit notes, SMS, backup, product, permissions, help.
     // Each test makes its rows as the billing code writes them, then drives the screen.
     public class OtherScreensTests : IDisposable
