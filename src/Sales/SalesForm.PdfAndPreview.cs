@@ -13,7 +13,7 @@ namespace SalesShop.Sales
 		{
 			if (printstatus == "3Inch")
 			{
-				float num = 0f;
+				float pageLengthInches = 0f;
 				PrintDocument printDocument = new PrintDocument();
 				printDocument.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
 				PrinterSettings printerSettings = printDocument.PrinterSettings;
@@ -22,125 +22,125 @@ namespace SalesShop.Sales
 					// Page length in inches comes from the printable height (hundredths of an
 					// inch) divided by 90 under 3 rows and by 50 otherwise. For example, a height
 					// of 1100 gives 1100/90 = 12.22, so 12 inches.
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
 					// The whole-number part is cut at the first '.', so this depends on a culture
 					// whose decimal separator is '.'. A ',' separator makes IndexOf return -1 and
 					// Substring throw.
-					string value = text.Substring(0, text.IndexOf('.'));
-					num = Convert.ToInt16(value);
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
 				{
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num = Convert.ToInt16(value);
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
 				{
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					// Each larger row band adds more inches to the base length (+2, +7, +9, +12)
 					// so the page can hold the extra lines. For example, 1100/50 = 22, plus 2
 					// gives 24 inches for 7 to 14 rows.
-					num = checked((float)(Convert.ToInt16(value) + 2));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 2));
 				}
 				else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
 				{
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num = checked((float)(Convert.ToInt16(value) + 7));
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 7));
 				}
 				else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
 				{
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num = checked((float)(Convert.ToInt16(value) + 9));
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 9));
 				}
 				else if (dataGridView1.Rows.Count >= 41)
 				{
-					string text = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num = checked((float)(Convert.ToInt16(value) + 12));
+					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 12));
 				}
-				string text2 = WhatsAppPdfService.PdfFolder + "/";
-				if (!Directory.Exists(text2))
+				string pdfFolderPath = WhatsAppPdfService.PdfFolder + "/";
+				if (!Directory.Exists(pdfFolderPath))
 				{
-					Directory.CreateDirectory(text2);
+					Directory.CreateDirectory(pdfFolderPath);
 				}
 				// The folder is created first because Save writes into it directly.
-				string text3 = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
+				string pdfFilePath = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
 				using (PdfSharp.Pdf.PdfDocument pdfDocument = new PdfSharp.Pdf.PdfDocument())
 				{
 					PdfSharp.Pdf.PdfPage pdfPage = pdfDocument.AddPage();
 					// Both roll branches build a 3-inch-wide page. The length is the only thing
 					// that changes with the row count.
 					pdfPage.Width = PdfSharp.Drawing.XUnit.FromInch(3.0);
-					pdfPage.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)num));
+					pdfPage.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)pageLengthInches));
 					PdfSharp.Drawing.XGraphics pdfGraphics = PdfSharp.Drawing.XGraphics.FromPdfPage(pdfPage);
 					// The receipt is drawn by the same printDocument1_PrintPage routine used for
 					// paper printing, so the PDF layout follows the printed layout.
 					printDocument1_PrintPage(pdfGraphics);
 					// The file is named after serialno, so saving the same bill number again
 					// replaces the earlier file.
-					pdfDocument.Save(text3);
+					pdfDocument.Save(pdfFilePath);
 				}
 			}
 			else if (printstatus == "4Inch")
 			{
-				float num2 = 0f;
+				float pageLengthInches = 0f;
 				PrintDocument printDocument2 = new PrintDocument();
 				printDocument2.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
 				PrinterSettings printerSettings2 = printDocument2.PrinterSettings;
 				if (dataGridView1.Rows.Count < 3)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = Convert.ToInt16(value);
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = Convert.ToInt16(value);
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = checked((float)(Convert.ToInt16(value) + 2));
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 2));
 				}
 				else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = checked((float)(Convert.ToInt16(value) + 7));
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 7));
 				}
 				else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = checked((float)(Convert.ToInt16(value) + 9));
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 9));
 				}
 				else if (dataGridView1.Rows.Count >= 41)
 				{
-					string text = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
-					string value = text.Substring(0, text.IndexOf('.'));
-					num2 = checked((float)(Convert.ToInt16(value) + 12));
+					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
+					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 12));
 				}
-				string text4 = WhatsAppPdfService.PdfFolder + "/";
-				if (!Directory.Exists(text4))
+				string pdfFolderPath = WhatsAppPdfService.PdfFolder + "/";
+				if (!Directory.Exists(pdfFolderPath))
 				{
-					Directory.CreateDirectory(text4);
+					Directory.CreateDirectory(pdfFolderPath);
 				}
-				string text5 = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
+				string pdfFilePath = WhatsAppPdfService.PdfFolder + "\\Bill No - " + serialno + ".pdf";
 				using (PdfSharp.Pdf.PdfDocument pdfDocument2 = new PdfSharp.Pdf.PdfDocument())
 				{
 					PdfSharp.Pdf.PdfPage pdfPage2 = pdfDocument2.AddPage();
 					pdfPage2.Width = PdfSharp.Drawing.XUnit.FromInch(3.0);
-					pdfPage2.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)num2));
+					pdfPage2.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)pageLengthInches));
 					PdfSharp.Drawing.XGraphics pdfGraphics2 = PdfSharp.Drawing.XGraphics.FromPdfPage(pdfPage2);
 					printDocument1_PrintPage(pdfGraphics2);
-					pdfDocument2.Save(text5);
+					pdfDocument2.Save(pdfFilePath);
 				}
 			}
 		}
@@ -164,7 +164,7 @@ namespace SalesShop.Sales
 						}
 						else
 						{
-							string text = "";
+							string stockCheckSetting = "";
 							// The stock check runs only when column 1 of Permissions row id=1
 							// holds exactly "true". For any other value, the amount is computed
 							// without comparing against stock.
@@ -173,8 +173,8 @@ namespace SalesShop.Sales
 							SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 							if (sqlDataReader.Read())
 							{
-								text = sqlDataReader[1].ToString();
-								if (text == "true")
+								stockCheckSetting = sqlDataReader[1].ToString();
+								if (stockCheckSetting == "true")
 								{
 									try
 									{
@@ -196,15 +196,15 @@ namespace SalesShop.Sales
 													// comparison can parse it.
 													Quantity_txt.Text = "0";
 												}
-												string a = sqlDataReader2["stock"].ToString();
-												double num = Convert.ToDouble(a);
-												double num2 = Convert.ToDouble(Quantity_txt.Text);
+												string stockText = sqlDataReader2["stock"].ToString();
+												double availableStock = Convert.ToDouble(stockText);
+												double requestedQuantity = Convert.ToDouble(Quantity_txt.Text);
 												// When stock falls short, the quantity is cleared.
 												// The amount block below then sees an empty field
 												// and writes 0.00.
-												if (num < num2)
+												if (availableStock < requestedQuantity)
 												{
-													MessageBox.Show("Kindly add stock,Available stock is - " + num + "..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+													MessageBox.Show("Kindly add stock,Available stock is - " + availableStock + "..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 													Quantity_txt.Text = "";
 												}
 												else
@@ -220,10 +220,10 @@ namespace SalesShop.Sales
 											// Enter does not multiply the quantity again.
 											if (Meter_txt.Text != "" && Quantity_txt.Text != "")
 											{
-												decimal d = Convert.ToDecimal(Meter_txt.Text);
-												decimal value = Convert.ToDecimal(Quantity_txt.Text);
-												decimal d2 = checked(d * value);
-												Quantity_txt.Text = d2.ToString();
+												decimal meterValue = Convert.ToDecimal(Meter_txt.Text);
+												decimal enteredQuantity = Convert.ToDecimal(Quantity_txt.Text);
+												decimal meteredQuantity = checked(meterValue * enteredQuantity);
+												Quantity_txt.Text = meteredQuantity.ToString();
 												Meter_txt.Text = "";
 											}
 										}
@@ -252,9 +252,9 @@ namespace SalesShop.Sales
 								// Price × quantity is rounded to a whole number with Math.Round,
 								// which uses banker's rounding: 12.5 becomes 12 and 13.5 becomes
 								// 14. It is then shown with two decimals, as in 12.00.
-								decimal d3 = Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text);
-								decimal d4 = Math.Round(d3);
-								Amount_txt.Text = d4.ToString("0.00");
+								decimal unroundedAmount = Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text);
+								decimal roundedAmount = Math.Round(unroundedAmount);
+								Amount_txt.Text = roundedAmount.ToString("0.00");
 								DisPerc_txt.Focus();
 							}
 						}
@@ -309,15 +309,15 @@ namespace SalesShop.Sales
 				// The balance is taken from FinalAmount_txt minus the paid amount, not from
 				// NetAmount_txt. For example, 1500 - 1000 gives 500.00. A negative result means
 				// overpayment.
-				double num2;
-				double num3;
-				if (!double.TryParse(FinalAmount_txt.Text, out num2) || !double.TryParse(PaidAmount_txt.Text, out num3))
+				double finalAmount;
+				double paidAmount;
+				if (!double.TryParse(FinalAmount_txt.Text, out finalAmount) || !double.TryParse(PaidAmount_txt.Text, out paidAmount))
 				{
 					MessageBox.Show("Kindly check your paid amount...!!", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
-				double num = num2 - num3;
-				BalanceAmoount_txt.Text = num.ToString("0.00");
+				double balanceAmount = finalAmount - paidAmount;
+				BalanceAmoount_txt.Text = balanceAmount.ToString("0.00");
 			}
 			PayType_combo.Focus();
 		}
@@ -355,10 +355,10 @@ namespace SalesShop.Sales
 
 		private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			// num2 is the running Y position in pixels. Item rows start at 205, below the header
+			// yPos is the running Y position in pixels. Item rows start at 205, below the header
 			// block that ends at the rule at 190.
-			int num = 1;
-			int num2 = 205;
+			int printedRows = 1;
+			int yPos = 205;
 			e.Graphics.DrawString(shopname, new Font("Cambria", 18f, FontStyle.Regular), Brushes.Black, new Point(25, 20));
 			e.Graphics.DrawString(address, new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(20, 50));
 			e.Graphics.DrawString(shopcontact, new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(30, 70));
@@ -367,8 +367,8 @@ namespace SalesShop.Sales
 			e.Graphics.DrawString(SerialNo_txt.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(50, 100));
 			e.Graphics.DrawString("Time :", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(165, 100));
 			DateTime now = DateTime.Now;
-			string s = now.ToLongTimeString();
-			e.Graphics.DrawString(s, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(205, 100));
+			string timeText = now.ToLongTimeString();
+			e.Graphics.DrawString(timeText, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(205, 100));
 			e.Graphics.DrawString("Date   :", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(5, 115));
 			DateTime dateTime = Convert.ToDateTime(dateTimePicker1.Text);
 			e.Graphics.DrawString(dateTime.ToString("dd/MM/yyyy"), new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(50, 115));
@@ -390,36 +390,36 @@ namespace SalesShop.Sales
 			// print or preview starts again from the first row.
 			while (i < dataGridView1.Rows.Count)
 			{
-				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 160f, num2, format);
-				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 220f, num2, format);
-				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 195f, num2, format);
+				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[3].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 160f, yPos, format);
+				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[4].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 220f, yPos, format);
+				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[6].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 195f, yPos, format);
 				// Column 5 must parse as a number. A blank or non-numeric cell throws here and
 				// stops the page.
-				string s4 = dataGridView1.Rows[i].Cells[5].FormattedValue.ToString();
-				double num3 = Convert.ToDouble(s4);
-				string s5 = num3.ToString("0.00");
-				e.Graphics.DrawString(s5, new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 280f, num2, format);
-				string text = dataGridView1.Rows[i].Cells[2].FormattedValue.ToString();
+				string amountText = dataGridView1.Rows[i].Cells[5].FormattedValue.ToString();
+				double amountNumber = Convert.ToDouble(amountText);
+				string amountFormatted = amountNumber.ToString("0.00");
+				e.Graphics.DrawString(amountFormatted, new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 280f, yPos, format);
+				string itemName = dataGridView1.Rows[i].Cells[2].FormattedValue.ToString();
 				// Item names are cut to 14 characters so they do not run into the Price column at
 				// x=130.
-				e.Graphics.DrawString(text.Substring(0, Math.Min(14, text.Length)), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(35, num2));
-				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 25f, num2, format);
+				e.Graphics.DrawString(itemName.Substring(0, Math.Min(14, itemName.Length)), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(35, yPos));
+				e.Graphics.DrawString(dataGridView1.Rows[i].Cells[0].FormattedValue.ToString(), new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, 25f, yPos, format);
                 checked
                 {
 					i = i + 1;
-					num++;
+					printedRows++;
 					// Each item row takes 25 pixels. For example, 10 rows end at 205 + 250 = 455,
 					// which sets the page length needed.
-					num2 = num2 + 25;
+					yPos = yPos + 25;
 				}
 			}
-			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(0, num2));
+			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(0, yPos));
 			// The assignment inside the call moves the cursor down before drawing. Each footer
-			// line adds its own gap to num2.
-			e.Graphics.DrawString(TotalAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 280f, num2 = checked(num2 + 15), format);
-			e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(230, num2 + 8));
-			e.Graphics.DrawString("Total Items -: " + NoOfItems_txt.Text, new Font("Calibri", 14f, FontStyle.Regular), Brushes.Black, new Point(3, num2 = checked(num2 + 25)));
-			e.Graphics.DrawString("Total Qty   -: " + TotQty_txt.Text, new Font("Calibri", 14f, FontStyle.Regular), Brushes.Black, new Point(3, num2 = checked(num2 + 25)));
+			// line adds its own gap to yPos.
+			e.Graphics.DrawString(TotalAmount_txt.Text, new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, 280f, yPos = checked(yPos + 15), format);
+			e.Graphics.DrawString("-------------", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(230, yPos + 8));
+			e.Graphics.DrawString("Total Items -: " + NoOfItems_txt.Text, new Font("Calibri", 14f, FontStyle.Regular), Brushes.Black, new Point(3, yPos = checked(yPos + 25)));
+			e.Graphics.DrawString("Total Qty   -: " + TotQty_txt.Text, new Font("Calibri", 14f, FontStyle.Regular), Brushes.Black, new Point(3, yPos = checked(yPos + 25)));
 			// The discount line is printed only for a discount other than blank and "0". The empty
 			// check inside can never be true at this point.
 			if (Discount_txt.Text != "" && Discount_txt.Text != "0")
@@ -428,36 +428,36 @@ namespace SalesShop.Sales
 				{
 					Discount_txt.Text = "0.00";
 				}
-				double num5 = Convert.ToDouble(Discount_txt.Text);
-				e.Graphics.DrawString("Discount Amount -: " + num5.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(3, num2 = checked(num2 + 25)));
+				double billDiscount = Convert.ToDouble(Discount_txt.Text);
+				e.Graphics.DrawString("Discount Amount -: " + billDiscount.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(3, yPos = checked(yPos + 25)));
 			}
-			e.Graphics.DrawString("Total :" + NetAmount_txt.Text, new Font("Cambria", 17f, FontStyle.Regular), Brushes.Black, new Point(70, num2 = checked(num2 + 30)));
+			e.Graphics.DrawString("Total :" + NetAmount_txt.Text, new Font("Cambria", 17f, FontStyle.Regular), Brushes.Black, new Point(70, yPos = checked(yPos + 30)));
 			if (PaidAmount_txt.Text == "")
 			{
 				// Empty paid and balance fields are set to 0.00 in the form itself, so a print
 				// leaves those boxes filled in.
 				PaidAmount_txt.Text = "0.00";
 			}
-			double num6 = Convert.ToDouble(PaidAmount_txt.Text);
-			e.Graphics.DrawString("Paid Amount -: " + num6.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, num2 = checked(num2 + 25)));
+			double paidAmount = Convert.ToDouble(PaidAmount_txt.Text);
+			e.Graphics.DrawString("Paid Amount -: " + paidAmount.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, yPos = checked(yPos + 25)));
 			if (BalanceAmoount_txt.Text == "")
 			{
 				BalanceAmoount_txt.Text = "0.00";
 			}
-			double num7 = Convert.ToDouble(BalanceAmoount_txt.Text);
-			e.Graphics.DrawString("Remaining    -: " + num7.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, num2 = checked(num2 + 20)));
+			double balanceAmount = Convert.ToDouble(BalanceAmoount_txt.Text);
+			e.Graphics.DrawString("Remaining    -: " + balanceAmount.ToString("0.00"), new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, yPos = checked(yPos + 20)));
 			if (checkBox2.Checked)
 			{
-				e.Graphics.DrawString("Redeem Amount-:" + RedeemDis_txt.Text, new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, num2 = checked(num2 + 25)));
+				e.Graphics.DrawString("Redeem Amount-:" + RedeemDis_txt.Text, new Font("Calibri", 12f, FontStyle.Regular), Brushes.Black, new Point(8, yPos = checked(yPos + 25)));
 			}
-			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 = checked(num2 + 25)));
-			e.Graphics.DrawString("***THANK YOU - COME AGAIN ****", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(40, num2 = checked(num2 + 10)));
-			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 = checked(num2 + 10)));
-			e.Graphics.DrawString("Technology Partner - VELNOMEX- +91 9000000000", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, num2 = checked(num2 + 15)));
+			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yPos = checked(yPos + 25)));
+			e.Graphics.DrawString("***THANK YOU - COME AGAIN ****", new Font("Calibri", 10f, FontStyle.Regular), Brushes.Black, new Point(40, yPos = checked(yPos + 10)));
+			e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yPos = checked(yPos + 10)));
+			e.Graphics.DrawString("Technology Partner - VELNOMEX- +91 9000000000", new Font("Calibri", 9f, FontStyle.Regular), Brushes.Black, new Point(10, yPos = checked(yPos + 15)));
 			// The shared counters are reset so the next page or preview starts from the first row.
 			// HasMorePages is never set, so everything goes on one page.
 			i = 0;
-			num = 1;
+			printedRows = 1;
 		}
 
 		private void Print_txt_Click(object sender, EventArgs e)
@@ -544,11 +544,11 @@ namespace SalesShop.Sales
 
 		private void qty()
 		{
-			decimal d = Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text);
+			decimal unroundedAmount = Convert.ToDecimal(Price_txt.Text) * Convert.ToDecimal(Quantity_txt.Text);
 			// This uses the same whole-number rounding as the Enter-key path, so both give the
 			// same amount for the same price and quantity.
-			decimal d2 = Math.Round(d);
-			Amount_txt.Text = d2.ToString("0.00");
+			decimal roundedAmount = Math.Round(unroundedAmount);
+			Amount_txt.Text = roundedAmount.ToString("0.00");
 		}
 	}
 }
