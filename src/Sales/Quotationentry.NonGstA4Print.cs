@@ -33,13 +33,13 @@ namespace SalesShop.Sales
 				// The y position of the next item row. Rows start at 315, just under the column
 				// heading band (270 to 300), and this is put back to 315 whenever a page break is
 				// taken.
-				int num = 315;
-				// The y position of the header text. Every header line adds its own gap with num2
+				int rowY = 315;
+				// The y position of the header text. Every header line adds its own gap with headerY
 				// += before it is drawn, so lines that are left out leave no blank space.
-				int num2 = 10;
+				int headerY = 10;
 				// The serial number printed in the Sno column. It goes up by one with each row
 				// drawn and is set back to 1 only when all rows are finished.
-				int num3 = 1;
+				int serialNo = 1;
 				Pen pen = new Pen(Color.Black, 1f);
 				PointF pt = new PointF(20f, 20f);
 				PointF pt2 = new PointF(800f, 20f);
@@ -51,25 +51,25 @@ namespace SalesShop.Sales
 				PointF pt6 = new PointF(800f, 1130f);
 				e.Graphics.DrawLine(pen, pt5, pt6);
 				e.Graphics.DrawString(" Sales Invoice ", new Font("cambria", 12f, FontStyle.Underline), Brushes.Black, new Point(700, 25));
-				string text = "";
-				string value = "";
-				string value2 = "";
+				string shopNameWithLogo = "";
+				string logoWidthText = "";
+				string logoHeightText = "";
 				// The left x of the header text when a logo is printed: 50 plus the logo width
 				// from the table, so the text starts to the right of the image.
-				int num4 = 50;
+				int headerX = 50;
 				string cmdText = "select * from SalesPrintLogo_tbl ";
 				SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				// Only the first row of SalesPrintLogo_tbl is read. If the table has a row, the
-				// header is drawn beside the logo at x num4. If it has none, each header line is
+				// header is drawn beside the logo at x headerX. If it has none, each header line is
 				// centred on the page.
 				if (sqlDataReader.Read())
 				{
 					byte[] buffer = (byte[])sqlDataReader["Logo"];
-					text = sqlDataReader["Shopnamewithlogo"].ToString();
-					value = sqlDataReader["ImgWidth"].ToString();
-					value2 = sqlDataReader["ImgHeight"].ToString();
-					num4 += Convert.ToInt32(value);
+					shopNameWithLogo = sqlDataReader["Shopnamewithlogo"].ToString();
+					logoWidthText = sqlDataReader["ImgWidth"].ToString();
+					logoHeightText = sqlDataReader["ImgHeight"].ToString();
+					headerX += Convert.ToInt32(logoWidthText);
 					using (MemoryStream stream = new MemoryStream(buffer))
 					{
 						using (Image tmp = Image.FromStream(stream)) logoimg = new Bitmap(tmp);
@@ -77,66 +77,66 @@ namespace SalesShop.Sales
 					// This centres the logo inside the 156-unit header band, which ends at the
 					// party-details box line at y 156. For example, a height of 100 gives (156 -
 					// 100) / 2 = 28.
-					float num5 = float.Parse(value2);
-					float num6 = (156f - num5) / 2f;
+					float logoHeight = float.Parse(logoHeightText);
+					float logoY = (156f - logoHeight) / 2f;
 					// Convert.ToInt16 rounds to the nearest whole number and throws on values
 					// outside the Int16 range.
-					int y = Convert.ToInt16(num6);
+					int y = Convert.ToInt16(logoY);
 					Image image = logoimg;
 					e.Graphics.DrawImage(image, 30, y);
 					// Each header field is drawn only when it is not empty. A door number and an
 					// address share one line, joined by ", ".
 					if (shopname != "")
 					{
-						e.Graphics.DrawString(shopname, new Font("Cambria", 16f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 30));
+						e.Graphics.DrawString(shopname, new Font("Cambria", 16f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 30));
 					}
 					if (doorno != "" && address != "")
 					{
 						Font font = new Font("Cambria", 9f, FontStyle.Bold);
 						float width = e.Graphics.MeasureString(doorno + ", " + address, font).Width;
-						float num7 = ((float)e.PageBounds.Width - width) / 2f;
-						int x = Convert.ToInt16(num7);
-						e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 25));
+						float centredDoorAddressX = ((float)e.PageBounds.Width - width) / 2f;
+						int x = Convert.ToInt16(centredDoorAddressX);
+						e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 25));
 					}
 					else if (doorno != "" && address == "")
 					{
 						Font font2 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width2 = e.Graphics.MeasureString(doorno, font2).Width;
-						float num8 = ((float)e.PageBounds.Width - width2) / 2f;
-						int x2 = Convert.ToInt16(num8);
-						e.Graphics.DrawString(doorno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 25));
+						float centredDoorNoX = ((float)e.PageBounds.Width - width2) / 2f;
+						int x2 = Convert.ToInt16(centredDoorNoX);
+						e.Graphics.DrawString(doorno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 25));
 					}
 					else if (doorno == "" && address != "")
 					{
 						Font font3 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width3 = e.Graphics.MeasureString(address, font3).Width;
-						float num9 = ((float)e.PageBounds.Width - width3) / 2f;
-						int x3 = Convert.ToInt16(num9);
-						e.Graphics.DrawString(address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 25));
+						float centredAddressX = ((float)e.PageBounds.Width - width3) / 2f;
+						int x3 = Convert.ToInt16(centredAddressX);
+						e.Graphics.DrawString(address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 25));
 					}
 					if (area2 != "")
 					{
 						Font font4 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width4 = e.Graphics.MeasureString(area2, font4).Width;
-						float num10 = ((float)e.PageBounds.Width - width4) / 2f;
-						int x4 = Convert.ToInt16(num10);
-						e.Graphics.DrawString(area2, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 13));
+						float centredAreaX = ((float)e.PageBounds.Width - width4) / 2f;
+						int x4 = Convert.ToInt16(centredAreaX);
+						e.Graphics.DrawString(area2, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 13));
 					}
 					if (place != "")
 					{
 						Font font5 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width5 = e.Graphics.MeasureString(place, font5).Width;
-						float num11 = ((float)e.PageBounds.Width - width5) / 2f;
-						int x5 = Convert.ToInt16(num11);
-						e.Graphics.DrawString(place, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 13));
+						float centredPlaceX = ((float)e.PageBounds.Width - width5) / 2f;
+						int x5 = Convert.ToInt16(centredPlaceX);
+						e.Graphics.DrawString(place, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 13));
 					}
 					if (shopcontact != "")
 					{
 						Font font6 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width6 = e.Graphics.MeasureString("Contact :" + shopcontact, font6).Width;
-						float num12 = ((float)e.PageBounds.Width - width6) / 2f;
-						int x6 = Convert.ToInt16(num12);
-						e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 13));
+						float centredContactX = ((float)e.PageBounds.Width - width6) / 2f;
+						int x6 = Convert.ToInt16(centredContactX);
+						e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 13));
 					}
 					// A GST number of "0" is treated the same as an empty one, so no GSTIN line is
 					// printed.
@@ -144,9 +144,9 @@ namespace SalesShop.Sales
 					{
 						Font font7 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width7 = e.Graphics.MeasureString("GSTIN : " + gstno, font7).Width;
-						float num13 = ((float)e.PageBounds.Width - width7) / 2f;
-						int x7 = Convert.ToInt16(num13);
-						e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(num4, num2 += 13));
+						float centredGstNoX = ((float)e.PageBounds.Width - width7) / 2f;
+						int x7 = Convert.ToInt16(centredGstNoX);
+						e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(headerX, headerY += 13));
 					}
 				}
 				else
@@ -158,65 +158,65 @@ namespace SalesShop.Sales
 						// This centres the text across the full page width. For example, a page
 						// width of 827 and text 200 wide give x = (827 - 200) / 2 = 313.5, which
 						// rounds to 314.
-						float num14 = ((float)e.PageBounds.Width - width8) / 2f;
-						int x8 = Convert.ToInt16(num14);
-						e.Graphics.DrawString(shopname, new Font("Cambria", 14f, FontStyle.Bold), Brushes.Black, new Point(x8, num2 += 30));
+						float centredShopNameX = ((float)e.PageBounds.Width - width8) / 2f;
+						int x8 = Convert.ToInt16(centredShopNameX);
+						e.Graphics.DrawString(shopname, new Font("Cambria", 14f, FontStyle.Bold), Brushes.Black, new Point(x8, headerY += 30));
 					}
 					if (doorno != "" && address != "")
 					{
 						Font font9 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width9 = e.Graphics.MeasureString(doorno + ", " + address, font9).Width;
-						float num15 = ((float)e.PageBounds.Width - width9) / 2f;
-						int x9 = Convert.ToInt16(num15);
-						e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x9, num2 += 20));
+						float centredDoorAddressX = ((float)e.PageBounds.Width - width9) / 2f;
+						int x9 = Convert.ToInt16(centredDoorAddressX);
+						e.Graphics.DrawString(doorno + ", " + address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x9, headerY += 20));
 					}
 					else if (doorno != "" && address == "")
 					{
 						Font font10 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width10 = e.Graphics.MeasureString(doorno, font10).Width;
-						float num16 = ((float)e.PageBounds.Width - width10) / 2f;
-						int x10 = Convert.ToInt16(num16);
-						e.Graphics.DrawString(doorno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x10, num2 += 20));
+						float centredDoorNoX = ((float)e.PageBounds.Width - width10) / 2f;
+						int x10 = Convert.ToInt16(centredDoorNoX);
+						e.Graphics.DrawString(doorno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x10, headerY += 20));
 					}
 					else if (doorno == "" && address != "")
 					{
 						Font font11 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width11 = e.Graphics.MeasureString(address, font11).Width;
-						float num17 = ((float)e.PageBounds.Width - width11) / 2f;
-						int x11 = Convert.ToInt16(num17);
-						e.Graphics.DrawString(address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x11, num2 += 20));
+						float centredAddressX = ((float)e.PageBounds.Width - width11) / 2f;
+						int x11 = Convert.ToInt16(centredAddressX);
+						e.Graphics.DrawString(address, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x11, headerY += 20));
 					}
 					if (area2 != "")
 					{
 						Font font12 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width12 = e.Graphics.MeasureString(area2, font12).Width;
-						float num18 = ((float)e.PageBounds.Width - width12) / 2f;
-						int x12 = Convert.ToInt16(num18);
-						e.Graphics.DrawString(area2, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x12, num2 += 13));
+						float centredAreaX = ((float)e.PageBounds.Width - width12) / 2f;
+						int x12 = Convert.ToInt16(centredAreaX);
+						e.Graphics.DrawString(area2, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x12, headerY += 13));
 					}
 					if (place != "")
 					{
 						Font font13 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width13 = e.Graphics.MeasureString(place, font13).Width;
-						float num19 = ((float)e.PageBounds.Width - width13) / 2f;
-						int x13 = Convert.ToInt16(num19);
-						e.Graphics.DrawString(place, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x13, num2 += 13));
+						float centredPlaceX = ((float)e.PageBounds.Width - width13) / 2f;
+						int x13 = Convert.ToInt16(centredPlaceX);
+						e.Graphics.DrawString(place, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x13, headerY += 13));
 					}
 					if (shopcontact != "")
 					{
 						Font font14 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width14 = e.Graphics.MeasureString("Contact :" + shopcontact, font14).Width;
-						float num20 = ((float)e.PageBounds.Width - width14) / 2f;
-						int x14 = Convert.ToInt16(num20);
-						e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x14, num2 += 13));
+						float centredContactX = ((float)e.PageBounds.Width - width14) / 2f;
+						int x14 = Convert.ToInt16(centredContactX);
+						e.Graphics.DrawString("Contact :" + shopcontact, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x14, headerY += 13));
 					}
 					if (gstno != "" && !(gstno == "0"))
 					{
 						Font font15 = new Font("Cambria", 9f, FontStyle.Bold);
 						float width15 = e.Graphics.MeasureString("GSTIN : " + gstno, font15).Width;
-						float num21 = ((float)e.PageBounds.Width - width15) / 2f;
-						int x15 = Convert.ToInt16(num21);
-						e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x15, num2 += 13));
+						float centredGstNoX = ((float)e.PageBounds.Width - width15) / 2f;
+						int x15 = Convert.ToInt16(centredGstNoX);
+						e.Graphics.DrawString("GSTIN : " + gstno, new Font("Cambria", 9f, FontStyle.Bold), Brushes.Black, new Point(x15, headerY += 13));
 					}
 				}
 				// The party-details box runs from y 156 to 270. The vertical line at x 550 splits
@@ -238,9 +238,9 @@ namespace SalesShop.Sales
 				e.Graphics.DrawLine(pen, pt15, pt16);
 				e.Graphics.DrawString("Party Details:", new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 163));
 				e.Graphics.DrawString(CustomerName_txt.Text, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 183));
-				string text2 = "";
-				string text3 = "";
-				string text4 = "";
+				string customerPlace = "";
+				string customerContact = "";
+				string blankPartyLine = "";
 				string cmdText2 = "select * from CustomerDetails_tbl where customername=@customername";
 				SqlCommand sqlCommand2 = new SqlCommand(cmdText2, DataBase.con);
 				sqlCommand2.Parameters.AddWithValue("@customername", CustomerName_txt.Text);
@@ -250,14 +250,14 @@ namespace SalesShop.Sales
 				// both stay empty and those lines print blank.
 				if (sqlDataReader2.Read())
 				{
-					text2 = sqlDataReader2[3].ToString();
-					text3 = sqlDataReader2[2].ToString();
+					customerPlace = sqlDataReader2[3].ToString();
+					customerContact = sqlDataReader2[2].ToString();
 				}
 				Graphics graphics = e.Graphics;
-				SizeF sizeF = graphics.MeasureString(text2, new Font(new FontFamily("cambria"), 10f, FontStyle.Bold), 203);
-				graphics.DrawString(text2, new Font(new FontFamily("cambria"), 10f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(30f, 203f), sizeF), StringFormat.GenericTypographic);
-				e.Graphics.DrawString(text3, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 225));
-				e.Graphics.DrawString(text4, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 245));
+				SizeF sizeF = graphics.MeasureString(customerPlace, new Font(new FontFamily("cambria"), 10f, FontStyle.Bold), 203);
+				graphics.DrawString(customerPlace, new Font(new FontFamily("cambria"), 10f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(30f, 203f), sizeF), StringFormat.GenericTypographic);
+				e.Graphics.DrawString(customerContact, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 225));
+				e.Graphics.DrawString(blankPartyLine, new Font("cambria", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 245));
 				PointF pt17 = new PointF(550f, 183f);
 				PointF pt18 = new PointF(800f, 183f);
 				e.Graphics.DrawLine(pen, pt17, pt18);
@@ -269,7 +269,7 @@ namespace SalesShop.Sales
 				e.Graphics.DrawString(SerialNo_txt.Text, new Font("cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(660, 200));
 				e.Graphics.DrawString("Sno", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(30, 280));
 				// The column dividers run from the heading top at 270 down to the table bottom at
-				// 840. The row loop breaks the page before num passes 810 so that rows stay inside
+				// 840. The row loop breaks the page before rowY passes 810 so that rows stay inside
 				// this area.
 				PointF pt19 = new PointF(60f, 270f);
 				PointF pt20 = new PointF(60f, 840f);
@@ -306,16 +306,16 @@ namespace SalesShop.Sales
 				// right-hand frame at 800, as the totals and amounts do.
 				e.Graphics.DrawString(NoOfItems_txt.Text, new Font("cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(160, 847), format);
 				e.Graphics.DrawString("Total Qty: " + TotQty_txt.Text, new Font("cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(250, 847));
-				decimal d = default(decimal);
+				decimal totalAmount = default(decimal);
 				// The column total under the table is the sum of cell 5 over every grid row. It is
 				// always the grand total, even on pages that show only part of the list.
 				for (int j = 0; j < dataGridView1.Rows.Count; j++)
 				{
-					d += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
+					totalAmount += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
 				}
-				string value3 = d.ToString();
-				decimal num35 = Convert.ToDecimal(value3);
-				e.Graphics.DrawString(num35.ToString("0.00"), new Font("cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(790, 847), format);
+				string totalAmountText = totalAmount.ToString();
+				decimal totalAmountParsed = Convert.ToDecimal(totalAmountText);
+				e.Graphics.DrawString(totalAmountParsed.ToString("0.00"), new Font("cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(790, 847), format);
 				e.Graphics.DrawString("Sub Total", new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(480, 880));
 				e.Graphics.DrawString("(-) Discount Amount", new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(480, 910));
 				e.Graphics.DrawString("(+/-) Round Off", new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(480, 940));
@@ -323,18 +323,18 @@ namespace SalesShop.Sales
 				e.Graphics.DrawString(Subatotal_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 880), format);
 				e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 910), format);
 				e.Graphics.DrawString(RountOf_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 940), format);
-				string text6 = Discount_txt.Text;
-				decimal d3 = Convert.ToDecimal(text6);
+				string discountText = Discount_txt.Text;
+				decimal discountAmount = Convert.ToDecimal(discountText);
 				// A negative discount is printed with its sign moved to the end. For example,
 				// "-12.50" becomes "12.50-". Remove(0, 1) assumes the minus sign is the first
 				// character.
-				if (d3 >= 0m)
+				if (discountAmount >= 0m)
 				{
 					e.Graphics.DrawString(Discount_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 910), format);
 				}
 				else
 				{
-					e.Graphics.DrawString(text6.Remove(0, 1) + "-", new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 910), format);
+					e.Graphics.DrawString(discountText.Remove(0, 1) + "-", new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 910), format);
 				}
 				e.Graphics.DrawString(FinalAmount_txt.Text, new Font("cambria", 11f, FontStyle.Bold), Brushes.Black, new Point(790, 975), format);
 				PointF pt35 = new PointF(20f, 1005f);
@@ -379,78 +379,78 @@ namespace SalesShop.Sales
 				PointF pt43 = new PointF(20f, 1130f);
 				PointF pt44 = new PointF(800f, 1130f);
 				e.Graphics.DrawLine(pen2, pt43, pt44);
-				int num36 = printRowIndex;
-				num3 = num36 + 1;
-				// The page break is tested before a row is drawn. When num has passed 810, the
+				int rowIndex = printRowIndex;
+				serialNo = rowIndex + 1;
+				// The page break is tested before a row is drawn. When rowY has passed 810, the
 				// page is finished: the page number is printed at the bottom right, HasMorePages
 				// asks for another PrintPage call, and the method returns without resetting pg or
-				// num3.
-				while (num36 < dataGridView1.Rows.Count)
+				// serialNo.
+				while (rowIndex < dataGridView1.Rows.Count)
 				{
-					if (num > 810)
+					if (rowY > 810)
 					{
 						// pg counts pages across calls to this handler, so it must keep its value
 						// until the last page is printed.
 						e.HasMorePages = true;
-						printRowIndex = num36;
-						num = 315;
+						printRowIndex = rowIndex;
+						rowY = 315;
 						e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
 						pg++;
 						return;
 					}
-					string text7 = dataGridView1.Rows[num36].Cells["prodname"].FormattedValue.ToString();
-					string text8 = dataGridView1.Rows[num36].Cells["quantity"].FormattedValue.ToString();
-					string text9 = dataGridView1.Rows[num36].Cells["unitprice"].FormattedValue.ToString();
-					string text10 = dataGridView1.Rows[num36].Cells["disperc"].FormattedValue.ToString();
-					string text11 = dataGridView1.Rows[num36].Cells["amount"].FormattedValue.ToString();
-					e.Graphics.DrawString(num3.ToString(), new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, new Point(27, num));
+					string productName = dataGridView1.Rows[rowIndex].Cells["prodname"].FormattedValue.ToString();
+					string quantityText = dataGridView1.Rows[rowIndex].Cells["quantity"].FormattedValue.ToString();
+					string unitPriceText = dataGridView1.Rows[rowIndex].Cells["unitprice"].FormattedValue.ToString();
+					string discountPercentText = dataGridView1.Rows[rowIndex].Cells["disperc"].FormattedValue.ToString();
+					string amountText = dataGridView1.Rows[rowIndex].Cells["amount"].FormattedValue.ToString();
+					e.Graphics.DrawString(serialNo.ToString(), new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, new Point(27, rowY));
 					// The item name is taken from cell 2 by index and wrapped to 210 units. This
 					// keeps it inside the item column between the lines at 60 and 320.
-					string text12 = dataGridView1.Rows[num36].Cells[2].FormattedValue.ToString();
-					int length = text12.Length;
+					string itemName = dataGridView1.Rows[rowIndex].Cells[2].FormattedValue.ToString();
+					int length = itemName.Length;
 					Graphics graphics4 = e.Graphics;
-					SizeF sizeF4 = graphics4.MeasureString(text12, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 210);
-					graphics4.DrawString(text12, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(70f, num), sizeF4), StringFormat.GenericTypographic);
-					e.Graphics.DrawString(text8, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 395f, num, format);
-					e.Graphics.DrawString(text9, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 540f, num, format);
-					e.Graphics.DrawString(text10, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 620f, num, format);
-					e.Graphics.DrawString(text11, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 800f, num, format);
-					e.Graphics.DrawString(text11, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 800f, num, format);
+					SizeF sizeF4 = graphics4.MeasureString(itemName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), 210);
+					graphics4.DrawString(itemName, new Font(new FontFamily("Calibri"), 9f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(70f, rowY), sizeF4), StringFormat.GenericTypographic);
+					e.Graphics.DrawString(quantityText, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 395f, rowY, format);
+					e.Graphics.DrawString(unitPriceText, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 540f, rowY, format);
+					e.Graphics.DrawString(discountPercentText, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 620f, rowY, format);
+					e.Graphics.DrawString(amountText, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 800f, rowY, format);
+					e.Graphics.DrawString(amountText, new Font("Cambria", 9f, FontStyle.Regular), Brushes.Black, 800f, rowY, format);
 					// An empty final amount is written back to the form field as "0", so that the
 					// conversion below cannot fail on "".
 					if (FinalAmount_txt.Text == "")
 					{
 						FinalAmount_txt.Text = "0";
 					}
-					decimal d4 = Convert.ToDecimal(FinalAmount_txt.Text);
+					decimal finalAmount = Convert.ToDecimal(FinalAmount_txt.Text);
 					e.Graphics.DrawString("Amount In Words ", new Font("Cambria", 12f, FontStyle.Bold), Brushes.Black, new Point(30, 880));
 					// Convert.ToInt32 on a decimal rounds to the nearest whole number, with halves
 					// going to the even number. So 1234.50 is spelled as 1234 and 1235.50 as 1236,
 					// and the paise are never shown in words.
-					string s = ConvertNumbertoWords(Convert.ToInt32(d4));
+					string amountInWords = ConvertNumbertoWords(Convert.ToInt32(finalAmount));
 					Graphics graphics5 = e.Graphics;
 					// The words are measured at 12 pt but drawn at 10 pt. The box is therefore
 					// taller than the text needs, which keeps the wrapped words from being cut
 					// off.
-					SizeF sizeF5 = graphics5.MeasureString(s + " ONLY.", new Font(new FontFamily("Cambria"), 12f, FontStyle.Bold), 280);
-					graphics5.DrawString(s + " ONLY.", new Font(new FontFamily("Cambria"), 10f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(30f, 915f), sizeF5), StringFormat.GenericTypographic);
+					SizeF sizeF5 = graphics5.MeasureString(amountInWords + " ONLY.", new Font(new FontFamily("Cambria"), 12f, FontStyle.Bold), 280);
+					graphics5.DrawString(amountInWords + " ONLY.", new Font(new FontFamily("Cambria"), 10f, FontStyle.Bold), Brushes.Black, new RectangleF(new PointF(30f, 915f), sizeF5), StringFormat.GenericTypographic);
 					// Names longer than 32 characters are given an extra 15 units, on the
 					// assumption that they wrap onto a second line within the 210 width. A name
 					// that wraps onto three lines would overlap the next row.
 					if (length > 32)
 					{
-						num += 15;
+						rowY += 15;
 					}
 					// Each row normally takes 25 units, so about 20 single-line rows fit between
 					// 315 and 810.
-					num += 25;
-					num36++;
-					num3++;
+					rowY += 25;
+					rowIndex++;
+					serialNo++;
 				}
 				// These are reset only after the last row has been drawn, so the next print run
 				// starts again at page 1 and serial number 1.
 				pg = 1;
-				num3 = 1;
+				serialNo = 1;
 				printRowIndex = 0;
 			}
 			catch (Exception ex)
