@@ -17,8 +17,8 @@ namespace SalesShop.Purchase
         /// </summary>
         private void ContinousPrint1_PrintPage(object sender, PrintPageEventArgs e)
         {
-            string text = Totqty_txt.Text;
-            int num2 = Convert.ToInt32(Totqty_txt.Text);
+            string totalLabelsText = Totqty_txt.Text;
+            int totalLabels = Convert.ToInt32(Totqty_txt.Text);
             try
             {
                 // Every page starts again from grid row 0. Rows that are fully printed are removed
@@ -28,7 +28,7 @@ namespace SalesShop.Purchase
                 {
                     // totalnumber counts labels printed on the current page. It is reset to 0 only
                     // when the grid still has rows after the page is cut, on lines 361 and 396.
-                    while (totalnumber < num2)
+                    while (totalnumber < totalLabels)
                     {
                         DataGridViewRow dataGridViewRow = dataGridView1.Rows[CurentIndex];
                         getqty = dataGridViewRow.Cells[5].Value.ToString();
@@ -36,21 +36,21 @@ namespace SalesShop.Purchase
                         gettype = dataGridViewRow.Cells[3].Value.ToString();
                         getsaleamount = dataGridViewRow.Cells[12].Value.ToString();
                         prodname = dataGridViewRow.Cells[2].Value.ToString();
-                        string text2 = dataGridViewRow.Cells[0].Value.ToString();
+                        string stockId = dataGridViewRow.Cells[0].Value.ToString();
                         barcode = dataGridViewRow.Cells[4].Value.ToString();
                         bar = dataGridViewRow.Cells["oldbarcode"].Value.ToString();
                         crossbar = dataGridViewRow.Cells[6].Value.ToString();
-                        int num3 = Convert.ToInt32(getqty);
+                        int rowQuantity = Convert.ToInt32(getqty);
                         // The row is marked as printed in StockMng_tbl before any of its labels
                         // are drawn. If drawing or paging fails later, the row stays marked
                         // 'Print'.
                         string stockMng_tbl = "update StockMng_tbl set barstatus='Print' where id=@id";
                         SqlCommand sqlCommand = new SqlCommand(stockMng_tbl, DataBase.con);
-                        sqlCommand.Parameters.AddWithValue("@id", text2);
+                        sqlCommand.Parameters.AddWithValue("@id", stockId);
                         sqlCommand.ExecuteNonQuery();
                         // One label per unit of quantity in column 5. A quantity of 0 draws
                         // nothing, and the row is removed on line 403.
-                        for (int num4 = 0; num4 < num3; num4++)
+                        for (int labelIndex = 0; labelIndex < rowQuantity; labelIndex++)
                         {
                             // Row wrap: columns fall at xCord 40 and 240 because 40 + 200 = 240
                             // and 240 + 200 = 440 ≥ 300. Each new row moves 100 units down the
@@ -68,11 +68,11 @@ namespace SalesShop.Purchase
                             {
                                 e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
                                 int length = crossbar.Length;
-                                string s = prodname;
+                                string productName = prodname;
                                 // The product name is cut to at most 25 characters so it fits
                                 // within the label width. Math.Min avoids an exception on shorter
                                 // names.
-                                string text4 = s.Substring(0, Math.Min(25, s.Length));
+                                string shortName = productName.Substring(0, Math.Min(25, productName.Length));
                                 e.Graphics.DrawString(Barname, new Font("calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(xCord - 10, yCord));
                                 if (print == "Barcode")
                                 {
@@ -100,7 +100,7 @@ namespace SalesShop.Purchase
                                     // The Code 39 barcode font needs the '*' start and stop
                                     // characters around the data in order to scan.
                                     e.Graphics.DrawString("*" + prodno + "*", new Font("Archon Code 39 Barcode", 21f), Brushes.Black, new Point(xCord - 12, yCord + 15));
-                                    e.Graphics.DrawString(text4, new Font("Baskerville Old Face", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord - 10, yCord + 65));
+                                    e.Graphics.DrawString(shortName, new Font("Baskerville Old Face", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord - 10, yCord + 65));
                                     e.Graphics.DrawString("₹" + crossbar, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord - 10, yCord + 43));
                                     e.Graphics.DrawString("₹" + getsaleamount, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord + 55, yCord + 43));
                                     e.Graphics.DrawString("₹" + crossbar, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord - 10, yCord + 43));
@@ -138,7 +138,7 @@ namespace SalesShop.Purchase
                                     Bitmap image = qRCode.GetGraphic(2);
                                     e.Graphics.DrawImage(image, xCord - 30, yCord + 15, 53, 55);
                                     e.Graphics.DrawString(prodno, new Font("timesnewroman", 8f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 18));
-                                    e.Graphics.DrawString(text4, new Font("Baskerville Old Face", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 64));
+                                    e.Graphics.DrawString(shortName, new Font("Baskerville Old Face", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 64));
                                     e.Graphics.DrawString("₹" + crossbar, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 28));
                                     e.Graphics.DrawString("₹" + getsaleamount, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 45));
                                     e.Graphics.DrawString("₹" + crossbar, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 28));
@@ -147,14 +147,14 @@ namespace SalesShop.Purchase
                             }
                             else
                             {
-                                string s2 = prodname;
-                                string text6 = s2.Substring(0, Math.Min(25, s2.Length));
+                                string productName = prodname;
+                                string shortName = productName.Substring(0, Math.Min(25, productName.Length));
                                 e.Graphics.DrawString(Barname, new Font("calibri", 9f, FontStyle.Bold), Brushes.Black, new Point(xCord - 30, yCord + 2));
                                 if (print == "Barcode")
                                 {
                                     e.Graphics.DrawString("*" + prodno + "*", new Font("Archon Code 39 Barcode", 25f), Brushes.Black, new Point(xCord - 30, yCord + 18));
                                     e.Graphics.DrawString("₹" + getsaleamount, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord - 30, yCord + 58));
-                                    e.Graphics.DrawString(text6, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(xCord - 30, yCord + 47));
+                                    e.Graphics.DrawString(shortName, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(xCord - 30, yCord + 47));
                                     // The new barcode text is printed under the label only when
                                     // status is the string "True".
                                     if (status == "True")
@@ -171,7 +171,7 @@ namespace SalesShop.Purchase
                                     e.Graphics.DrawImage(image2, xCord - 30, yCord + 15, 53, 55);
                                     e.Graphics.DrawString(prodno, new Font("timesnewroman", 8f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 18));
                                     e.Graphics.DrawString("₹" + getsaleamount, new Font("Cambria", 13f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 45));
-                                    e.Graphics.DrawString(text6, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 33));
+                                    e.Graphics.DrawString(shortName, new Font("Cambria", 7f, FontStyle.Bold), Brushes.Black, new Point(xCord + 20, yCord + 33));
                                     if (status == "True")
                                     {
                                         e.Graphics.DrawString(barcode, new Font("Cambria", 8f, FontStyle.Bold), Brushes.Black, new Point(xCord - 25, yCord + 65));
@@ -182,14 +182,14 @@ namespace SalesShop.Purchase
                             // yCord is saved as a string here because the rotated-text branch for
                             // the first row can set yCord to -200, and line 292 restores it from
                             // this copy.
-                            string text7 = Convert.ToString(yCord);
+                            string savedYCord = Convert.ToString(yCord);
                             // From here until ResetTransform the page is rotated 90 degrees, so
                             // x/y in the DrawString calls below are in rotated space. That is why
                             // the size or old-barcode text uses negative offsets such as yCord -
                             // 180 and yCord - 220. Anything drawn before ResetTransform on line
                             // 288 is rotated.
                             e.Graphics.RotateTransform(90f);
-                            int num5 = gettype.Length;
+                            int sizeTextLength = gettype.Length;
                             if (print == "Barcode")
                             {
                                 if (yCord == 0)
@@ -207,13 +207,13 @@ namespace SalesShop.Purchase
 
                                     if (checkBox1.Checked)
                                     {
-                                        if (num5 <= 3)
+                                        if (sizeTextLength <= 3)
                                         {
                                             if (crossbar == "0")
                                             {
                                                 e.Graphics.DrawString("Size: " + gettype, new Font("Adobe Gothic Std B", 7f, FontStyle.Bold), Brushes.Black, new Point(x + 5, yCord - 180));
                                             }
-                                            else if (num5 <= 3)
+                                            else if (sizeTextLength <= 3)
                                             {
                                                 e.Graphics.DrawString("Size: " + gettype, new Font("Adobe Gothic Std B", 7f, FontStyle.Bold), Brushes.Black, new Point(x + 5, yCord - 180));
                                             }
@@ -245,11 +245,11 @@ namespace SalesShop.Purchase
 
                                     if (checkBox1.Checked)
                                     {
-                                        if (num5 <= 3)
+                                        if (sizeTextLength <= 3)
                                         {
                                             if (crossbar != "0")
                                             {
-                                                if (num5 <= 3)
+                                                if (sizeTextLength <= 3)
                                                 {
                                                     e.Graphics.DrawString("Size: " + gettype, new Font("Adobe Gothic Std B", 7f, FontStyle.Bold), Brushes.Black, new Point(x + 5, yCord - 180));
                                                 }
@@ -286,7 +286,7 @@ namespace SalesShop.Purchase
 
                                     if (checkBox1.Checked)
                                     {
-                                        if (num5 <= 3)
+                                        if (sizeTextLength <= 3)
                                         {
                                             e.Graphics.DrawString("Size: " + gettype, new Font("Adobe Gothic Std B", 7f, FontStyle.Bold), Brushes.Black, new Point(x + 5, yCord - 180));
                                         }
@@ -310,7 +310,7 @@ namespace SalesShop.Purchase
 
                                     if (checkBox1.Checked)
                                     {
-                                        if (num5 <= 3)
+                                        if (sizeTextLength <= 3)
                                         {
                                             e.Graphics.DrawString("Size: " + gettype, new Font("Adobe Gothic Std B", 7f, FontStyle.Bold), Brushes.Black, new Point(x + 5, yCord - 180));
                                         }
@@ -333,7 +333,7 @@ namespace SalesShop.Purchase
                             if (yCord == -200)
                             {
                                 xCord = 200;
-                                yCord = Convert.ToInt32(text7);
+                                yCord = Convert.ToInt32(savedYCord);
                             }
 
                             // Undoes the sentinel from line 202. 240 + 200 = 440, which also
@@ -343,50 +343,50 @@ namespace SalesShop.Purchase
                                 xCord = 240;
                             }
 
-                            // This step relies on num4 having been changed during the label and on
-                            // num3 being even. For an odd quantity, the first label sets num4 to 1
-                            // so that totqty becomes num3 - 1. Example: num3 = 5 and num4 = 0 give
-                            // num4 = 1 and totqty = 4.
-                            if (num3 % 2 == 0 && num4 == 0)
+                            // This step relies on labelIndex having been changed during the label and on
+                            // rowQuantity being even. For an odd quantity, the first label sets labelIndex to 1
+                            // so that totqty becomes rowQuantity - 1. Example: rowQuantity = 5 and labelIndex = 0 give
+                            // labelIndex = 1 and totqty = 4.
+                            if (rowQuantity % 2 == 0 && labelIndex == 0)
                             {
-                                num4 = 0;
+                                labelIndex = 0;
                             }
-                            else if (xCord == 200 && num3 % 2 == 0 && num4 == 1)
+                            else if (xCord == 200 && rowQuantity % 2 == 0 && labelIndex == 1)
                             {
-                                num4 = 2;
+                                labelIndex = 2;
                             }
-                            else if (num4 == 0)
+                            else if (labelIndex == 0)
                             {
-                                num4 = 1;
+                                labelIndex = 1;
                             }
 
                             // totqty is the quantity of this row still left after the current
                             // label. It is written back to column 5 when a page ends.
-                            if (num3 % 2 == 0 && num4 == 0)
+                            if (rowQuantity % 2 == 0 && labelIndex == 0)
                             {
-                                totqty = num3 - 1;
+                                totqty = rowQuantity - 1;
                             }
                             else
                             {
-                                totqty = num3 - num4;
+                                totqty = rowQuantity - labelIndex;
                             }
 
                             xCord += 200;
                             // When the last label of an even quantity is reached, no units remain,
                             // so the row can be removed at the page break.
-                            if (num3 % 2 == 0 && num4 == num3 - 1)
+                            if (rowQuantity % 2 == 0 && labelIndex == rowQuantity - 1)
                             {
                                 totqty = 0;
                             }
 
                             totalnumber++;
-                            // text holds the total count read at entry, before Totqty_txt is
+                            // totalLabelsText holds the total count read at entry, before Totqty_txt is
                             // rewritten later on this page.
-                            int num6 = Convert.ToInt32(text);
+                            int totalLabelsAtEntry = Convert.ToInt32(totalLabelsText);
                             // When the last requested label has been drawn, printing stops if the
                             // page holds 2 or fewer labels by itemperpage. Otherwise a page break
                             // is forced, the same as in the else branch below.
-                            if (num6 == totalnumber)
+                            if (totalLabelsAtEntry == totalnumber)
                             {
                                 if (itemperpage <= 1)
                                 {
@@ -408,15 +408,15 @@ namespace SalesShop.Purchase
                                     {
                                         DataGridViewRow dataGridViewRow2 = dataGridView1.Rows[CurentIndex];
                                         dataGridViewRow.Cells[5].Value = totqty;
-                                        decimal num7 = default(decimal);
+                                        decimal remainingQty = default(decimal);
                                         for (int i = 0; i < dataGridView1.Rows.Count; i++)
                                         {
-                                            num7 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
+                                            remainingQty += Convert.ToDecimal(dataGridView1.Rows[i].Cells[5].Value);
                                         }
 
-                                        string s3 = num7.ToString();
-                                        decimal num8 = Convert.ToDecimal(s3);
-                                        Totqty_txt.Text = num8.ToString("0");
+                                        string remainingQtyText = remainingQty.ToString();
+                                        decimal remainingQtyParsed = Convert.ToDecimal(remainingQtyText);
+                                        Totqty_txt.Text = remainingQtyParsed.ToString("0");
                                         totalnumber = 0;
                                     }
 
@@ -448,18 +448,18 @@ namespace SalesShop.Purchase
                                     // dataGridViewRow3. If that row was just removed, this writes
                                     // to a row that is no longer in the grid.
                                     dataGridViewRow.Cells[5].Value = totqty;
-                                    decimal num9 = default(decimal);
+                                    decimal remainingQty = default(decimal);
                                     // Totqty_txt is recomputed as the sum of the remaining
                                     // quantities in column 5. The next PrintPage call reads it as
                                     // the new label total.
                                     for (int j = 0; j < dataGridView1.Rows.Count; j++)
                                     {
-                                        num9 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
+                                        remainingQty += Convert.ToDecimal(dataGridView1.Rows[j].Cells[5].Value);
                                     }
 
-                                    string s4 = num9.ToString();
-                                    decimal num10 = Convert.ToDecimal(s4);
-                                    Totqty_txt.Text = num10.ToString("0");
+                                    string remainingQtyText = remainingQty.ToString();
+                                    decimal remainingQtyParsed = Convert.ToDecimal(remainingQtyText);
+                                    Totqty_txt.Text = remainingQtyParsed.ToString("0");
                                     totalnumber = 0;
                                 }
 
