@@ -202,9 +202,9 @@ namespace SalesShop.Setting
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.Read())
                 {
-                    string expression = sqlDataReader["serialno"].ToString();
-                    int num = Convert.ToInt32(expression);
-                    serialno = num + 1;
+                    string lastSerialText = sqlDataReader["serialno"].ToString();
+                    int lastSerial = Convert.ToInt32(lastSerialText);
+                    serialno = lastSerial + 1;
                     SerialNo_txt.Text = "R" + serialno.ToString();
                 }
                 // The reader is closed here because later commands reuse the shared DataBase.con.
@@ -274,9 +274,9 @@ namespace SalesShop.Setting
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    decimal d = Convert.ToDecimal(point_txt.Text);
-                    decimal num = Convert.ToDecimal(Redeem_txt.Text);
-                    if (d >= num)
+                    decimal pointBalance = Convert.ToDecimal(point_txt.Text);
+                    decimal redeemAmount = Convert.ToDecimal(Redeem_txt.Text);
+                    if (pointBalance >= redeemAmount)
                     {
                         Disccount_txt.Text = Redeem_txt.Text;
                         Update_btn.Focus();
@@ -351,13 +351,13 @@ namespace SalesShop.Setting
                 {
                     // The balance is re-read from the database rather than taken from point_txt,
                     // so the subtraction uses the stored value.
-                    string text = sqlDataReader2["point"].ToString();
-                    decimal d = Convert.ToDecimal(text);
-                    decimal d2 = d - Convert.ToDecimal(Redeem_txt.Text);
+                    string storedPointsText = sqlDataReader2["point"].ToString();
+                    decimal storedPoints = Convert.ToDecimal(storedPointsText);
+                    decimal remainingPoints = storedPoints - Convert.ToDecimal(Redeem_txt.Text);
                     // The result is rounded to whole points with Math.Round's default to-even
                     // rule. For example, 150 - 40 gives 110, and 12.5 gives 12. final is also what
                     // the slip prints as Balance Point.
-                    final = Math.Round(d2, 0);
+                    final = Math.Round(remainingPoints, 0);
                     string cmdText4 = "update CustomerDetails_tbl set point=@point where contact=@contact";
                     SqlCommand sqlCommand4 = new SqlCommand(cmdText4, DataBase.con);
                     sqlCommand4.Parameters.AddWithValue("@point", final);
@@ -433,9 +433,9 @@ namespace SalesShop.Setting
             try
             {
                 int num = 1;
-                // num2 sets the position of the last lines. 315 + 15 puts the rule at 330, and the
+                // yPos sets the position of the last lines. 315 + 15 puts the rule at 330, and the
                 // reference is drawn 15 lower, at 345.
-                int num2 = 315;
+                int yPos = 315;
                 Bitmap bitmap = Resources.New_MiriRo;
                 Image image = bitmap;
                 // The logo is drawn at y = -34, so its top part falls above the page edge.
@@ -455,8 +455,8 @@ namespace SalesShop.Setting
                 // The date shown is today's date in dd/MM/yyyy format, not the time the redemption
                 // was stored.
                 e.Graphics.DrawString(dateTime.ToString("dd/MM/yyyy"), new Font("Calibri", 12f), Brushes.Black, new Point(140, 315));
-                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, num2 += 15));
-                e.Graphics.DrawString("Ref No :" + SerialNo_txt.Text, new Font("Calibri", 18f, FontStyle.Bold), Brushes.Black, new Point(60, num2 + 15));
+                e.Graphics.DrawString("------------------------------------------------------------------------------------", new Font("Calibri", 10f, FontStyle.Bold), Brushes.Black, new Point(0, yPos += 15));
+                e.Graphics.DrawString("Ref No :" + SerialNo_txt.Text, new Font("Calibri", 18f, FontStyle.Bold), Brushes.Black, new Point(60, yPos + 15));
 
                 i = 0;
                 num = 1;
@@ -553,16 +553,16 @@ namespace SalesShop.Setting
                     {
                         if (row.Cells[0].Selected)
                         {
-                            string text = row.Cells[0].Value.ToString();
-                            string text2 = row.Cells[1].Value.ToString();
-                            string text3 = row.Cells[2].Value.ToString();
-                            string text4 = row.Cells[3].Value.ToString();
-                            string text5 = row.Cells[4].Value.ToString();
-                            CustomerName1_txt.Text = text;
-                            Contact_txt.Text = text2;
-                            Place_txt.Text = text3;
-                            point_txt.Text = text4;
-                            CusCard_txt.Text = text5;
+                            string customerName = row.Cells[0].Value.ToString();
+                            string customerContact = row.Cells[1].Value.ToString();
+                            string customerPlace = row.Cells[2].Value.ToString();
+                            string customerPoints = row.Cells[3].Value.ToString();
+                            string customerCard = row.Cells[4].Value.ToString();
+                            CustomerName1_txt.Text = customerName;
+                            Contact_txt.Text = customerContact;
+                            Place_txt.Text = customerPlace;
+                            point_txt.Text = customerPoints;
+                            CusCard_txt.Text = customerCard;
                             dataGridView2.Visible = false;
                             Redeem_txt.Focus();
                         }
