@@ -174,32 +174,32 @@ namespace SalesShop.Purchase
 						dataGridView1.Rows[newRowIndex].Cells[7].Value = sqlDataReader2["finalamount"].ToString();
 						for (int i = 0; i < dataGridView1.Rows.Count; i++)
 						{
-							string text = dataGridView1.Rows[i].Cells[0].Value.ToString();
+							string productId = dataGridView1.Rows[i].Cells[0].Value.ToString();
 							string commandText3 = "select * from stockmng_tbl where prodid=@prodid";
 							SqlCommand sqlCommand3 = new SqlCommand(commandText3, DataBase.con);
-							sqlCommand3.Parameters.AddWithValue("@prodid", text);
+							sqlCommand3.Parameters.AddWithValue("@prodid", productId);
 							SqlDataReader sqlDataReader3 = sqlCommand3.ExecuteReader();
 							if (sqlDataReader3.Read())
 							{
-								string value = sqlDataReader3["purdt"].ToString();
-								DateTime dateTime = Convert.ToDateTime(value);
-								string text2 = dateTime.ToString("yy");
-								string text3 = dateTime.ToString("MM");
-								string value2 = text2 + text3 + text;
-								((DataGridViewCell)dataGridView1.Rows[i].Cells[0]).Value = value2.ToString();
+								string purchaseDateText = sqlDataReader3["purdt"].ToString();
+								DateTime dateTime = Convert.ToDateTime(purchaseDateText);
+								string purchaseYear = dateTime.ToString("yy");
+								string purchaseMonth = dateTime.ToString("MM");
+								string datedBarcode = purchaseYear + purchaseMonth + productId;
+								((DataGridViewCell)dataGridView1.Rows[i].Cells[0]).Value = datedBarcode.ToString();
 							}
 						}
 					}
-					int num = dataGridView1.Rows.Count;
-					No_txt.Text = num.ToString();
-					decimal num2 = default(decimal);
+					int rowCount = dataGridView1.Rows.Count;
+					No_txt.Text = rowCount.ToString();
+					decimal totalQty = default(decimal);
 					for (int j = 0; j < dataGridView1.Rows.Count; j++)
 					{
-						num2 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[3].Value);
+						totalQty += Convert.ToDecimal(dataGridView1.Rows[j].Cells[3].Value);
 					}
-					string s = num2.ToString();
-					decimal num3 = Convert.ToDecimal(s);
-					TotQty_txt.Text = num3.ToString("0");
+					string totalQtyText = totalQty.ToString();
+					decimal totalQtyParsed = Convert.ToDecimal(totalQtyText);
+					TotQty_txt.Text = totalQtyParsed.ToString("0");
 					TransportName_txt.Focus();
 				}
 				else
