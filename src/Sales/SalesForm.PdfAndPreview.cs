@@ -22,7 +22,7 @@ namespace SalesShop.Sales
 					// Page length in inches comes from the printable height (hundredths of an
 					// inch) divided by 90 under 3 rows and by 50 otherwise. For example, a height
 					// of 1100 gives 1100/90 = 12.22, so 12 inches.
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
 					// The whole-number part is cut at the first '.', so this depends on a culture
 					// whose decimal separator is '.'. A ',' separator makes IndexOf return -1 and
 					// Substring throw.
@@ -31,13 +31,13 @@ namespace SalesShop.Sales
 				}
 				else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
 				{
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
 				{
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					// Each larger row band adds more inches to the base length (+2, +7, +9, +12)
 					// so the page can hold the extra lines. For example, 1100/50 = 22, plus 2
@@ -46,19 +46,19 @@ namespace SalesShop.Sales
 				}
 				else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
 				{
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 7));
 				}
 				else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
 				{
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 9));
 				}
 				else if (dataGridView1.Rows.Count >= 41)
 				{
-					string pageLengthText = checked(printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 12));
 				}
@@ -75,7 +75,7 @@ namespace SalesShop.Sales
 					// Both roll branches build a 3-inch-wide page. The length is the only thing
 					// that changes with the row count.
 					pdfPage.Width = PdfSharp.Drawing.XUnit.FromInch(3.0);
-					pdfPage.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)pageLengthInches));
+					pdfPage.Height = PdfSharp.Drawing.XUnit.FromInch(pageLengthInches);
 					PdfSharp.Drawing.XGraphics pdfGraphics = PdfSharp.Drawing.XGraphics.FromPdfPage(pdfPage);
 					// The receipt is drawn by the same printDocument1_PrintPage routine used for
 					// paper printing, so the PDF layout follows the printed layout.
@@ -93,37 +93,37 @@ namespace SalesShop.Sales
 				PrinterSettings printerSettings2 = printDocument2.PrinterSettings;
 				if (dataGridView1.Rows.Count < 3)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 90f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 3 && dataGridView1.Rows.Count <= 6)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = Convert.ToInt16(wholeInchesText);
 				}
 				else if (dataGridView1.Rows.Count >= 7 && dataGridView1.Rows.Count <= 14)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 2));
 				}
 				else if (dataGridView1.Rows.Count >= 15 && dataGridView1.Rows.Count <= 34)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 7));
 				}
 				else if (dataGridView1.Rows.Count >= 35 && dataGridView1.Rows.Count <= 40)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 9));
 				}
 				else if (dataGridView1.Rows.Count >= 41)
 				{
-					string pageLengthText = checked(printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
+					string pageLengthText = (printerSettings2.DefaultPageSettings.PrintableArea.Height / 50f).ToString("0.00");
 					string wholeInchesText = pageLengthText.Substring(0, pageLengthText.IndexOf('.'));
 					pageLengthInches = checked((float)(Convert.ToInt16(wholeInchesText) + 12));
 				}
@@ -137,7 +137,7 @@ namespace SalesShop.Sales
 				{
 					PdfSharp.Pdf.PdfPage pdfPage2 = pdfDocument2.AddPage();
 					pdfPage2.Width = PdfSharp.Drawing.XUnit.FromInch(3.0);
-					pdfPage2.Height = PdfSharp.Drawing.XUnit.FromInch(unchecked((double)pageLengthInches));
+					pdfPage2.Height = PdfSharp.Drawing.XUnit.FromInch(pageLengthInches);
 					PdfSharp.Drawing.XGraphics pdfGraphics2 = PdfSharp.Drawing.XGraphics.FromPdfPage(pdfPage2);
 					printDocument1_PrintPage(pdfGraphics2);
 					pdfDocument2.Save(pdfFilePath);
@@ -149,7 +149,7 @@ namespace SalesShop.Sales
 		{
 			try
 			{
-				if (checked(e.KeyCode == Keys.Return))
+				if (e.KeyCode == Keys.Return)
 				{
 					_ = Quantity_txt.Text.Length;
 					// Only entries of up to four characters are accepted. Anything longer goes to
@@ -222,7 +222,7 @@ namespace SalesShop.Sales
 											{
 												decimal meterValue = Convert.ToDecimal(Meter_txt.Text);
 												decimal enteredQuantity = Convert.ToDecimal(Quantity_txt.Text);
-												decimal meteredQuantity = checked(meterValue * enteredQuantity);
+												decimal meteredQuantity = meterValue * enteredQuantity;
 												Quantity_txt.Text = meteredQuantity.ToString();
 												Meter_txt.Text = "";
 											}
@@ -265,7 +265,7 @@ namespace SalesShop.Sales
 					}
 				}
 				// F4 saves from the quantity box even when the Enter branch has not run.
-				if (checked(e.KeyCode == Keys.F4))
+				if (e.KeyCode == Keys.F4)
 				{
 					Save_btn_Click(sender, e);
 				}
