@@ -349,7 +349,7 @@ namespace SalesShop.Purchase
                 DateTime dt1 = Convert.ToDateTime(dateTimePicker1.Text);
                 e.Graphics.DrawString(dt1.ToString("dd/MM/yyyy"), new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(205, 190));
                 Graphics g = e.Graphics;
-                SizeF stringSize = g.MeasureString("Name   :" + (AgentName_combo.Text), new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), (int)260);
+                SizeF stringSize = g.MeasureString("Name   :" + (AgentName_combo.Text), new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 260);
                 g.DrawString(" Name  : " + (AgentName_combo.Text), new Font(new FontFamily("Calibri"), 09, FontStyle.Bold), Brushes.Black,
     new RectangleF(new PointF(3, 230), stringSize), StringFormat.GenericTypographic);
                 e.Graphics.DrawString("Type : Purchase Return ", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(5, 210));

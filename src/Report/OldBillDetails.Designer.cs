@@ -524,20 +524,20 @@ namespace SalesShop.Report
               new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(30, 850));
 
                 e.Graphics.DrawString(FinalTaxableAmt_txt.Text,
-               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, (float)270, 850, format);
+               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 270, 850, format);
 
 
                 e.Graphics.DrawString("Cgst ",
              new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(30, 885));
 
                 e.Graphics.DrawString((Convert.ToDecimal(totcgst)).ToString("0.00"),
-               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, (float)270, 885, format);
+               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 270, 885, format);
 
                 e.Graphics.DrawString("Sgst ",
              new System.Drawing.Font("cambria", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, new System.Drawing.Point(30, 920));
 
                 e.Graphics.DrawString((Convert.ToDecimal(totsgst)).ToString("0.00"),
-               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, (float)270, 920, format);
+               new System.Drawing.Font("Calibri", 11, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 270, 920, format);
 
 
 

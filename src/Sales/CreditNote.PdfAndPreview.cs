@@ -380,7 +380,7 @@ namespace SalesShop.Sales
         {
             char ch = e.KeyChar;
             // Quantity accepts digits, backspace, Enter and '-' (45). A '.' is rejected here.
-            if (!Char.IsDigit(ch) && ch != 8 && ch != 13 && e.KeyChar != (char)45)
+            if (!Char.IsDigit(ch) && ch != 8 && ch != 13 && e.KeyChar != '-')
             {
                 e.Handled = true;
                 MessageBox.Show("Kindly check your information..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
