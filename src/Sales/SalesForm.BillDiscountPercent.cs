@@ -66,7 +66,7 @@ public partial class SalesForm : Form
 			decimal grossTotal;
 			decimal grossDiscountTimesHundred;
 			decimal grossDiscount;
-			decimal otherPercentage;
+			decimal netAfterDiscount;
 			decimal taxableDiscountTimesHundred;
 			int j;
 			// In the "Including" method the bands sum column 5. Otherwise they sum column 12, and
@@ -117,12 +117,12 @@ public partial class SalesForm : Form
 				grossDiscountTimesHundred = Convert.ToDecimal(subtotal) * Convert.ToDecimal(FinalDis_txt.Text);
 				grossDiscount = grossDiscountTimesHundred / 100m;
 				Discount_txt.Text = grossDiscount.ToString("0.00");
-				otherPercentage = subtotal - Convert.ToDecimal(Discount_txt.Text) - Convert.ToDecimal(RedeemDis_txt.Text);
-				NetAmount_txt.Text = otherPercentage.ToString("0.00");
-				Total_lbl.Text = otherPercentage.ToString("0.00");
+				netAfterDiscount = subtotal - Convert.ToDecimal(Discount_txt.Text) - Convert.ToDecimal(RedeemDis_txt.Text);
+				NetAmount_txt.Text = netAfterDiscount.ToString("0.00");
+				Total_lbl.Text = netAfterDiscount.ToString("0.00");
 				Subatotal_txt.Text = subtotal.ToString("0.00");
-				FinalAmount_txt.Text = otherPercentage.ToString("0.00");
-				Balance_lbl.Text = otherPercentage.ToString("0.00");
+				FinalAmount_txt.Text = netAfterDiscount.ToString("0.00");
+				Balance_lbl.Text = netAfterDiscount.ToString("0.00");
 			}
 			else
 			{
