@@ -54,23 +54,23 @@ namespace SalesShop.Sales
 						return;
 					}
 					// The flag "1" means the product id is already on the bill, and the code takes
-					// the merge path below. If several rows match, index, text2 and the other row
+					// the merge path below. If several rows match, index, existingQty and the other row
 					// values come from the last matching row.
-					string text = "0";
-					string text2 = "";
-					string text3 = "";
-					string text4 = "";
-					string text5 = "";
+					string alreadyOnBill = "0";
+					string existingQty = "";
+					string existingUnitPrice = "";
+					string existingDiscountAmount = "";
+					string existingDiscountPercent = "";
 					int index = 0;
 					foreach (DataGridViewRow row in dataGridView1.Rows)
 					{
 						// Column 1 holds the product id. A row with a null value in this cell
 						// throws here.
-						string text6 = row.Cells[1].Value.ToString();
-						if (text6 == Id_txt.Text)
+						string rowProductId = row.Cells[1].Value.ToString();
+						if (rowProductId == Id_txt.Text)
 						{
 							index = row.Index;
-							text = "1";
+							alreadyOnBill = "1";
 							gridsignal = "yes";
 							// Moves the grid's current cell to the amount column of the matched
 							// row.
@@ -78,18 +78,18 @@ namespace SalesShop.Sales
 							// The existing row's quantity, unit price, discount amount and
 							// discount percent are captured as text. The merge path uses them to
 							// rebuild the line.
-							text2 = row.Cells["quantity"].Value.ToString();
-							text3 = row.Cells["unitprice"].Value.ToString();
-							text4 = row.Cells["discount"].Value.ToString();
-							text5 = row.Cells["disperc"].Value.ToString();
+							existingQty = row.Cells["quantity"].Value.ToString();
+							existingUnitPrice = row.Cells["unitprice"].Value.ToString();
+							existingDiscountAmount = row.Cells["discount"].Value.ToString();
+							existingDiscountPercent = row.Cells["disperc"].Value.ToString();
 						}
 					}
 					// New-line path. The line is added only when the stock permission reads "true"
 					// and a stock record exists. In every other case nothing is added, and
 					// AddGst_btn is disabled before returning.
-					if (text == "0")
+					if (alreadyOnBill == "0")
 					{
-						string text7 = "";
+						string stockPermission = "";
 						// Column 1 of Permissions_tbl row 1 is compared with the lowercase text
 						// "true". Any other value skips stock handling and line creation entirely.
 						string cmdText = "select * from Permissions_tbl where id=1";
@@ -97,8 +97,8 @@ namespace SalesShop.Sales
 						SqlDataReader sqlDataReader = selectCommand.ExecuteReader();
 						if (sqlDataReader.Read())
 						{
-							text7 = sqlDataReader[1].ToString();
-							if (text7 == "true")
+							stockPermission = sqlDataReader[1].ToString();
+							if (stockPermission == "true")
 							{
 								// Stock records marked 'Deleted' are ignored. If no live record is
 								// found, the "productid not available" warning is shown instead.
@@ -109,9 +109,9 @@ namespace SalesShop.Sales
 								SqlDataReader sqlDataReader2 = selectCommand2.ExecuteReader();
 								if (sqlDataReader2.Read())
 								{
-									string text8 = sqlDataReader2["curstock"].ToString();
-									decimal num = Convert.ToDecimal(text8);
-									decimal num2 = Convert.ToDecimal(Quantity_txt.Text);
+									string currentStockText = sqlDataReader2["curstock"].ToString();
+									decimal currentStock = Convert.ToDecimal(currentStockText);
+									decimal enteredQuantity = Convert.ToDecimal(Quantity_txt.Text);
 									// Returns skip the stock comparison and the offer lookups.
 									// They also take tax values straight from the tax text boxes,
 									// in the else branch further down.
@@ -120,9 +120,9 @@ namespace SalesShop.Sales
 										// The stock must cover the quantity being entered. For
 										// example, a current stock of 2 with a quantity of 3 is
 										// refused, and the entry fields are reset.
-										if (num < num2)
+										if (currentStock < enteredQuantity)
 										{
-											MessageBox.Show("Kindly check your product stock,This product stock is not available.Total stock - " + text8, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+											MessageBox.Show("Kindly check your product stock,This product stock is not available.Total stock - " + currentStockText, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 											Product_txt.Text = null;
 											Quantity_txt.Text = "";
 											Amount_txt.Text = "";
@@ -203,22 +203,22 @@ namespace SalesShop.Sales
 											{
 												Quantity_txt.Text = "0";
 											}
-											decimal num3 = Convert.ToDecimal(DisPerc_txt.Text);
-											decimal num4 = Convert.ToDecimal(Quantity_txt.Text);
+											decimal lineDiscountPercent = Convert.ToDecimal(DisPerc_txt.Text);
+											decimal lineQuantity = Convert.ToDecimal(Quantity_txt.Text);
 											// The manual discount is taken as a percent of gettot.
 											// For example, gettot 1000 at 10% gives DisAmnt1 =
 											// 100.00.
-											decimal d = Convert.ToDecimal(gettot) * Convert.ToDecimal(DisPerc_txt.Text);
-											decimal d2 = d / 100m;
-											DisAmnt1 = d2.ToString("0.00");
-											decimal num5 = 0m;
+											decimal totalTimesPercent = Convert.ToDecimal(gettot) * Convert.ToDecimal(DisPerc_txt.Text);
+											decimal manualDiscount = totalTimesPercent / 100m;
+											DisAmnt1 = manualDiscount.ToString("0.00");
+											decimal taxableValue = 0m;
 											// When offers are on, each active offer in
 											// Discount_tbl is applied to the same base, gettot.
 											// The offers are added together, not compounded. A
 											// missing row or an empty rate counts as 0.00.
 											if (offerstatus == "True")
 											{
-												string text11 = "";
+												string itemOfferRate = "";
 												// dtstatus 'False' marks an undated offer, which
 												// applies whenever it exists. 'True' rows carry
 												// startdt and enddt.
@@ -228,39 +228,39 @@ namespace SalesShop.Sales
 												SqlDataReader sqlDataReader4 = selectCommand4.ExecuteReader();
 												if (sqlDataReader4.Read())
 												{
-													text11 = sqlDataReader4[0].ToString();
+													itemOfferRate = sqlDataReader4[0].ToString();
 												}
-												if (text11 == "")
+												if (itemOfferRate == "")
 												{
-													text11 = "0.00";
+													itemOfferRate = "0.00";
 												}
-												string text12 = "";
+												string categoryOfferRate = "";
 												string cmdText5 = "select disperc  from Discount_tbl where name=@name and dtstatus='False' and status='Cat' ";
 												SqlCommand selectCommand5 = new SqlCommand(cmdText5, DataBase.con);
 												selectCommand5.Parameters.AddWithValue("@name", Convert.ToString(cat) ?? "");
 												SqlDataReader sqlDataReader5 = selectCommand5.ExecuteReader();
 												if (sqlDataReader5.Read())
 												{
-													text12 = sqlDataReader5[0].ToString();
+													categoryOfferRate = sqlDataReader5[0].ToString();
 												}
-												if (text12 == "")
+												if (categoryOfferRate == "")
 												{
-													text12 = "0.00";
+													categoryOfferRate = "0.00";
 												}
-												string text13 = "";
+												string brandOfferRate = "";
 												string cmdText6 = "select disperc  from Discount_tbl where name=@name and dtstatus='False' and status='Brand' ";
 												SqlCommand selectCommand6 = new SqlCommand(cmdText6, DataBase.con);
 												selectCommand6.Parameters.AddWithValue("@name", brand_combo.Text ?? "");
 												SqlDataReader sqlDataReader6 = selectCommand6.ExecuteReader();
 												if (sqlDataReader6.Read())
 												{
-													text13 = sqlDataReader6[0].ToString();
+													brandOfferRate = sqlDataReader6[0].ToString();
 												}
-												if (text13 == "")
+												if (brandOfferRate == "")
 												{
-													text13 = "0.00";
+													brandOfferRate = "0.00";
 												}
-												string text14 = "";
+												string overallOfferRate = "";
 												// This undated shop-wide offer is looked up by the
 												// fixed name 'Overall'.
 												string cmdText7 = "select disperc  from Discount_tbl where name='Overall' and dtstatus='False' and status='Overall'";
@@ -268,164 +268,164 @@ namespace SalesShop.Sales
 												SqlDataReader sqlDataReader7 = selectCommand7.ExecuteReader();
 												if (sqlDataReader7.Read())
 												{
-													text14 = sqlDataReader7[0].ToString();
+													overallOfferRate = sqlDataReader7[0].ToString();
 												}
-												if (text14 == "")
+												if (overallOfferRate == "")
 												{
-													text14 = "0.00";
+													overallOfferRate = "0.00";
 												}
-												string text15 = "";
-												DateTime minValue = DateTime.MinValue;
-												DateTime minValue2 = DateTime.MinValue;
+												string datedOverallRate = "";
+												DateTime datedOverallStart = DateTime.MinValue;
+												DateTime datedOverallEnd = DateTime.MinValue;
 												DateTime now = DateTime.Now;
 												string cmdText8 = "select disperc,startdt,enddt  from Discount_tbl where name='Overall' and dtstatus='True' and status='Overall'";
 												SqlCommand selectCommand8 = new SqlCommand(cmdText8, DataBase.con);
 												SqlDataReader sqlDataReader8 = selectCommand8.ExecuteReader();
 												if (sqlDataReader8.Read())
 												{
-													text15 = sqlDataReader8[0].ToString();
-													minValue = Convert.ToDateTime(sqlDataReader8[1]);
-													minValue2 = Convert.ToDateTime(sqlDataReader8[2]);
+													datedOverallRate = sqlDataReader8[0].ToString();
+													datedOverallStart = Convert.ToDateTime(sqlDataReader8[1]);
+													datedOverallEnd = Convert.ToDateTime(sqlDataReader8[2]);
 												}
-												decimal num6 = default(decimal);
-												decimal num7 = default(decimal);
-												if (text15 == "")
+												decimal datedOverallAmount = default(decimal);
+												decimal datedOverallPercent = default(decimal);
+												if (datedOverallRate == "")
 												{
-													text15 = "0.00";
+													datedOverallRate = "0.00";
 												}
-												if (minValue.Date <= now.Date && minValue2.Date >= now.Date)
+												if (datedOverallStart.Date <= now.Date && datedOverallEnd.Date >= now.Date)
 												{
-													num7 = Convert.ToDecimal(text15);
-													num6 = Convert.ToDecimal(gettot) * num7 / 100m;
+													datedOverallPercent = Convert.ToDecimal(datedOverallRate);
+													datedOverallAmount = Convert.ToDecimal(gettot) * datedOverallPercent / 100m;
 												}
-												DateTime minValue3 = DateTime.MinValue;
-												DateTime minValue4 = DateTime.MinValue;
-												string text16 = "";
+												DateTime datedItemStart = DateTime.MinValue;
+												DateTime datedItemEnd = DateTime.MinValue;
+												string datedItemRate = "";
 												string cmdText9 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Item'";
 												SqlCommand selectCommand9 = new SqlCommand(cmdText9, DataBase.con);
 												selectCommand9.Parameters.AddWithValue("@name", Product_txt.Text ?? "");
 												SqlDataReader sqlDataReader9 = selectCommand9.ExecuteReader();
 												if (sqlDataReader9.Read())
 												{
-													text16 = sqlDataReader9[0].ToString();
-													minValue3 = Convert.ToDateTime(sqlDataReader9[1]);
-													minValue4 = Convert.ToDateTime(sqlDataReader9[2]);
+													datedItemRate = sqlDataReader9[0].ToString();
+													datedItemStart = Convert.ToDateTime(sqlDataReader9[1]);
+													datedItemEnd = Convert.ToDateTime(sqlDataReader9[2]);
 												}
-												decimal num8 = default(decimal);
-												decimal num9 = default(decimal);
-												if (text16 == "")
+												decimal datedItemAmount = default(decimal);
+												decimal datedItemPercent = default(decimal);
+												if (datedItemRate == "")
 												{
-													text16 = "0.00";
+													datedItemRate = "0.00";
 												}
 												// A dated item offer applies when today, compared by
 												// date only, lies from startdt to enddt inclusive.
 												// The first branch covers a one-day offer, which the
 												// second branch would also match.
-												if (now.Date == minValue3.Date && now.Date == minValue4.Date)
+												if (now.Date == datedItemStart.Date && now.Date == datedItemEnd.Date)
 												{
-													num9 = Convert.ToDecimal(text16);
-													num8 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text16) / 100m;
+													datedItemPercent = Convert.ToDecimal(datedItemRate);
+													datedItemAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedItemRate) / 100m;
 												}
-												else if (now.Date >= minValue3.Date && now.Date <= minValue4.Date)
+												else if (now.Date >= datedItemStart.Date && now.Date <= datedItemEnd.Date)
 												{
-													num9 = Convert.ToDecimal(text16);
-													num8 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text16) / 100m;
+													datedItemPercent = Convert.ToDecimal(datedItemRate);
+													datedItemAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedItemRate) / 100m;
 												}
-												string text17 = "";
-												DateTime minValue5 = DateTime.MinValue;
-												DateTime minValue6 = DateTime.MinValue;
+												string datedBrandRate = "";
+												DateTime datedBrandStart = DateTime.MinValue;
+												DateTime datedBrandEnd = DateTime.MinValue;
 												string cmdText10 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Brand'";
 												SqlCommand selectCommand10 = new SqlCommand(cmdText10, DataBase.con);
 												selectCommand10.Parameters.AddWithValue("@name", brand_combo.Text ?? "");
 												SqlDataReader sqlDataReader10 = selectCommand10.ExecuteReader();
 												if (sqlDataReader10.Read())
 												{
-													text17 = sqlDataReader10[0].ToString();
-													minValue5 = Convert.ToDateTime(sqlDataReader10[1]);
-													minValue6 = Convert.ToDateTime(sqlDataReader10[2]);
+													datedBrandRate = sqlDataReader10[0].ToString();
+													datedBrandStart = Convert.ToDateTime(sqlDataReader10[1]);
+													datedBrandEnd = Convert.ToDateTime(sqlDataReader10[2]);
 												}
-												decimal num10 = default(decimal);
-												decimal num11 = default(decimal);
-												if (text17 == "")
+												decimal datedBrandAmount = default(decimal);
+												decimal datedBrandPercent = default(decimal);
+												if (datedBrandRate == "")
 												{
-													text17 = "0.00";
+													datedBrandRate = "0.00";
 												}
 												// Dated brand offers use the same inclusive,
 												// date-only window as dated item offers.
-												if (now.Date == minValue5.Date && now.Date == minValue6.Date)
+												if (now.Date == datedBrandStart.Date && now.Date == datedBrandEnd.Date)
 												{
-													num11 = Convert.ToDecimal(text17);
-													num10 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text17) / 100m;
+													datedBrandPercent = Convert.ToDecimal(datedBrandRate);
+													datedBrandAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedBrandRate) / 100m;
 												}
-												else if (now.Date >= minValue5.Date && now.Date <= minValue6.Date)
+												else if (now.Date >= datedBrandStart.Date && now.Date <= datedBrandEnd.Date)
 												{
-													num11 = Convert.ToDecimal(text17);
-													num10 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text17) / 100m;
+													datedBrandPercent = Convert.ToDecimal(datedBrandRate);
+													datedBrandAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedBrandRate) / 100m;
 												}
-												string text18 = "";
-												DateTime minValue7 = DateTime.MinValue;
-												DateTime minValue8 = DateTime.MinValue;
+												string datedCategoryRate = "";
+												DateTime datedCategoryStart = DateTime.MinValue;
+												DateTime datedCategoryEnd = DateTime.MinValue;
 												string cmdText11 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Cat'";
 												SqlCommand selectCommand11 = new SqlCommand(cmdText11, DataBase.con);
 												selectCommand11.Parameters.AddWithValue("@name", Convert.ToString(cat) ?? "");
 												SqlDataReader sqlDataReader11 = selectCommand11.ExecuteReader();
 												if (sqlDataReader11.Read())
 												{
-													text18 = sqlDataReader11[0].ToString();
-													minValue7 = Convert.ToDateTime(sqlDataReader11[1]);
-													minValue8 = Convert.ToDateTime(sqlDataReader11[2]);
+													datedCategoryRate = sqlDataReader11[0].ToString();
+													datedCategoryStart = Convert.ToDateTime(sqlDataReader11[1]);
+													datedCategoryEnd = Convert.ToDateTime(sqlDataReader11[2]);
 												}
-												decimal num12 = default(decimal);
-												decimal num13 = default(decimal);
-												if (text18 == "")
+												decimal datedCategoryAmount = default(decimal);
+												decimal datedCategoryPercent = default(decimal);
+												if (datedCategoryRate == "")
 												{
-													text18 = "0.00";
+													datedCategoryRate = "0.00";
 												}
-												if (minValue7.Date <= now.Date && minValue8.Date >= now.Date)
+												if (datedCategoryStart.Date <= now.Date && datedCategoryEnd.Date >= now.Date)
 												{
-													num13 = Convert.ToDecimal(text18);
-													num12 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text18) / 100m;
+													datedCategoryPercent = Convert.ToDecimal(datedCategoryRate);
+													datedCategoryAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedCategoryRate) / 100m;
 												}
 												// Each undated rate is converted to an amount on
 												// gettot. For example, gettot 1000 with an item rate
 												// of 5 and a brand rate of 2 gives 50 + 20.
-												decimal d3 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text11) / 100m;
-												decimal d4 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text12) / 100m;
-												decimal d5 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text13) / 100m;
-												decimal d6 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text14) / 100m;
-												decimal d7 = Convert.ToDecimal(text11) + Convert.ToDecimal(text12) + Convert.ToDecimal(text13) + Convert.ToDecimal(text14) + num7 + num9 + num11 + num13;
+												decimal itemOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(itemOfferRate) / 100m;
+												decimal categoryOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(categoryOfferRate) / 100m;
+												decimal brandOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(brandOfferRate) / 100m;
+												decimal overallOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(overallOfferRate) / 100m;
+												decimal offerPercentTotal = Convert.ToDecimal(itemOfferRate) + Convert.ToDecimal(categoryOfferRate) + Convert.ToDecimal(brandOfferRate) + Convert.ToDecimal(overallOfferRate) + datedOverallPercent + datedItemPercent + datedBrandPercent + datedCategoryPercent;
 												// offerdisc stores the sum of every offer amount
 												// computed above. offerdiscperc stores the sum of
-												// the rates in d7.
-												decimal d8 = d3 + d4 + d5 + d6 + num10 + num12 + num6 + num8;
+												// the rates in offerPercentTotal.
+												decimal offerAmountTotal = itemOfferAmount + categoryOfferAmount + brandOfferAmount + overallOfferAmount + datedBrandAmount + datedCategoryAmount + datedOverallAmount + datedItemAmount;
 												// Taxable value equals gettot minus the manual
 												// discount minus all offer amounts. For example,
 												// 1000 - 100 - 50 - 20 = 830.
-												num5 = gettot - (Convert.ToDecimal(DisAmnt1) + d3 + d4 + d5 + d6 + num8 + num10 + num12 + num6);
-												dataGridView1.Rows[index2].Cells["offerdisc"].Value = d8.ToString("0.00");
-												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = d7.ToString("0.00");
+												taxableValue = gettot - (Convert.ToDecimal(DisAmnt1) + itemOfferAmount + categoryOfferAmount + brandOfferAmount + overallOfferAmount + datedItemAmount + datedBrandAmount + datedCategoryAmount + datedOverallAmount);
+												dataGridView1.Rows[index2].Cells["offerdisc"].Value = offerAmountTotal.ToString("0.00");
+												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = offerPercentTotal.ToString("0.00");
 											}
 											else
 											{
-												num5 = gettot - Convert.ToDecimal(DisAmnt1);
+												taxableValue = gettot - Convert.ToDecimal(DisAmnt1);
 												dataGridView1.Rows[index2].Cells["offerdisc"].Value = "0.00";
 												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = "0.00";
 											}
-											dataGridView1.Rows[index2].Cells["taxable"].Value = num5.ToString("0.00");
+											dataGridView1.Rows[index2].Cells["taxable"].Value = taxableValue.ToString("0.00");
 											// Tax is added on top of the taxable value. For
 											// example, 830 at 12% gives 99.60 tax and an amount of
 											// 929.60.
-											decimal d9 = Convert.ToDecimal(num5) * Convert.ToDecimal(Vat_txt.Text);
-											decimal d10 = d9 / 100m;
-											decimal d11 = num5 + d10;
+											decimal taxableTimesVat = Convert.ToDecimal(taxableValue) * Convert.ToDecimal(Vat_txt.Text);
+											decimal taxAmount = taxableTimesVat / 100m;
+											decimal lineAmount = taxableValue + taxAmount;
 											// The tax is split evenly into SGST and CGST, each
 											// kept to three decimals. For example, 99.60 becomes
 											// 49.800 each.
-											decimal d12 = Convert.ToDecimal(d10) / 2m;
-											decimal d13 = Convert.ToDecimal(d10) / 2m;
-											dataGridView1.Rows[index2].Cells["sgst"].Value = d12.ToString("0.000");
-											dataGridView1.Rows[index2].Cells["cgst"].Value = d13.ToString("0.000");
-											dataGridView1.Rows[index2].Cells["amount"].Value = d11.ToString("0.00");
+											decimal sgstAmount = Convert.ToDecimal(taxAmount) / 2m;
+											decimal cgstAmount = Convert.ToDecimal(taxAmount) / 2m;
+											dataGridView1.Rows[index2].Cells["sgst"].Value = sgstAmount.ToString("0.000");
+											dataGridView1.Rows[index2].Cells["cgst"].Value = cgstAmount.ToString("0.000");
+											dataGridView1.Rows[index2].Cells["amount"].Value = lineAmount.ToString("0.00");
 											Add1_btn.Focus();
 										}
 										else
@@ -434,55 +434,55 @@ namespace SalesShop.Sales
 											// tax, so the tax is taken out of the net amount
 											// instead of added to it.
 											decimal num14 = 0m;
-											decimal num15 = 0m;
+											decimal lineNetAmount = 0m;
 											// Here DisAmnt1 is formatted to three decimals. The
 											// excluding path above uses two.
-											decimal d14 = Convert.ToDecimal(gettot) * Convert.ToDecimal(DisPerc_txt.Text);
-											decimal d15 = d14 / 100m;
-											DisAmnt1 = d15.ToString("0.000");
+											decimal totalTimesPercent = Convert.ToDecimal(gettot) * Convert.ToDecimal(DisPerc_txt.Text);
+											decimal manualDiscount = totalTimesPercent / 100m;
+											DisAmnt1 = manualDiscount.ToString("0.000");
 											decimal d16 = 0m;
 											if (offerstatus == "True")
 											{
-												string text19 = "";
+												string itemOfferRate = "";
 												string cmdText12 = "select disperc  from Discount_tbl where name=@name and dtstatus='False' and status='Item'";
 												SqlCommand selectCommand12 = new SqlCommand(cmdText12, DataBase.con);
 												selectCommand12.Parameters.AddWithValue("@name", Product_txt.Text ?? "");
 												SqlDataReader sqlDataReader12 = selectCommand12.ExecuteReader();
 												if (sqlDataReader12.Read())
 												{
-													text19 = sqlDataReader12[0].ToString();
+													itemOfferRate = sqlDataReader12[0].ToString();
 												}
-												if (text19 == "")
+												if (itemOfferRate == "")
 												{
-													text19 = "0.00";
+													itemOfferRate = "0.00";
 												}
-												string text20 = "";
+												string categoryOfferRate = "";
 												string cmdText13 = "select disperc  from Discount_tbl where name=@name and dtstatus='False' and status='Cat'";
 												SqlCommand selectCommand13 = new SqlCommand(cmdText13, DataBase.con);
 												selectCommand13.Parameters.AddWithValue("@name", Convert.ToString(cat) ?? "");
 												SqlDataReader sqlDataReader13 = selectCommand13.ExecuteReader();
 												if (sqlDataReader13.Read())
 												{
-													text20 = sqlDataReader13[0].ToString();
+													categoryOfferRate = sqlDataReader13[0].ToString();
 												}
-												if (text20 == "")
+												if (categoryOfferRate == "")
 												{
-													text20 = "0.00";
+													categoryOfferRate = "0.00";
 												}
-												string text21 = "";
+												string brandOfferRate = "";
 												string cmdText14 = "select disperc  from Discount_tbl where name=@name and dtstatus='False' and status='Brand'";
 												SqlCommand selectCommand14 = new SqlCommand(cmdText14, DataBase.con);
 												selectCommand14.Parameters.AddWithValue("@name", brand_combo.Text ?? "");
 												SqlDataReader sqlDataReader14 = selectCommand14.ExecuteReader();
 												if (sqlDataReader14.Read())
 												{
-													text21 = sqlDataReader14[0].ToString();
+													brandOfferRate = sqlDataReader14[0].ToString();
 												}
-												if (text21 == "")
+												if (brandOfferRate == "")
 												{
-													text21 = "0.00";
+													brandOfferRate = "0.00";
 												}
-												string text22 = "";
+												string overallOfferRate = "";
 												// This query uses the lowercase name 'overall'. The
 												// dated query below uses 'Overall'.
 												string cmdText15 = "select disperc  from Discount_tbl where name='overall' and dtstatus='False' and status='Overall'";
@@ -490,39 +490,39 @@ namespace SalesShop.Sales
 												SqlDataReader sqlDataReader15 = selectCommand15.ExecuteReader();
 												if (sqlDataReader15.Read())
 												{
-													text22 = sqlDataReader15[0].ToString();
+													overallOfferRate = sqlDataReader15[0].ToString();
 												}
-												if (text22 == "")
+												if (overallOfferRate == "")
 												{
-													text22 = "0.00";
+													overallOfferRate = "0.00";
 												}
-												string text23 = "";
-												DateTime minValue9 = DateTime.MinValue;
-												DateTime minValue10 = DateTime.MinValue;
+												string datedOverallRate = "";
+												DateTime datedOverallStart = DateTime.MinValue;
+												DateTime datedOverallEnd = DateTime.MinValue;
 												DateTime date = DateTime.Now.Date;
 												string cmdText16 = "select disperc,startdt,enddt  from Discount_tbl where name='Overall' and dtstatus='True' and status='Overall'";
 												SqlCommand selectCommand16 = new SqlCommand(cmdText16, DataBase.con);
 												SqlDataReader sqlDataReader16 = selectCommand16.ExecuteReader();
 												if (sqlDataReader16.Read())
 												{
-													text23 = sqlDataReader16[0].ToString();
-													minValue9 = Convert.ToDateTime(sqlDataReader16[1]);
-													minValue10 = Convert.ToDateTime(sqlDataReader16[2]);
+													datedOverallRate = sqlDataReader16[0].ToString();
+													datedOverallStart = Convert.ToDateTime(sqlDataReader16[1]);
+													datedOverallEnd = Convert.ToDateTime(sqlDataReader16[2]);
 												}
-												decimal num16 = default(decimal);
-												decimal num17 = default(decimal);
-												if (text23 == "")
+												decimal datedOverallAmount = default(decimal);
+												decimal datedOverallPercent = default(decimal);
+												if (datedOverallRate == "")
 												{
-													text23 = "0.00";
+													datedOverallRate = "0.00";
 												}
-												if (minValue9.Date <= date.Date && minValue10.Date >= date.Date)
+												if (datedOverallStart.Date <= date.Date && datedOverallEnd.Date >= date.Date)
 												{
-													num17 = Convert.ToDecimal(text23);
-													num16 = Convert.ToDecimal(gettot) * num17 / 100m;
+													datedOverallPercent = Convert.ToDecimal(datedOverallRate);
+													datedOverallAmount = Convert.ToDecimal(gettot) * datedOverallPercent / 100m;
 												}
-												DateTime minValue11 = DateTime.MinValue;
-												DateTime minValue12 = DateTime.MinValue;
-												string text24 = "";
+												DateTime datedItemStart = DateTime.MinValue;
+												DateTime datedItemEnd = DateTime.MinValue;
+												string datedItemRate = "";
 												string text25 = "";
 												string text26 = "";
 												string cmdText17 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Item'";
@@ -531,24 +531,24 @@ namespace SalesShop.Sales
 												SqlDataReader sqlDataReader17 = selectCommand17.ExecuteReader();
 												if (sqlDataReader17.Read())
 												{
-													text24 = sqlDataReader17[0].ToString();
-													minValue11 = Convert.ToDateTime(sqlDataReader17[1]);
-													minValue12 = Convert.ToDateTime(sqlDataReader17[2]);
+													datedItemRate = sqlDataReader17[0].ToString();
+													datedItemStart = Convert.ToDateTime(sqlDataReader17[1]);
+													datedItemEnd = Convert.ToDateTime(sqlDataReader17[2]);
 												}
-												decimal num18 = default(decimal);
-												decimal num19 = default(decimal);
-												if (text24 == "")
+												decimal datedItemAmount = default(decimal);
+												decimal datedItemPercent = default(decimal);
+												if (datedItemRate == "")
 												{
-													text24 = "0.00";
+													datedItemRate = "0.00";
 												}
-												if (minValue11.Date <= date.Date && minValue12.Date >= date.Date)
+												if (datedItemStart.Date <= date.Date && datedItemEnd.Date >= date.Date)
 												{
-													num19 = Convert.ToDecimal(text24);
-													num18 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text24) / 100m;
+													datedItemPercent = Convert.ToDecimal(datedItemRate);
+													datedItemAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedItemRate) / 100m;
 												}
-												string text27 = "";
-												DateTime minValue13 = DateTime.MinValue;
-												DateTime minValue14 = DateTime.MinValue;
+												string datedBrandRate = "";
+												DateTime datedBrandStart = DateTime.MinValue;
+												DateTime datedBrandEnd = DateTime.MinValue;
 												string cmdText18 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Brand'";
 												SqlCommand selectCommand18 = new SqlCommand(cmdText18, DataBase.con);
 												// The dated brand lookup here uses the field brand,
@@ -558,80 +558,80 @@ namespace SalesShop.Sales
 												SqlDataReader sqlDataReader18 = selectCommand18.ExecuteReader();
 												if (sqlDataReader18.Read())
 												{
-													text27 = sqlDataReader18[0].ToString();
-													minValue13 = Convert.ToDateTime(sqlDataReader18[1]);
-													minValue14 = Convert.ToDateTime(sqlDataReader18[2]);
+													datedBrandRate = sqlDataReader18[0].ToString();
+													datedBrandStart = Convert.ToDateTime(sqlDataReader18[1]);
+													datedBrandEnd = Convert.ToDateTime(sqlDataReader18[2]);
 												}
-												decimal num20 = default(decimal);
-												decimal num21 = default(decimal);
-												if (text27 == "")
+												decimal datedBrandAmount = default(decimal);
+												decimal datedBrandPercent = default(decimal);
+												if (datedBrandRate == "")
 												{
-													text27 = "0.00";
+													datedBrandRate = "0.00";
 												}
-												if (minValue13.Date <= date.Date && minValue14.Date >= date.Date)
+												if (datedBrandStart.Date <= date.Date && datedBrandEnd.Date >= date.Date)
 												{
-													num21 = Convert.ToDecimal(text27);
-													num20 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text27) / 100m;
+													datedBrandPercent = Convert.ToDecimal(datedBrandRate);
+													datedBrandAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedBrandRate) / 100m;
 												}
-												string text28 = "";
-												DateTime minValue15 = DateTime.MinValue;
-												DateTime minValue16 = DateTime.MinValue;
+												string datedCategoryRate = "";
+												DateTime datedCategoryStart = DateTime.MinValue;
+												DateTime datedCategoryEnd = DateTime.MinValue;
 												string cmdText19 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Cat'";
 												SqlCommand selectCommand19 = new SqlCommand(cmdText19, DataBase.con);
 												selectCommand19.Parameters.AddWithValue("@name", Convert.ToString(cat) ?? "");
 												SqlDataReader sqlDataReader19 = selectCommand19.ExecuteReader();
 												if (sqlDataReader19.Read())
 												{
-													text28 = sqlDataReader19[0].ToString();
-													minValue15 = Convert.ToDateTime(sqlDataReader19[1]);
-													minValue16 = Convert.ToDateTime(sqlDataReader19[2]);
+													datedCategoryRate = sqlDataReader19[0].ToString();
+													datedCategoryStart = Convert.ToDateTime(sqlDataReader19[1]);
+													datedCategoryEnd = Convert.ToDateTime(sqlDataReader19[2]);
 												}
-												decimal num22 = default(decimal);
-												decimal num23 = default(decimal);
-												if (text28 == "")
+												decimal datedCategoryAmount = default(decimal);
+												decimal datedCategoryPercent = default(decimal);
+												if (datedCategoryRate == "")
 												{
-													text28 = "0.00";
+													datedCategoryRate = "0.00";
 												}
-												if (minValue15.Date <= date.Date && minValue16.Date >= date.Date)
+												if (datedCategoryStart.Date <= date.Date && datedCategoryEnd.Date >= date.Date)
 												{
-													num23 = Convert.ToDecimal(text28);
-													num22 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text28) / 100m;
+													datedCategoryPercent = Convert.ToDecimal(datedCategoryRate);
+													datedCategoryAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(datedCategoryRate) / 100m;
 												}
-												decimal d17 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text19) / 100m;
-												decimal d18 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text20) / 100m;
-												decimal d19 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text21) / 100m;
-												decimal d20 = Convert.ToDecimal(gettot) * Convert.ToDecimal(text22) / 100m;
-												decimal d21 = Convert.ToDecimal(text19) + Convert.ToDecimal(text20) + Convert.ToDecimal(text21) + Convert.ToDecimal(text22) + num17 + num19 + num21 + num23;
-												decimal d22 = d17 + d18 + d19 + d20 + num20 + num22 + num16 + num18;
+												decimal itemOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(itemOfferRate) / 100m;
+												decimal categoryOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(categoryOfferRate) / 100m;
+												decimal brandOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(brandOfferRate) / 100m;
+												decimal overallOfferAmount = Convert.ToDecimal(gettot) * Convert.ToDecimal(overallOfferRate) / 100m;
+												decimal offerPercentTotal = Convert.ToDecimal(itemOfferRate) + Convert.ToDecimal(categoryOfferRate) + Convert.ToDecimal(brandOfferRate) + Convert.ToDecimal(overallOfferRate) + datedOverallPercent + datedItemPercent + datedBrandPercent + datedCategoryPercent;
+												decimal offerAmountTotal = itemOfferAmount + categoryOfferAmount + brandOfferAmount + overallOfferAmount + datedBrandAmount + datedCategoryAmount + datedOverallAmount + datedItemAmount;
 												// The net amount after the manual discount and all
 												// offer amounts is the tax-inclusive price of the
 												// line.
-												num15 = Convert.ToDecimal(gettot) - (d15 + d17 + d18 + d19 + d20 + num18 + num20 + num22 + num16);
-												dataGridView1.Rows[index2].Cells["offerdisc"].Value = d22.ToString("0.00");
-												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = d21.ToString("0.00");
+												lineNetAmount = Convert.ToDecimal(gettot) - (manualDiscount + itemOfferAmount + categoryOfferAmount + brandOfferAmount + overallOfferAmount + datedItemAmount + datedBrandAmount + datedCategoryAmount + datedOverallAmount);
+												dataGridView1.Rows[index2].Cells["offerdisc"].Value = offerAmountTotal.ToString("0.00");
+												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = offerPercentTotal.ToString("0.00");
 											}
 											else
 											{
-												num15 = Convert.ToDecimal(gettot) - d15;
+												lineNetAmount = Convert.ToDecimal(gettot) - manualDiscount;
 												dataGridView1.Rows[index2].Cells["offerdisc"].Value = "0.00";
 												dataGridView1.Rows[index2].Cells["offerdiscperc"].Value = "0.00";
 											}
-											Subatotal_txt.Text = num15.ToString("0.000");
-											decimal d23 = num15 * Convert.ToDecimal(Vat_txt.Text);
+											Subatotal_txt.Text = lineNetAmount.ToString("0.000");
+											decimal netTimesVat = lineNetAmount * Convert.ToDecimal(Vat_txt.Text);
 											// The included tax is net times vat / (100 + vat). For
 											// example, 1120 at 12% gives 1120 × 12 / 112 = 120, so
 											// CGST and SGST are 60 each, taxable is 1000 and the
 											// amount is 1120.
-											decimal d24 = d23 / (100m + Convert.ToDecimal(Vat_txt.Text));
-											decimal d25 = num15 - d24;
-											decimal d26 = Convert.ToDecimal(d24) / 2m;
-											decimal d27 = Convert.ToDecimal(d24) / 2m;
-											dataGridView1.Rows[index2].Cells["cgst"].Value = d26.ToString("0.000");
-											dataGridView1.Rows[index2].Cells["sgst"].Value = d27.ToString("0.000");
-											decimal d28 = num15 - (Convert.ToDecimal(d26) + Convert.ToDecimal(d27));
-											dataGridView1.Rows[index2].Cells["taxable"].Value = d28.ToString("0.00");
-											decimal d29 = num15;
-											dataGridView1.Rows[index2].Cells["amount"].Value = d29.ToString("0.00");
+											decimal taxAmount = netTimesVat / (100m + Convert.ToDecimal(Vat_txt.Text));
+											decimal netWithoutTax = lineNetAmount - taxAmount;
+											decimal cgstAmount = Convert.ToDecimal(taxAmount) / 2m;
+											decimal sgstAmount = Convert.ToDecimal(taxAmount) / 2m;
+											dataGridView1.Rows[index2].Cells["cgst"].Value = cgstAmount.ToString("0.000");
+											dataGridView1.Rows[index2].Cells["sgst"].Value = sgstAmount.ToString("0.000");
+											decimal taxableAmount = lineNetAmount - (Convert.ToDecimal(cgstAmount) + Convert.ToDecimal(sgstAmount));
+											dataGridView1.Rows[index2].Cells["taxable"].Value = taxableAmount.ToString("0.00");
+											decimal lineAmount = lineNetAmount;
+											dataGridView1.Rows[index2].Cells["amount"].Value = lineAmount.ToString("0.00");
 											Add1_btn.Focus();
 										}
 										newrowindex = -1;
@@ -642,85 +642,85 @@ namespace SalesShop.Sales
 										// A new line does not change earlier rows, so its amount
 										// is simply added to the running total. The merge path
 										// instead re-sums every row.
-										string s = (double.Parse(TotalAmount_txt.Text.ToString()) + double.Parse(dataGridView1.Rows[index2].Cells[5].Value.ToString())).ToString();
-										double num24 = Convert.ToDouble(s);
-										TotalAmount_txt.Text = num24.ToString("0.00");
-										Balance_lbl.Text = num24.ToString("0.00");
-										NetAmount_txt.Text = num24.ToString("0.00");
-										Total_lbl.Text = num24.ToString("0.00");
-										Subatotal_txt.Text = num24.ToString("0.00");
-										FinalAmount_txt.Text = num24.ToString("0.00");
+										string runningTotalText = (double.Parse(TotalAmount_txt.Text.ToString()) + double.Parse(dataGridView1.Rows[index2].Cells[5].Value.ToString())).ToString();
+										double runningTotal = Convert.ToDouble(runningTotalText);
+										TotalAmount_txt.Text = runningTotal.ToString("0.00");
+										Balance_lbl.Text = runningTotal.ToString("0.00");
+										NetAmount_txt.Text = runningTotal.ToString("0.00");
+										Total_lbl.Text = runningTotal.ToString("0.00");
+										Subatotal_txt.Text = runningTotal.ToString("0.00");
+										FinalAmount_txt.Text = runningTotal.ToString("0.00");
 										// Clearing the paid and balance fields forces them to be
 										// entered again against the new total.
 										PaidAmount_txt.Text = "";
 										BalanceAmoount_txt.Text = "";
 										int count = dataGridView1.Rows.Count;
 										NoOfItems_txt.Text = count.ToString();
-										decimal num25 = default(decimal);
+										decimal quantitySum = default(decimal);
 										// Total quantity includes only non-negative quantities.
 										// Every row must hold a numeric quantity, or the
 										// conversion throws.
 										for (int i = 0; i < dataGridView1.Rows.Count; i++)
 										{
 											string value = dataGridView1[4, i].Value.ToString();
-											decimal num26 = Convert.ToDecimal(value);
-											if (num26 >= 0m)
+											decimal rowQuantity = Convert.ToDecimal(value);
+											if (rowQuantity >= 0m)
 											{
-												num25 += Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
+												quantitySum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
 											}
 										}
-										string value2 = num25.ToString();
-										decimal num27 = Convert.ToDecimal(value2);
-										TotQty_txt.Text = num27.ToString("0");
+										string value2 = quantitySum.ToString();
+										decimal totalQuantity = Convert.ToDecimal(value2);
+										TotQty_txt.Text = totalQuantity.ToString("0");
 										label33.Text = TotQty_txt.Text;
-										decimal num28 = default(decimal);
+										decimal cgstTotal = default(decimal);
 										for (int j = 0; j < dataGridView1.Rows.Count; j++)
 										{
 											// Columns 10, 11, 12 and 13 are summed into total
 											// CGST, SGST, taxable and final amount. Each loop
 											// skips negative values, and a null cell throws.
 											string value3 = dataGridView1[10, j].Value.ToString();
-											decimal num29 = Convert.ToDecimal(value3);
-											if (num29 >= 0m)
+											decimal rowCgst = Convert.ToDecimal(value3);
+											if (rowCgst >= 0m)
 											{
-												num28 += Convert.ToDecimal(dataGridView1.Rows[j].Cells[10].Value);
+												cgstTotal += Convert.ToDecimal(dataGridView1.Rows[j].Cells[10].Value);
 											}
 										}
-										Totcgst_txt.Text = num28.ToString("0.00");
-										decimal num30 = default(decimal);
+										Totcgst_txt.Text = cgstTotal.ToString("0.00");
+										decimal sgstTotal = default(decimal);
 										for (int k = 0; k < dataGridView1.Rows.Count; k++)
 										{
 											string value4 = dataGridView1[11, k].Value.ToString();
-											decimal num31 = Convert.ToDecimal(value4);
-											if (num31 >= 0m)
+											decimal rowSgst = Convert.ToDecimal(value4);
+											if (rowSgst >= 0m)
 											{
-												num30 += Convert.ToDecimal(dataGridView1.Rows[k].Cells[11].Value);
+												sgstTotal += Convert.ToDecimal(dataGridView1.Rows[k].Cells[11].Value);
 											}
 										}
-										Totsgst_txt.Text = num30.ToString("0.00");
-										decimal num32 = default(decimal);
+										Totsgst_txt.Text = sgstTotal.ToString("0.00");
+										decimal taxableTotal = default(decimal);
 										for (int l = 0; l < dataGridView1.Rows.Count; l++)
 										{
 											string value5 = dataGridView1[12, l].Value.ToString();
-											decimal num33 = Convert.ToDecimal(value5);
-											if (num33 >= 0m)
+											decimal rowTaxable = Convert.ToDecimal(value5);
+											if (rowTaxable >= 0m)
 											{
-												num32 += Convert.ToDecimal(dataGridView1.Rows[l].Cells[12].Value);
+												taxableTotal += Convert.ToDecimal(dataGridView1.Rows[l].Cells[12].Value);
 											}
 										}
-										Tottaxable_txt.Text = num32.ToString("0.00");
-										FinalTaxableAmt_txt.Text = num32.ToString("0.00");
-										decimal num34 = default(decimal);
+										Tottaxable_txt.Text = taxableTotal.ToString("0.00");
+										FinalTaxableAmt_txt.Text = taxableTotal.ToString("0.00");
+										decimal finalAmountTotal = default(decimal);
 										for (int m = 0; m < dataGridView1.Rows.Count; m++)
 										{
 											string value6 = dataGridView1[13, m].Value.ToString();
-											decimal num35 = Convert.ToDecimal(value6);
-											if (num35 >= 0m)
+											decimal rowFinalAmount = Convert.ToDecimal(value6);
+											if (rowFinalAmount >= 0m)
 											{
-												num34 += Convert.ToDecimal(dataGridView1.Rows[m].Cells[13].Value);
+												finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[m].Cells[13].Value);
 											}
 										}
-										TotFinal_txt.Text = num34.ToString("0.00");
+										TotFinal_txt.Text = finalAmountTotal.ToString("0.00");
 										Product_txt.Text = null;
 										Quantity_txt.Text = "";
 										Amount_txt.Text = "";
@@ -804,93 +804,93 @@ namespace SalesShop.Sales
 										}
 										// The return line's amount is added to the running total
 										// in the same way as a new sale line.
-										string s2 = (double.Parse(TotalAmount_txt.Text.ToString()) + double.Parse(dataGridView1.Rows[index3].Cells[5].Value.ToString())).ToString();
-										double num36 = Convert.ToDouble(s2);
-										TotalAmount_txt.Text = num36.ToString("0.00");
-										Balance_lbl.Text = num36.ToString("0.00");
-										NetAmount_txt.Text = num36.ToString("0.00");
-										Total_lbl.Text = num36.ToString("0.00");
-										Subatotal_txt.Text = num36.ToString("0.00");
-										FinalAmount_txt.Text = num36.ToString("0.00");
+										string runningTotalText = (double.Parse(TotalAmount_txt.Text.ToString()) + double.Parse(dataGridView1.Rows[index3].Cells[5].Value.ToString())).ToString();
+										double runningTotal = Convert.ToDouble(runningTotalText);
+										TotalAmount_txt.Text = runningTotal.ToString("0.00");
+										Balance_lbl.Text = runningTotal.ToString("0.00");
+										NetAmount_txt.Text = runningTotal.ToString("0.00");
+										Total_lbl.Text = runningTotal.ToString("0.00");
+										Subatotal_txt.Text = runningTotal.ToString("0.00");
+										FinalAmount_txt.Text = runningTotal.ToString("0.00");
 										PaidAmount_txt.Text = "";
 										BalanceAmoount_txt.Text = "";
 										int count2 = dataGridView1.Rows.Count;
 										NoOfItems_txt.Text = count2.ToString();
-										decimal num37 = default(decimal);
+										decimal quantitySum = default(decimal);
 										for (int n = 0; n < dataGridView1.Rows.Count; n++)
 										{
 											string value7 = dataGridView1[4, n].Value.ToString();
-											decimal num38 = Convert.ToDecimal(value7);
-											if (num38 >= 0m)
+											decimal rowQuantity = Convert.ToDecimal(value7);
+											if (rowQuantity >= 0m)
 											{
-												num37 += Convert.ToDecimal(dataGridView1.Rows[n].Cells[4].Value);
+												quantitySum += Convert.ToDecimal(dataGridView1.Rows[n].Cells[4].Value);
 											}
 										}
-										string value8 = num37.ToString();
-										decimal num39 = Convert.ToDecimal(value8);
-										TotQty_txt.Text = num39.ToString("0");
+										string value8 = quantitySum.ToString();
+										decimal totalQuantity = Convert.ToDecimal(value8);
+										TotQty_txt.Text = totalQuantity.ToString("0");
 										label33.Text = TotQty_txt.Text;
-										decimal num40 = default(decimal);
-										for (int num41 = 0; num41 < dataGridView1.Rows.Count; num41++)
+										decimal cgstTotal = default(decimal);
+										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value9 = dataGridView1[10, num41].Value.ToString();
-											decimal num42 = Convert.ToDecimal(value9);
-											if (num42 >= 0m)
+											string value9 = dataGridView1[10, rowNumber].Value.ToString();
+											decimal rowCgst = Convert.ToDecimal(value9);
+											if (rowCgst >= 0m)
 											{
-												num40 += Convert.ToDecimal(dataGridView1.Rows[num41].Cells[10].Value);
+												cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
 											}
 										}
-										Totcgst_txt.Text = num40.ToString("0.00");
-										decimal num43 = default(decimal);
-										for (int num44 = 0; num44 < dataGridView1.Rows.Count; num44++)
+										Totcgst_txt.Text = cgstTotal.ToString("0.00");
+										decimal sgstTotal = default(decimal);
+										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value10 = dataGridView1[11, num44].Value.ToString();
-											decimal num45 = Convert.ToDecimal(value10);
-											if (num45 >= 0m)
+											string value10 = dataGridView1[11, rowNumber].Value.ToString();
+											decimal rowSgst = Convert.ToDecimal(value10);
+											if (rowSgst >= 0m)
 											{
-												num43 += Convert.ToDecimal(dataGridView1.Rows[num44].Cells[11].Value);
+												sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
 											}
 										}
-										Totsgst_txt.Text = num43.ToString("0.00");
-										decimal num46 = default(decimal);
-										for (int num47 = 0; num47 < dataGridView1.Rows.Count; num47++)
+										Totsgst_txt.Text = sgstTotal.ToString("0.00");
+										decimal taxableTotal = default(decimal);
+										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value11 = dataGridView1[12, num47].Value.ToString();
-											decimal num48 = Convert.ToDecimal(value11);
-											if (num48 >= 0m)
+											string value11 = dataGridView1[12, rowNumber].Value.ToString();
+											decimal rowTaxable = Convert.ToDecimal(value11);
+											if (rowTaxable >= 0m)
 											{
-												num46 += Convert.ToDecimal(dataGridView1.Rows[num47].Cells[12].Value);
+												taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
 											}
 										}
-										Tottaxable_txt.Text = num46.ToString("0.00");
-										FinalTaxableAmt_txt.Text = num46.ToString("0.00");
-										decimal num49 = default(decimal);
-										for (int num50 = 0; num50 < dataGridView1.Rows.Count; num50++)
+										Tottaxable_txt.Text = taxableTotal.ToString("0.00");
+										FinalTaxableAmt_txt.Text = taxableTotal.ToString("0.00");
+										decimal finalAmountTotal = default(decimal);
+										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value12 = dataGridView1[13, num50].Value.ToString();
-											decimal num51 = Convert.ToDecimal(value12);
-											if (num51 >= 0m)
+											string value12 = dataGridView1[13, rowNumber].Value.ToString();
+											decimal rowFinalAmount = Convert.ToDecimal(value12);
+											if (rowFinalAmount >= 0m)
 											{
-												num49 += Convert.ToDecimal(dataGridView1.Rows[num50].Cells[13].Value);
+												finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
 											}
 										}
-										TotFinal_txt.Text = num49.ToString("0.00");
+										TotFinal_txt.Text = finalAmountTotal.ToString("0.00");
 										// The sum of taxable values becomes the subtotal when tax
 										// is excluded. Otherwise the bill total is used.
-										decimal num52 = default(decimal);
-										for (int num53 = 0; num53 < dataGridView1.Rows.Count; num53++)
+										decimal taxableSubtotalSum = default(decimal);
+										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											num52 += Convert.ToDecimal(dataGridView1.Rows[num53].Cells[12].Value);
+											taxableSubtotalSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
 										}
-										string value13 = num52.ToString();
-										decimal num54 = Convert.ToDecimal(num52);
+										string value13 = taxableSubtotalSum.ToString();
+										decimal taxableSubtotal = Convert.ToDecimal(taxableSubtotalSum);
 										if (gstmethod == "Excluding")
 										{
-											Subatotal_txt.Text = num54.ToString("0.00");
+											Subatotal_txt.Text = taxableSubtotal.ToString("0.00");
 										}
 										else
 										{
-											Subatotal_txt.Text = num36.ToString("0.00");
+											Subatotal_txt.Text = runningTotal.ToString("0.00");
 										}
 										Product_txt.Text = null;
 										Quantity_txt.Text = "";
@@ -937,14 +937,14 @@ namespace SalesShop.Sales
 					}
 					// Merge path. The stock check and the merge happen only when the permission
 					// reads "true" and a live stock record exists.
-					string text29 = "";
+					string stockPermissionForMerge = "";
 					string cmdText20 = "select * from Permissions_tbl where id=1";
 					SqlCommand selectCommand20 = new SqlCommand(cmdText20, DataBase.con);
 					SqlDataReader sqlDataReader20 = selectCommand20.ExecuteReader();
 					if (sqlDataReader20.Read())
 					{
-						text29 = sqlDataReader20[1].ToString();
-						if (text29 == "true")
+						stockPermissionForMerge = sqlDataReader20[1].ToString();
+						if (stockPermissionForMerge == "true")
 						{
 							string cmdText21 = "select * from StockMng_tbl where prodid=@prodid and deletedstatus!='Deleted'";
 							SqlCommand selectCommand21 = new SqlCommand(cmdText21, DataBase.con);
@@ -952,23 +952,23 @@ namespace SalesShop.Sales
 							SqlDataReader sqlDataReader21 = selectCommand21.ExecuteReader();
 							if (sqlDataReader21.Read())
 							{
-								string text30 = sqlDataReader21["curstock"].ToString();
-								decimal num55 = Convert.ToDecimal(text30);
-								decimal num56 = Convert.ToDecimal(Quantity_txt.Text);
+								string currentStockText = sqlDataReader21["curstock"].ToString();
+								decimal currentStock = Convert.ToDecimal(currentStockText);
+								decimal enteredQuantity = Convert.ToDecimal(Quantity_txt.Text);
 								// The product is matched here by the "prodno" column. The combined
 								// quantity is the existing quantity plus the entered one, so the
 								// stock check covers the whole line.
 								foreach (DataGridViewRow row2 in dataGridView1.Rows)
 								{
-									string text31 = row2.Cells["prodno"].Value.ToString();
-									if (text31 == Id_txt.Text)
+									string rowProductNumber = row2.Cells["prodno"].Value.ToString();
+									if (rowProductNumber == Id_txt.Text)
 									{
-										string text32 = row2.Cells["quantity"].Value.ToString();
-										string text33 = row2.Cells["prevamount"].Value.ToString();
+										string matchedQuantity = row2.Cells["quantity"].Value.ToString();
+										string matchedPreviousAmount = row2.Cells["prevamount"].Value.ToString();
 										// qtytot and totprice are fields. If no row matches by
 										// "prodno", they keep the values from an earlier call.
-										qtytot = Convert.ToDecimal(text32) + Convert.ToDecimal(Quantity_txt.Text);
-										totprice = Convert.ToDecimal(text33) + Convert.ToDecimal(Price_txt.Text);
+										qtytot = Convert.ToDecimal(matchedQuantity) + Convert.ToDecimal(Quantity_txt.Text);
+										totprice = Convert.ToDecimal(matchedPreviousAmount) + Convert.ToDecimal(Price_txt.Text);
 									}
 								}
 								if (!ForReturn_check.Checked)
@@ -976,9 +976,9 @@ namespace SalesShop.Sales
 									// For example, stock 5 with 3 already billed plus 3 more gives
 									// 6, so the merge is refused and the existing line stays
 									// unchanged.
-									if (num55 < qtytot)
+									if (currentStock < qtytot)
 									{
-										MessageBox.Show("Kindly check your product stock,This product stock is not available.Total stock - " + text30, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+										MessageBox.Show("Kindly check your product stock,This product stock is not available.Total stock - " + currentStockText, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 										Product_txt.Text = null;
 										Quantity_txt.Text = "";
 										Amount_txt.Text = "";
@@ -1003,65 +1003,65 @@ namespace SalesShop.Sales
 									// recomputed on the new gross. For example, an old discount of
 									// 20 plus a new one of 10, at a price of 100 and a new
 									// quantity of 3, gives 30 × 100 / 300 = 10%.
-									double num57 = Convert.ToDouble(text2) + Convert.ToDouble(Quantity_txt.Text);
-									double num58 = Convert.ToDouble(text4) + Convert.ToDouble(DisAmt_txt.Text);
+									double mergedQuantity = Convert.ToDouble(existingQty) + Convert.ToDouble(Quantity_txt.Text);
+									double mergedDiscountAmount = Convert.ToDouble(existingDiscountAmount) + Convert.ToDouble(DisAmt_txt.Text);
 									// This divides by price times quantity, so a unit price of 0
 									// throws a DivideByZeroException.
-									decimal num59 = Convert.ToDecimal(num58) * 100m / (Convert.ToDecimal(text3) * Convert.ToDecimal(num57));
+									decimal mergedDiscountPercent = Convert.ToDecimal(mergedDiscountAmount) * 100m / (Convert.ToDecimal(existingUnitPrice) * Convert.ToDecimal(mergedQuantity));
 									DataGridViewRow dataGridViewRow = dataGridView1.Rows[index];
 									// The offer amount is kept as it was, and only its percent is
 									// restated against the larger gross.
-									decimal d30 = Convert.ToDecimal(dataGridViewRow.Cells["offerdisc"].Value) * 100m / (Convert.ToDecimal(text3) * Convert.ToDecimal(num57));
+									decimal restatedOfferPercent = Convert.ToDecimal(dataGridViewRow.Cells["offerdisc"].Value) * 100m / (Convert.ToDecimal(existingUnitPrice) * Convert.ToDecimal(mergedQuantity));
 									// gridsignal is set to "no" before the cells are written.
 									gridsignal = "no";
-									double num60 = Convert.ToDouble(dataGridViewRow.Cells["offerdisc"].Value);
-									dataGridViewRow.Cells[4].Value = num57;
-									dataGridViewRow.Cells[6].Value = num58;
-									dataGridViewRow.Cells[7].Value = num59;
-									dataGridViewRow.Cells["offerdiscperc"].Value = d30;
-									dataGridViewRow.Cells["offerdisc"].Value = num60;
-									// The unit price comes from the existing row (text3), not from
+									double existingOfferAmount = Convert.ToDouble(dataGridViewRow.Cells["offerdisc"].Value);
+									dataGridViewRow.Cells[4].Value = mergedQuantity;
+									dataGridViewRow.Cells[6].Value = mergedDiscountAmount;
+									dataGridViewRow.Cells[7].Value = mergedDiscountPercent;
+									dataGridViewRow.Cells["offerdiscperc"].Value = restatedOfferPercent;
+									dataGridViewRow.Cells["offerdisc"].Value = existingOfferAmount;
+									// The unit price comes from the existing row (existingUnitPrice), not from
 									// Price_txt. A changed price on a re-scan therefore does not
 									// change the line.
-									dataGridViewRow.Cells[8].Value = Math.Round(num57 * Convert.ToDouble(text3));
+									dataGridViewRow.Cells[8].Value = Math.Round(mergedQuantity * Convert.ToDouble(existingUnitPrice));
 									if (gstmethod == "Including")
 									{
-										decimal d31 = Convert.ToDecimal(Vat_txt.Text) / 2m;
+										decimal halfVat = Convert.ToDecimal(Vat_txt.Text) / 2m;
 										// With tax included, the tax is taken out of the net as
 										// net × (vat / 2) / (100 + vat) for each half. For
 										// example, a net of 1120 at 12% gives 60 each, and taxable
 										// is 1000.
-										double num61 = num57 * Convert.ToDouble(text3) - num58 - num60;
-										decimal d32 = Convert.ToDecimal(num61) * d31 / (100m + Convert.ToDecimal(Vat_txt.Text));
-										decimal d33 = Convert.ToDecimal(num61) * d31 / (100m + Convert.ToDecimal(Vat_txt.Text));
-										double num62 = Convert.ToDouble(d32) + Convert.ToDouble(d33);
+										double lineNet = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount;
+										decimal cgstAmount = Convert.ToDecimal(lineNet) * halfVat / (100m + Convert.ToDecimal(Vat_txt.Text));
+										decimal sgstAmount = Convert.ToDecimal(lineNet) * halfVat / (100m + Convert.ToDecimal(Vat_txt.Text));
+										double taxAmount = Convert.ToDouble(cgstAmount) + Convert.ToDouble(sgstAmount);
 										dataGridViewRow.Cells["vat"].Value = Vat_txt.Text;
-										dataGridViewRow.Cells["cgst"].Value = d32.ToString("0.00");
-										dataGridViewRow.Cells["sgst"].Value = d33.ToString("0.00");
-										double num63 = num57 * Convert.ToDouble(text3) - num58 - num60;
-										dataGridViewRow.Cells[5].Value = num63.ToString("0.00");
-										dataGridViewRow.Cells["finalamt"].Value = num63.ToString("0.00");
-										double num64 = num57 * Convert.ToDouble(text3) - num58 - num60 - num62;
-										dataGridViewRow.Cells["taxable"].Value = num64.ToString("0.00");
+										dataGridViewRow.Cells["cgst"].Value = cgstAmount.ToString("0.00");
+										dataGridViewRow.Cells["sgst"].Value = sgstAmount.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount;
+										dataGridViewRow.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount - taxAmount;
+										dataGridViewRow.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									else if (gstmethod == "Excluding")
 									{
-										decimal d34 = Convert.ToDecimal(Vat_txt.Text) / 2m;
+										decimal halfVat = Convert.ToDecimal(Vat_txt.Text) / 2m;
 										// With tax excluded, each half is net × (vat / 2) / 100
 										// and is added on top. For example, a net of 1000 at 12%
 										// gives 60 each, and the amount is 1120.
-										double num65 = num57 * Convert.ToDouble(text3) - num58 - num60;
-										decimal d35 = Convert.ToDecimal(num65) * d34 / 100m;
-										decimal d36 = Convert.ToDecimal(num65) * d34 / 100m;
-										double num66 = Convert.ToDouble(d35) + Convert.ToDouble(d36);
+										double lineNet = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount;
+										decimal cgstAmount = Convert.ToDecimal(lineNet) * halfVat / 100m;
+										decimal sgstAmount = Convert.ToDecimal(lineNet) * halfVat / 100m;
+										double taxAmount = Convert.ToDouble(cgstAmount) + Convert.ToDouble(sgstAmount);
 										dataGridViewRow.Cells["vat"].Value = Vat_txt.Text;
-										dataGridViewRow.Cells["cgst"].Value = d35.ToString("0.00");
-										dataGridViewRow.Cells["sgst"].Value = d36.ToString("0.00");
-										double num67 = num57 * Convert.ToDouble(text3) - num58 - num60 + num66;
-										dataGridViewRow.Cells[5].Value = num67.ToString("0.00");
-										dataGridViewRow.Cells["finalamt"].Value = num67.ToString("0.00");
-										double num68 = num57 * Convert.ToDouble(text3) - num58 - num60;
-										dataGridViewRow.Cells["taxable"].Value = num68.ToString("0.00");
+										dataGridViewRow.Cells["cgst"].Value = cgstAmount.ToString("0.00");
+										dataGridViewRow.Cells["sgst"].Value = sgstAmount.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount + taxAmount;
+										dataGridViewRow.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount;
+										dataGridViewRow.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									else
 									{
@@ -1071,11 +1071,11 @@ namespace SalesShop.Sales
 										dataGridViewRow.Cells["vat"].Value = Vat_txt.Text;
 										dataGridViewRow.Cells["cgst"].Value = "0.00";
 										dataGridViewRow.Cells["sgst"].Value = "0.00";
-										double num69 = num57 * Convert.ToDouble(text3) - num58 - num60;
-										dataGridViewRow.Cells[5].Value = num69.ToString("0.00");
-										dataGridViewRow.Cells["finalamt"].Value = num69.ToString("0.00");
-										double num70 = num57 * Convert.ToDouble(text3) - num58;
-										dataGridViewRow.Cells["taxable"].Value = num70.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - existingOfferAmount;
+										dataGridViewRow.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										dataGridViewRow.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									if (TotalAmount_txt.Text == "")
 									{
@@ -1084,79 +1084,79 @@ namespace SalesShop.Sales
 									// A merged row changes in place, so the total is rebuilt from
 									// all amounts. Adding to the running total would count the old
 									// amount twice.
-									decimal num71 = 0m;
-									for (int num72 = 0; num72 < dataGridView1.Rows.Count; num72++)
+									decimal amountSum = 0m;
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										num71 += Convert.ToDecimal(dataGridView1.Rows[num72].Cells[5].Value);
+										amountSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[5].Value);
 									}
-									string value14 = num71.ToString();
-									decimal num73 = Convert.ToDecimal(value14);
-									TotalAmount_txt.Text = num73.ToString("0.00");
-									Balance_lbl.Text = num73.ToString("0.00");
-									NetAmount_txt.Text = num73.ToString("0.00");
-									FinalAmount_txt.Text = num73.ToString("0.00");
+									string value14 = amountSum.ToString();
+									decimal billTotal = Convert.ToDecimal(value14);
+									TotalAmount_txt.Text = billTotal.ToString("0.00");
+									Balance_lbl.Text = billTotal.ToString("0.00");
+									NetAmount_txt.Text = billTotal.ToString("0.00");
+									FinalAmount_txt.Text = billTotal.ToString("0.00");
 									PaidAmount_txt.Text = "";
 									int count3 = dataGridView1.Rows.Count;
 									NoOfItems_txt.Text = count3.ToString();
-									Total_lbl.Text = num73.ToString("0.00");
-									decimal num74 = default(decimal);
-									for (int num75 = 0; num75 < dataGridView1.Rows.Count; num75++)
+									Total_lbl.Text = billTotal.ToString("0.00");
+									decimal quantitySum = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value15 = dataGridView1[4, num75].Value.ToString();
-										decimal num76 = Convert.ToDecimal(value15);
-										if (num76 >= 0m)
+										string value15 = dataGridView1[4, rowNumber].Value.ToString();
+										decimal rowQuantity = Convert.ToDecimal(value15);
+										if (rowQuantity >= 0m)
 										{
-											num74 += Convert.ToDecimal(dataGridView1.Rows[num75].Cells[4].Value);
+											quantitySum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[4].Value);
 										}
 									}
-									string value16 = num74.ToString();
-									decimal num77 = Convert.ToDecimal(value16);
-									TotQty_txt.Text = num77.ToString("0");
+									string value16 = quantitySum.ToString();
+									decimal totalQuantity = Convert.ToDecimal(value16);
+									TotQty_txt.Text = totalQuantity.ToString("0");
 									label33.Text = TotQty_txt.Text;
-									decimal num78 = default(decimal);
-									for (int num79 = 0; num79 < dataGridView1.Rows.Count; num79++)
+									decimal cgstTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value17 = dataGridView1[10, num79].Value.ToString();
-										decimal num80 = Convert.ToDecimal(value17);
-										if (num80 >= 0m)
+										string value17 = dataGridView1[10, rowNumber].Value.ToString();
+										decimal rowCgst = Convert.ToDecimal(value17);
+										if (rowCgst >= 0m)
 										{
-											num78 += Convert.ToDecimal(dataGridView1.Rows[num79].Cells[10].Value);
+											cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
 										}
 									}
-									Totcgst_txt.Text = num78.ToString("0.00");
-									decimal num81 = default(decimal);
-									for (int num82 = 0; num82 < dataGridView1.Rows.Count; num82++)
+									Totcgst_txt.Text = cgstTotal.ToString("0.00");
+									decimal sgstTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value18 = dataGridView1[11, num82].Value.ToString();
-										decimal num83 = Convert.ToDecimal(value18);
-										if (num83 >= 0m)
+										string value18 = dataGridView1[11, rowNumber].Value.ToString();
+										decimal rowSgst = Convert.ToDecimal(value18);
+										if (rowSgst >= 0m)
 										{
-											num81 += Convert.ToDecimal(dataGridView1.Rows[num82].Cells[11].Value);
+											sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
 										}
 									}
-									Totsgst_txt.Text = num81.ToString("0.00");
-									decimal num84 = default(decimal);
-									for (int num85 = 0; num85 < dataGridView1.Rows.Count; num85++)
+									Totsgst_txt.Text = sgstTotal.ToString("0.00");
+									decimal taxableTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value19 = dataGridView1[12, num85].Value.ToString();
-										decimal num86 = Convert.ToDecimal(value19);
-										if (num86 >= 0m)
+										string value19 = dataGridView1[12, rowNumber].Value.ToString();
+										decimal rowTaxable = Convert.ToDecimal(value19);
+										if (rowTaxable >= 0m)
 										{
-											num84 += Convert.ToDecimal(dataGridView1.Rows[num85].Cells[12].Value);
+											taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
 										}
 									}
-									Tottaxable_txt.Text = num84.ToString("0.00");
-									decimal num87 = default(decimal);
-									for (int num88 = 0; num88 < dataGridView1.Rows.Count; num88++)
+									Tottaxable_txt.Text = taxableTotal.ToString("0.00");
+									decimal finalAmountTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value20 = dataGridView1[13, num88].Value.ToString();
-										decimal num89 = Convert.ToDecimal(value20);
-										if (num89 >= 0m)
+										string value20 = dataGridView1[13, rowNumber].Value.ToString();
+										decimal rowFinalAmount = Convert.ToDecimal(value20);
+										if (rowFinalAmount >= 0m)
 										{
-											num87 += Convert.ToDecimal(dataGridView1.Rows[num88].Cells[13].Value);
+											finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
 										}
 									}
-									TotFinal_txt.Text = num87.ToString("0.00");
+									TotFinal_txt.Text = finalAmountTotal.ToString("0.00");
 									// The entry fields are reset to their defaults for the next
 									// scan.
 									Quantity_txt.Text = "";
@@ -1188,50 +1188,50 @@ namespace SalesShop.Sales
 									}
 									// Quantity and discount are combined, and the discount percent
 									// is rederived as in the sale merge above.
-									double num90 = Convert.ToDouble(text2) + Convert.ToDouble(Quantity_txt.Text);
-									double num91 = Convert.ToDouble(text4) + Convert.ToDouble(DisAmt_txt.Text);
-									decimal num92 = Convert.ToDecimal(num91) * 100m / (Convert.ToDecimal(text3) * Convert.ToDecimal(num90));
+									double mergedQuantity = Convert.ToDouble(existingQty) + Convert.ToDouble(Quantity_txt.Text);
+									double mergedDiscountAmount = Convert.ToDouble(existingDiscountAmount) + Convert.ToDouble(DisAmt_txt.Text);
+									decimal mergedDiscountPercent = Convert.ToDecimal(mergedDiscountAmount) * 100m / (Convert.ToDecimal(existingUnitPrice) * Convert.ToDecimal(mergedQuantity));
 									DataGridViewRow dataGridViewRow2 = dataGridView1.Rows[index];
 									gridsignal = "no";
-									dataGridViewRow2.Cells[4].Value = num90;
-									dataGridViewRow2.Cells[6].Value = num91;
-									dataGridViewRow2.Cells[7].Value = num92;
-									dataGridViewRow2.Cells[8].Value = Math.Round(num90 * Convert.ToDouble(text3));
+									dataGridViewRow2.Cells[4].Value = mergedQuantity;
+									dataGridViewRow2.Cells[6].Value = mergedDiscountAmount;
+									dataGridViewRow2.Cells[7].Value = mergedDiscountPercent;
+									dataGridViewRow2.Cells[8].Value = Math.Round(mergedQuantity * Convert.ToDouble(existingUnitPrice));
 									if (gstmethod == "Including")
 									{
-										decimal d37 = Convert.ToDecimal(Vat_txt.Text) / 2m;
+										decimal halfVat = Convert.ToDecimal(Vat_txt.Text) / 2m;
 										// The included-tax split uses net × (vat / 2) / (100 +
 										// vat) for each half, without any offer amount.
-										double num93 = num90 * Convert.ToDouble(text3) - num91;
-										decimal d38 = Convert.ToDecimal(num93) * d37 / (100m + Convert.ToDecimal(Vat_txt.Text));
-										decimal d39 = Convert.ToDecimal(num93) * d37 / (100m + Convert.ToDecimal(Vat_txt.Text));
-										double num94 = Convert.ToDouble(d38) + Convert.ToDouble(d39);
+										double lineNet = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										decimal cgstAmount = Convert.ToDecimal(lineNet) * halfVat / (100m + Convert.ToDecimal(Vat_txt.Text));
+										decimal sgstAmount = Convert.ToDecimal(lineNet) * halfVat / (100m + Convert.ToDecimal(Vat_txt.Text));
+										double taxAmount = Convert.ToDouble(cgstAmount) + Convert.ToDouble(sgstAmount);
 										dataGridViewRow2.Cells["vat"].Value = Vat_txt.Text;
-										dataGridViewRow2.Cells["cgst"].Value = d38.ToString("0.00");
-										dataGridViewRow2.Cells["sgst"].Value = d39.ToString("0.00");
-										double num95 = num90 * Convert.ToDouble(text3) - num91;
-										dataGridViewRow2.Cells[5].Value = num95.ToString("0.00");
-										dataGridViewRow2.Cells["finalamt"].Value = num95.ToString("0.00");
-										double num96 = num90 * Convert.ToDouble(text3) - num91 - num94;
-										dataGridViewRow2.Cells["taxable"].Value = num96.ToString("0.00");
+										dataGridViewRow2.Cells["cgst"].Value = cgstAmount.ToString("0.00");
+										dataGridViewRow2.Cells["sgst"].Value = sgstAmount.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										dataGridViewRow2.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow2.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount - taxAmount;
+										dataGridViewRow2.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									else if (gstmethod == "Excluding")
 									{
-										decimal d40 = Convert.ToDecimal(Vat_txt.Text) / 2m;
+										decimal halfVat = Convert.ToDecimal(Vat_txt.Text) / 2m;
 										// The excluded-tax split uses net × (vat / 2) / 100 for
 										// each half, added to the amount.
-										double num97 = num90 * Convert.ToDouble(text3) - num91;
-										decimal d41 = Convert.ToDecimal(num97) * d40 / 100m;
-										decimal d42 = Convert.ToDecimal(num97) * d40 / 100m;
-										double num98 = Convert.ToDouble(d41) + Convert.ToDouble(d42);
+										double lineNet = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										decimal cgstAmount = Convert.ToDecimal(lineNet) * halfVat / 100m;
+										decimal sgstAmount = Convert.ToDecimal(lineNet) * halfVat / 100m;
+										double taxAmount = Convert.ToDouble(cgstAmount) + Convert.ToDouble(sgstAmount);
 										dataGridViewRow2.Cells["vat"].Value = Vat_txt.Text;
-										dataGridViewRow2.Cells["cgst"].Value = d41.ToString("0.00");
-										dataGridViewRow2.Cells["sgst"].Value = d42.ToString("0.00");
-										double num99 = num90 * Convert.ToDouble(text3) - num91 + num98;
-										dataGridViewRow2.Cells[5].Value = num99.ToString("0.00");
-										dataGridViewRow2.Cells["finalamt"].Value = num99.ToString("0.00");
-										double num100 = num90 * Convert.ToDouble(text3) - num91;
-										dataGridViewRow2.Cells["taxable"].Value = num100.ToString("0.00");
+										dataGridViewRow2.Cells["cgst"].Value = cgstAmount.ToString("0.00");
+										dataGridViewRow2.Cells["sgst"].Value = sgstAmount.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount + taxAmount;
+										dataGridViewRow2.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow2.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										dataGridViewRow2.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									else
 									{
@@ -1239,11 +1239,11 @@ namespace SalesShop.Sales
 										dataGridViewRow2.Cells["vat"].Value = Vat_txt.Text;
 										dataGridViewRow2.Cells["cgst"].Value = "0.00";
 										dataGridViewRow2.Cells["sgst"].Value = "0.00";
-										double num101 = num90 * Convert.ToDouble(text3) - num91;
-										dataGridViewRow2.Cells[5].Value = num101.ToString("0.00");
-										dataGridViewRow2.Cells["finalamt"].Value = num101.ToString("0.00");
-										double num102 = num90 * Convert.ToDouble(text3) - num91;
-										dataGridViewRow2.Cells["taxable"].Value = num102.ToString("0.00");
+										double lineAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										dataGridViewRow2.Cells[5].Value = lineAmount.ToString("0.00");
+										dataGridViewRow2.Cells["finalamt"].Value = lineAmount.ToString("0.00");
+										double taxableAmount = mergedQuantity * Convert.ToDouble(existingUnitPrice) - mergedDiscountAmount;
+										dataGridViewRow2.Cells["taxable"].Value = taxableAmount.ToString("0.00");
 									}
 									if (TotalAmount_txt.Text == "")
 									{
@@ -1251,79 +1251,79 @@ namespace SalesShop.Sales
 									}
 									// All rows are re-summed because the merged row was updated in
 									// place.
-									decimal num103 = 0m;
-									for (int num104 = 0; num104 < dataGridView1.Rows.Count; num104++)
+									decimal amountSum = 0m;
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										num103 += Convert.ToDecimal(dataGridView1.Rows[num104].Cells[5].Value);
+										amountSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[5].Value);
 									}
-									string value21 = num103.ToString();
-									decimal num105 = Convert.ToDecimal(value21);
-									TotalAmount_txt.Text = num105.ToString("0.00");
-									Balance_lbl.Text = num105.ToString("0.00");
-									NetAmount_txt.Text = num105.ToString("0.00");
-									FinalAmount_txt.Text = num105.ToString("0.00");
+									string value21 = amountSum.ToString();
+									decimal billTotal = Convert.ToDecimal(value21);
+									TotalAmount_txt.Text = billTotal.ToString("0.00");
+									Balance_lbl.Text = billTotal.ToString("0.00");
+									NetAmount_txt.Text = billTotal.ToString("0.00");
+									FinalAmount_txt.Text = billTotal.ToString("0.00");
 									PaidAmount_txt.Text = "";
 									int count4 = dataGridView1.Rows.Count;
 									NoOfItems_txt.Text = count4.ToString();
-									Total_lbl.Text = num105.ToString("0.00");
-									decimal num106 = default(decimal);
-									for (int num107 = 0; num107 < dataGridView1.Rows.Count; num107++)
+									Total_lbl.Text = billTotal.ToString("0.00");
+									decimal quantitySum = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value22 = dataGridView1[4, num107].Value.ToString();
-										decimal num108 = Convert.ToDecimal(value22);
-										if (num108 >= 0m)
+										string value22 = dataGridView1[4, rowNumber].Value.ToString();
+										decimal rowQuantity = Convert.ToDecimal(value22);
+										if (rowQuantity >= 0m)
 										{
-											num106 += Convert.ToDecimal(dataGridView1.Rows[num107].Cells[4].Value);
+											quantitySum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[4].Value);
 										}
 									}
-									string value23 = num106.ToString();
-									decimal num109 = Convert.ToDecimal(value23);
-									TotQty_txt.Text = num109.ToString("0");
+									string value23 = quantitySum.ToString();
+									decimal totalQuantity = Convert.ToDecimal(value23);
+									TotQty_txt.Text = totalQuantity.ToString("0");
 									label33.Text = TotQty_txt.Text;
-									decimal num110 = default(decimal);
-									for (int num111 = 0; num111 < dataGridView1.Rows.Count; num111++)
+									decimal cgstTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value24 = dataGridView1[10, num111].Value.ToString();
-										decimal num112 = Convert.ToDecimal(value24);
-										if (num112 >= 0m)
+										string value24 = dataGridView1[10, rowNumber].Value.ToString();
+										decimal rowCgst = Convert.ToDecimal(value24);
+										if (rowCgst >= 0m)
 										{
-											num110 += Convert.ToDecimal(dataGridView1.Rows[num111].Cells[10].Value);
+											cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
 										}
 									}
-									Totcgst_txt.Text = num110.ToString("0.00");
-									decimal num113 = default(decimal);
-									for (int num114 = 0; num114 < dataGridView1.Rows.Count; num114++)
+									Totcgst_txt.Text = cgstTotal.ToString("0.00");
+									decimal sgstTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value25 = dataGridView1[11, num114].Value.ToString();
-										decimal num115 = Convert.ToDecimal(value25);
-										if (num115 >= 0m)
+										string value25 = dataGridView1[11, rowNumber].Value.ToString();
+										decimal rowSgst = Convert.ToDecimal(value25);
+										if (rowSgst >= 0m)
 										{
-											num113 += Convert.ToDecimal(dataGridView1.Rows[num114].Cells[11].Value);
+											sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
 										}
 									}
-									Totsgst_txt.Text = num113.ToString("0.00");
-									decimal num116 = default(decimal);
-									for (int num117 = 0; num117 < dataGridView1.Rows.Count; num117++)
+									Totsgst_txt.Text = sgstTotal.ToString("0.00");
+									decimal taxableTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value26 = dataGridView1[12, num117].Value.ToString();
-										decimal num118 = Convert.ToDecimal(value26);
-										if (num118 >= 0m)
+										string value26 = dataGridView1[12, rowNumber].Value.ToString();
+										decimal rowTaxable = Convert.ToDecimal(value26);
+										if (rowTaxable >= 0m)
 										{
-											num116 += Convert.ToDecimal(dataGridView1.Rows[num117].Cells[12].Value);
+											taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
 										}
 									}
-									Tottaxable_txt.Text = num116.ToString("0.00");
-									decimal num119 = default(decimal);
-									for (int num120 = 0; num120 < dataGridView1.Rows.Count; num120++)
+									Tottaxable_txt.Text = taxableTotal.ToString("0.00");
+									decimal finalAmountTotal = default(decimal);
+									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value27 = dataGridView1[13, num120].Value.ToString();
-										decimal num121 = Convert.ToDecimal(value27);
-										if (num121 >= 0m)
+										string value27 = dataGridView1[13, rowNumber].Value.ToString();
+										decimal rowFinalAmount = Convert.ToDecimal(value27);
+										if (rowFinalAmount >= 0m)
 										{
-											num119 += Convert.ToDecimal(dataGridView1.Rows[num120].Cells[13].Value);
+											finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
 										}
 									}
-									TotFinal_txt.Text = num119.ToString("0.00");
+									TotFinal_txt.Text = finalAmountTotal.ToString("0.00");
 									Quantity_txt.Text = "";
 									Product_txt.Text = null;
 									Price_txt.Text = "";
