@@ -433,14 +433,12 @@ namespace SalesShop.Sales
 											// Included-tax path. The price already contains the
 											// tax, so the tax is taken out of the net amount
 											// instead of added to it.
-											decimal num14 = 0m;
 											decimal lineNetAmount = 0m;
 											// Here DisAmnt1 is formatted to three decimals. The
 											// excluding path above uses two.
 											decimal totalTimesPercent = Convert.ToDecimal(gettot) * Convert.ToDecimal(DisPerc_txt.Text);
 											decimal manualDiscount = totalTimesPercent / 100m;
 											DisAmnt1 = manualDiscount.ToString("0.000");
-											decimal d16 = 0m;
 											if (offerstatus == "True")
 											{
 												string itemOfferRate = "";
@@ -523,8 +521,6 @@ namespace SalesShop.Sales
 												DateTime datedItemStart = DateTime.MinValue;
 												DateTime datedItemEnd = DateTime.MinValue;
 												string datedItemRate = "";
-												string text25 = "";
-												string text26 = "";
 												string cmdText17 = "select disperc,startdt,enddt  from Discount_tbl where name=@name and dtstatus='True' and status='Item'";
 												SqlCommand selectCommand17 = new SqlCommand(cmdText17, DataBase.con);
 												selectCommand17.Parameters.AddWithValue("@name", Product_txt.Text ?? "");
@@ -654,23 +650,23 @@ namespace SalesShop.Sales
 										// entered again against the new total.
 										PaidAmount_txt.Text = "";
 										BalanceAmoount_txt.Text = "";
-										int count = dataGridView1.Rows.Count;
-										NoOfItems_txt.Text = count.ToString();
+										int itemCount = dataGridView1.Rows.Count;
+										NoOfItems_txt.Text = itemCount.ToString();
 										decimal quantitySum = default(decimal);
 										// Total quantity includes only non-negative quantities.
 										// Every row must hold a numeric quantity, or the
 										// conversion throws.
 										for (int i = 0; i < dataGridView1.Rows.Count; i++)
 										{
-											string value = dataGridView1[4, i].Value.ToString();
-											decimal rowQuantity = Convert.ToDecimal(value);
+											string rowQuantityText = dataGridView1[4, i].Value.ToString();
+											decimal rowQuantity = Convert.ToDecimal(rowQuantityText);
 											if (rowQuantity >= 0m)
 											{
 												quantitySum += Convert.ToDecimal(dataGridView1.Rows[i].Cells[4].Value);
 											}
 										}
-										string value2 = quantitySum.ToString();
-										decimal totalQuantity = Convert.ToDecimal(value2);
+										string totalQuantityText = quantitySum.ToString();
+										decimal totalQuantity = Convert.ToDecimal(totalQuantityText);
 										TotQty_txt.Text = totalQuantity.ToString("0");
 										label33.Text = TotQty_txt.Text;
 										decimal cgstTotal = default(decimal);
@@ -679,8 +675,8 @@ namespace SalesShop.Sales
 											// Columns 10, 11, 12 and 13 are summed into total
 											// CGST, SGST, taxable and final amount. Each loop
 											// skips negative values, and a null cell throws.
-											string value3 = dataGridView1[10, j].Value.ToString();
-											decimal rowCgst = Convert.ToDecimal(value3);
+											string rowCgstText = dataGridView1[10, j].Value.ToString();
+											decimal rowCgst = Convert.ToDecimal(rowCgstText);
 											if (rowCgst >= 0m)
 											{
 												cgstTotal += Convert.ToDecimal(dataGridView1.Rows[j].Cells[10].Value);
@@ -690,8 +686,8 @@ namespace SalesShop.Sales
 										decimal sgstTotal = default(decimal);
 										for (int k = 0; k < dataGridView1.Rows.Count; k++)
 										{
-											string value4 = dataGridView1[11, k].Value.ToString();
-											decimal rowSgst = Convert.ToDecimal(value4);
+											string rowSgstText = dataGridView1[11, k].Value.ToString();
+											decimal rowSgst = Convert.ToDecimal(rowSgstText);
 											if (rowSgst >= 0m)
 											{
 												sgstTotal += Convert.ToDecimal(dataGridView1.Rows[k].Cells[11].Value);
@@ -701,8 +697,8 @@ namespace SalesShop.Sales
 										decimal taxableTotal = default(decimal);
 										for (int l = 0; l < dataGridView1.Rows.Count; l++)
 										{
-											string value5 = dataGridView1[12, l].Value.ToString();
-											decimal rowTaxable = Convert.ToDecimal(value5);
+											string rowTaxableText = dataGridView1[12, l].Value.ToString();
+											decimal rowTaxable = Convert.ToDecimal(rowTaxableText);
 											if (rowTaxable >= 0m)
 											{
 												taxableTotal += Convert.ToDecimal(dataGridView1.Rows[l].Cells[12].Value);
@@ -713,8 +709,8 @@ namespace SalesShop.Sales
 										decimal finalAmountTotal = default(decimal);
 										for (int m = 0; m < dataGridView1.Rows.Count; m++)
 										{
-											string value6 = dataGridView1[13, m].Value.ToString();
-											decimal rowFinalAmount = Convert.ToDecimal(value6);
+											string rowFinalAmountText = dataGridView1[13, m].Value.ToString();
+											decimal rowFinalAmount = Convert.ToDecimal(rowFinalAmountText);
 											if (rowFinalAmount >= 0m)
 											{
 												finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[m].Cells[13].Value);
@@ -814,27 +810,27 @@ namespace SalesShop.Sales
 										FinalAmount_txt.Text = runningTotal.ToString("0.00");
 										PaidAmount_txt.Text = "";
 										BalanceAmoount_txt.Text = "";
-										int count2 = dataGridView1.Rows.Count;
-										NoOfItems_txt.Text = count2.ToString();
+										int itemCount = dataGridView1.Rows.Count;
+										NoOfItems_txt.Text = itemCount.ToString();
 										decimal quantitySum = default(decimal);
 										for (int n = 0; n < dataGridView1.Rows.Count; n++)
 										{
-											string value7 = dataGridView1[4, n].Value.ToString();
-											decimal rowQuantity = Convert.ToDecimal(value7);
+											string rowQuantityText = dataGridView1[4, n].Value.ToString();
+											decimal rowQuantity = Convert.ToDecimal(rowQuantityText);
 											if (rowQuantity >= 0m)
 											{
 												quantitySum += Convert.ToDecimal(dataGridView1.Rows[n].Cells[4].Value);
 											}
 										}
-										string value8 = quantitySum.ToString();
-										decimal totalQuantity = Convert.ToDecimal(value8);
+										string totalQuantityText = quantitySum.ToString();
+										decimal totalQuantity = Convert.ToDecimal(totalQuantityText);
 										TotQty_txt.Text = totalQuantity.ToString("0");
 										label33.Text = TotQty_txt.Text;
 										decimal cgstTotal = default(decimal);
 										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value9 = dataGridView1[10, rowNumber].Value.ToString();
-											decimal rowCgst = Convert.ToDecimal(value9);
+											string rowCgstText = dataGridView1[10, rowNumber].Value.ToString();
+											decimal rowCgst = Convert.ToDecimal(rowCgstText);
 											if (rowCgst >= 0m)
 											{
 												cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
@@ -844,8 +840,8 @@ namespace SalesShop.Sales
 										decimal sgstTotal = default(decimal);
 										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value10 = dataGridView1[11, rowNumber].Value.ToString();
-											decimal rowSgst = Convert.ToDecimal(value10);
+											string rowSgstText = dataGridView1[11, rowNumber].Value.ToString();
+											decimal rowSgst = Convert.ToDecimal(rowSgstText);
 											if (rowSgst >= 0m)
 											{
 												sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
@@ -855,8 +851,8 @@ namespace SalesShop.Sales
 										decimal taxableTotal = default(decimal);
 										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value11 = dataGridView1[12, rowNumber].Value.ToString();
-											decimal rowTaxable = Convert.ToDecimal(value11);
+											string rowTaxableText = dataGridView1[12, rowNumber].Value.ToString();
+											decimal rowTaxable = Convert.ToDecimal(rowTaxableText);
 											if (rowTaxable >= 0m)
 											{
 												taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
@@ -867,8 +863,8 @@ namespace SalesShop.Sales
 										decimal finalAmountTotal = default(decimal);
 										for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 										{
-											string value12 = dataGridView1[13, rowNumber].Value.ToString();
-											decimal rowFinalAmount = Convert.ToDecimal(value12);
+											string rowFinalAmountText = dataGridView1[13, rowNumber].Value.ToString();
+											decimal rowFinalAmount = Convert.ToDecimal(rowFinalAmountText);
 											if (rowFinalAmount >= 0m)
 											{
 												finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
@@ -882,7 +878,6 @@ namespace SalesShop.Sales
 										{
 											taxableSubtotalSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
 										}
-										string value13 = taxableSubtotalSum.ToString();
 										decimal taxableSubtotal = Convert.ToDecimal(taxableSubtotalSum);
 										if (gstmethod == "Excluding")
 										{
@@ -1089,35 +1084,35 @@ namespace SalesShop.Sales
 									{
 										amountSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[5].Value);
 									}
-									string value14 = amountSum.ToString();
-									decimal billTotal = Convert.ToDecimal(value14);
+									string billTotalText = amountSum.ToString();
+									decimal billTotal = Convert.ToDecimal(billTotalText);
 									TotalAmount_txt.Text = billTotal.ToString("0.00");
 									Balance_lbl.Text = billTotal.ToString("0.00");
 									NetAmount_txt.Text = billTotal.ToString("0.00");
 									FinalAmount_txt.Text = billTotal.ToString("0.00");
 									PaidAmount_txt.Text = "";
-									int count3 = dataGridView1.Rows.Count;
-									NoOfItems_txt.Text = count3.ToString();
+									int itemCount = dataGridView1.Rows.Count;
+									NoOfItems_txt.Text = itemCount.ToString();
 									Total_lbl.Text = billTotal.ToString("0.00");
 									decimal quantitySum = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value15 = dataGridView1[4, rowNumber].Value.ToString();
-										decimal rowQuantity = Convert.ToDecimal(value15);
+										string rowQuantityText = dataGridView1[4, rowNumber].Value.ToString();
+										decimal rowQuantity = Convert.ToDecimal(rowQuantityText);
 										if (rowQuantity >= 0m)
 										{
 											quantitySum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[4].Value);
 										}
 									}
-									string value16 = quantitySum.ToString();
-									decimal totalQuantity = Convert.ToDecimal(value16);
+									string totalQuantityText = quantitySum.ToString();
+									decimal totalQuantity = Convert.ToDecimal(totalQuantityText);
 									TotQty_txt.Text = totalQuantity.ToString("0");
 									label33.Text = TotQty_txt.Text;
 									decimal cgstTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value17 = dataGridView1[10, rowNumber].Value.ToString();
-										decimal rowCgst = Convert.ToDecimal(value17);
+										string rowCgstText = dataGridView1[10, rowNumber].Value.ToString();
+										decimal rowCgst = Convert.ToDecimal(rowCgstText);
 										if (rowCgst >= 0m)
 										{
 											cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
@@ -1127,8 +1122,8 @@ namespace SalesShop.Sales
 									decimal sgstTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value18 = dataGridView1[11, rowNumber].Value.ToString();
-										decimal rowSgst = Convert.ToDecimal(value18);
+										string rowSgstText = dataGridView1[11, rowNumber].Value.ToString();
+										decimal rowSgst = Convert.ToDecimal(rowSgstText);
 										if (rowSgst >= 0m)
 										{
 											sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
@@ -1138,8 +1133,8 @@ namespace SalesShop.Sales
 									decimal taxableTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value19 = dataGridView1[12, rowNumber].Value.ToString();
-										decimal rowTaxable = Convert.ToDecimal(value19);
+										string rowTaxableText = dataGridView1[12, rowNumber].Value.ToString();
+										decimal rowTaxable = Convert.ToDecimal(rowTaxableText);
 										if (rowTaxable >= 0m)
 										{
 											taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
@@ -1149,8 +1144,8 @@ namespace SalesShop.Sales
 									decimal finalAmountTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value20 = dataGridView1[13, rowNumber].Value.ToString();
-										decimal rowFinalAmount = Convert.ToDecimal(value20);
+										string rowFinalAmountText = dataGridView1[13, rowNumber].Value.ToString();
+										decimal rowFinalAmount = Convert.ToDecimal(rowFinalAmountText);
 										if (rowFinalAmount >= 0m)
 										{
 											finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
@@ -1256,35 +1251,35 @@ namespace SalesShop.Sales
 									{
 										amountSum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[5].Value);
 									}
-									string value21 = amountSum.ToString();
-									decimal billTotal = Convert.ToDecimal(value21);
+									string billTotalText = amountSum.ToString();
+									decimal billTotal = Convert.ToDecimal(billTotalText);
 									TotalAmount_txt.Text = billTotal.ToString("0.00");
 									Balance_lbl.Text = billTotal.ToString("0.00");
 									NetAmount_txt.Text = billTotal.ToString("0.00");
 									FinalAmount_txt.Text = billTotal.ToString("0.00");
 									PaidAmount_txt.Text = "";
-									int count4 = dataGridView1.Rows.Count;
-									NoOfItems_txt.Text = count4.ToString();
+									int itemCount = dataGridView1.Rows.Count;
+									NoOfItems_txt.Text = itemCount.ToString();
 									Total_lbl.Text = billTotal.ToString("0.00");
 									decimal quantitySum = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value22 = dataGridView1[4, rowNumber].Value.ToString();
-										decimal rowQuantity = Convert.ToDecimal(value22);
+										string rowQuantityText = dataGridView1[4, rowNumber].Value.ToString();
+										decimal rowQuantity = Convert.ToDecimal(rowQuantityText);
 										if (rowQuantity >= 0m)
 										{
 											quantitySum += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[4].Value);
 										}
 									}
-									string value23 = quantitySum.ToString();
-									decimal totalQuantity = Convert.ToDecimal(value23);
+									string totalQuantityText = quantitySum.ToString();
+									decimal totalQuantity = Convert.ToDecimal(totalQuantityText);
 									TotQty_txt.Text = totalQuantity.ToString("0");
 									label33.Text = TotQty_txt.Text;
 									decimal cgstTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value24 = dataGridView1[10, rowNumber].Value.ToString();
-										decimal rowCgst = Convert.ToDecimal(value24);
+										string rowCgstText = dataGridView1[10, rowNumber].Value.ToString();
+										decimal rowCgst = Convert.ToDecimal(rowCgstText);
 										if (rowCgst >= 0m)
 										{
 											cgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[10].Value);
@@ -1294,8 +1289,8 @@ namespace SalesShop.Sales
 									decimal sgstTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value25 = dataGridView1[11, rowNumber].Value.ToString();
-										decimal rowSgst = Convert.ToDecimal(value25);
+										string rowSgstText = dataGridView1[11, rowNumber].Value.ToString();
+										decimal rowSgst = Convert.ToDecimal(rowSgstText);
 										if (rowSgst >= 0m)
 										{
 											sgstTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[11].Value);
@@ -1305,8 +1300,8 @@ namespace SalesShop.Sales
 									decimal taxableTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value26 = dataGridView1[12, rowNumber].Value.ToString();
-										decimal rowTaxable = Convert.ToDecimal(value26);
+										string rowTaxableText = dataGridView1[12, rowNumber].Value.ToString();
+										decimal rowTaxable = Convert.ToDecimal(rowTaxableText);
 										if (rowTaxable >= 0m)
 										{
 											taxableTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[12].Value);
@@ -1316,8 +1311,8 @@ namespace SalesShop.Sales
 									decimal finalAmountTotal = default(decimal);
 									for (int rowNumber = 0; rowNumber < dataGridView1.Rows.Count; rowNumber++)
 									{
-										string value27 = dataGridView1[13, rowNumber].Value.ToString();
-										decimal rowFinalAmount = Convert.ToDecimal(value27);
+										string rowFinalAmountText = dataGridView1[13, rowNumber].Value.ToString();
+										decimal rowFinalAmount = Convert.ToDecimal(rowFinalAmountText);
 										if (rowFinalAmount >= 0m)
 										{
 											finalAmountTotal += Convert.ToDecimal(dataGridView1.Rows[rowNumber].Cells[13].Value);
