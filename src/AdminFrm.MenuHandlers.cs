@@ -868,49 +868,35 @@ namespace SalesShop
 
         /// <summary>
         /// Exit path: backs up the database before closing every other open form. The backup is
-        /// awaited, so FormClose only runs once it finishes, and a failed backup throws past
-        /// FormClose and leaves the forms open. Nothing here catches exceptions, so a database or
-        /// IO failure surfaces unhandled from this async void handler.
+        /// awaited, so FormClose only runs once it finishes. A database or IO failure, the backup's
+        /// included, is shown as a message and leaves the forms open.
         /// </summary>
         private async void Yesclose_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-            string pathdir = "";
-            string pathD = "D:/";
-            // Only the first row of DatabasePath_tbl is read. Its storepath column, plus a
-            // trailing slash, is used as the backup directory as it stands, without checking
-            // that it exists.
-            string qry = "select * from DatabasePath_tbl ";
-            SqlCommand cmd = new SqlCommand(qry, DataBase.con);
-            // The reader is never closed. On a connection without multiple active result sets, a
-            // later command on DataBase.con can fail while this reader is still open.
-            SqlDataReader rdr = cmd.ExecuteReader();
-            if (rdr.Read())
+            try
             {
-                string path = rdr["storepath"].ToString();
-                pathdir = path + "/";
-            }
-            else
-            {
-
-                if (System.IO.Directory.Exists(pathD))
+                string pathdir = "";
+                string pathD = "D:/";
+                // Only the first row of DatabasePath_tbl is read. Its storepath column, plus a
+                // trailing slash, is used as the backup directory as it stands, without checking
+                // that it exists.
+                string qry = "select * from DatabasePath_tbl ";
+                SqlCommand cmd = new SqlCommand(qry, DataBase.con);
+                // The reader is never closed. On a connection without multiple active result sets, a
+                // later command on DataBase.con can fail while this reader is still open.
+                SqlDataReader rdr = cmd.ExecuteReader();
+                if (rdr.Read())
                 {
-                    pathdir = "D:/Velnomex/Software/TextileShop/Backup/";
-                    if (System.IO.Directory.Exists(pathdir))
-                    {
-                    }
-                    else
-                    {
-                        System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
-                    }
-
+                    string path = rdr["storepath"].ToString();
+                    pathdir = path + "/";
                 }
                 else
                 {
-                    string pathE = "E:/";
-                    if (System.IO.Directory.Exists(pathE))
+
+                    if (System.IO.Directory.Exists(pathD))
                     {
-                        pathdir = "E:/Velnomex/Software/TextileShop/Backup/";
+                        pathdir = "D:/Velnomex/Software/TextileShop/Backup/";
                         if (System.IO.Directory.Exists(pathdir))
                         {
                         }
@@ -918,33 +904,53 @@ namespace SalesShop
                         {
                             System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
                         }
+
                     }
                     else
                     {
-                        pathdir = "C:/Velnomex/Software/TextileShop/Backup/";
-                        if (System.IO.Directory.Exists(pathdir))
+                        string pathE = "E:/";
+                        if (System.IO.Directory.Exists(pathE))
                         {
+                            pathdir = "E:/Velnomex/Software/TextileShop/Backup/";
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
+                            }
+                            else
+                            {
+                                System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
+                            }
                         }
                         else
                         {
-                            System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
-                        }
+                            pathdir = "C:/Velnomex/Software/TextileShop/Backup/";
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
+                            }
+                            else
+                            {
+                                System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
+                            }
 
+                        }
                     }
                 }
+
+
+                // The backup runs against the connection string in the field "connect", not the
+                // DataBase.con connection used for the queries above.
+                BackRes bak = new BackRes(connect);
+                // The file name carries the minute, for example "05-03-2024 14-07 TextileShop.bak".
+                // Two exits within the same minute produce the same name.
+                string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
+
+                await bak.BackupDatabaseAsync(Backuppath);
+
+                FormClose();
             }
-
-
-            // The backup runs against the connection string in the field "connect", not the
-            // DataBase.con connection used for the queries above.
-            BackRes bak = new BackRes(connect);
-            // The file name carries the minute, for example "05-03-2024 14-07 TextileShop.bak".
-            // Two exits within the same minute produce the same name.
-            string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
-
-            await bak.BackupDatabaseAsync(Backuppath);
-
-            FormClose();
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void Noclose_btn_Click(object sender, EventArgs e)

@@ -213,81 +213,88 @@ namespace SalesShop
         private async void iconPictureBox8_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            string pathdir = "";
-            string pathD = @"D:/";
-            string qry = "select * from DatabasePath_tbl ";
-            SqlCommand cmd = new SqlCommand(qry, DataBase.con);
-            SqlDataReader rdr = cmd.ExecuteReader();
+            try
+            {
+                string pathdir = "";
+                string pathD = @"D:/";
+                string qry = "select * from DatabasePath_tbl ";
+                SqlCommand cmd = new SqlCommand(qry, DataBase.con);
+                SqlDataReader rdr = cmd.ExecuteReader();
 
-            // A folder stored in DatabasePath_tbl wins over the drive defaults. Only the first row
-            // read is used, and a slash is appended so the file name can be joined onto it.
-            if (rdr.Read())
-            {
-                String path = rdr["storepath"].ToString();
-                pathdir = path + "/";
-            }
-            else
-            {
-                // With no stored folder, the fallback order is D:, then E:, then C:, picking the
-                // first drive whose root exists.
-                if (System.IO.Directory.Exists(pathD))
+                // A folder stored in DatabasePath_tbl wins over the drive defaults. Only the first row
+                // read is used, and a slash is appended so the file name can be joined onto it.
+                if (rdr.Read())
                 {
-                    pathdir = @"D:/Velnomex/Software/TextileShop/Backup/";
-
-                    if (System.IO.Directory.Exists(pathdir))
-                    {
-                    }
-                    else
-                    {
-                        // CreateDirectory also builds any missing parent folders, so the whole
-                        // backup path appears in one call.
-                        System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
-                    }
+                    String path = rdr["storepath"].ToString();
+                    pathdir = path + "/";
                 }
                 else
                 {
-                    String pathE = @"E:/";
-                    if (System.IO.Directory.Exists(pathE))
+                    // With no stored folder, the fallback order is D:, then E:, then C:, picking the
+                    // first drive whose root exists.
+                    if (System.IO.Directory.Exists(pathD))
                     {
-                        pathdir = @"E:/Velnomex/Software/TextileShop/Backup/";
+                        pathdir = @"D:/Velnomex/Software/TextileShop/Backup/";
 
                         if (System.IO.Directory.Exists(pathdir))
                         {
                         }
                         else
                         {
+                            // CreateDirectory also builds any missing parent folders, so the whole
+                            // backup path appears in one call.
                             System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
                         }
                     }
                     else
                     {
-                        pathdir = @"C:/Velnomex/Software/TextileShop/Backup/";
-
-                        if (System.IO.Directory.Exists(pathdir))
+                        String pathE = @"E:/";
+                        if (System.IO.Directory.Exists(pathE))
                         {
+                            pathdir = @"E:/Velnomex/Software/TextileShop/Backup/";
+
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
+                            }
+                            else
+                            {
+                                System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
+                            }
                         }
                         else
                         {
-                            System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
+                            pathdir = @"C:/Velnomex/Software/TextileShop/Backup/";
+
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
+                            }
+                            else
+                            {
+                                System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(pathdir);
+                            }
                         }
                     }
-                }
 
+                }
+                // The backup runs on connect, a separate connection, while the path lookup above reads
+                // through DataBase.con.
+                RFusionBackRes.BackRes bak = new RFusionBackRes.BackRes(connect);
+                // The file name carries the day, month, year, hour and minute, so two backups taken
+                // within the same minute get the same name.
+                string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
+                // The database backup is awaited before the login screen opens, so the handover
+                // happens only after the backup call completes.
+                await bak.BackupDatabaseAsync(Backuppath);
+                // After a backup this form hides and the super admin login is shown. The form hides
+                // rather than closes, so FormClosing does not run here.
+                SuperAdminLogin sal = new SuperAdminLogin();
+                sal.Show();
+                this.Hide();
             }
-            // The backup runs on connect, a separate connection, while the path lookup above reads
-            // through DataBase.con.
-            RFusionBackRes.BackRes bak = new RFusionBackRes.BackRes(connect);
-            // The file name carries the day, month, year, hour and minute, so two backups taken
-            // within the same minute get the same name.
-            string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
-            // The database backup is awaited before the login screen opens, so the handover
-            // happens only after the backup call completes.
-            await bak.BackupDatabaseAsync(Backuppath);
-            // After a backup this form hides and the super admin login is shown. The form hides
-            // rather than closes, so FormClosing does not run here.
-            SuperAdminLogin sal = new SuperAdminLogin();
-            sal.Show();
-            this.Hide();
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void iconButton41_Click(object sender, EventArgs e)

@@ -418,90 +418,92 @@ namespace SalesShop
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            string pathdir = "";
+            try
+            {
+                string pathdir = "";
 
-            string pathD = "D:/";
-            string qry = "select * from DatabasePath_tbl ";
-            SqlCommand cmd = new SqlCommand(qry, DataBase.con);
-            SqlDataReader rdr = cmd.ExecuteReader();
-            if (rdr.Read())
-            {
-                string path = rdr["storepath"].ToString();
-                // The stored path gets a slash appended, so a storepath that already ends in
-                // one yields a doubled separator.
-                pathdir = path + "/";
-            }
-            else
-            {
-                if (System.IO.Directory.Exists(pathD))
+                string pathD = "D:/";
+                string qry = "select * from DatabasePath_tbl ";
+                SqlCommand cmd = new SqlCommand(qry, DataBase.con);
+                SqlDataReader rdr = cmd.ExecuteReader();
+                if (rdr.Read())
                 {
-                    pathdir = "D:/Velnomex/Software/TextileShop/Backup/";
-                    if (System.IO.Directory.Exists(pathdir))
-                    {
-
-                    }
-                    else
-                    {
-                        DirectoryInfo di = Directory.CreateDirectory(pathdir);
-
-                    }
+                    string path = rdr["storepath"].ToString();
+                    // The stored path gets a slash appended, so a storepath that already ends in
+                    // one yields a doubled separator.
+                    pathdir = path + "/";
                 }
-
                 else
                 {
-                    string pathE = "E:/";
-                    if (System.IO.Directory.Exists(pathE))
+                    if (System.IO.Directory.Exists(pathD))
                     {
-                        pathdir = "E:/Velnomex/Software/TextileShop/Backup/";
+                        pathdir = "D:/Velnomex/Software/TextileShop/Backup/";
                         if (System.IO.Directory.Exists(pathdir))
                         {
 
                         }
                         else
                         {
-
                             DirectoryInfo di = Directory.CreateDirectory(pathdir);
 
                         }
                     }
+
                     else
                     {
-                        pathdir = "C:/Velnomex/Software/TextileShop/Backup/";
-                        if (System.IO.Directory.Exists(pathdir))
+                        string pathE = "E:/";
+                        if (System.IO.Directory.Exists(pathE))
                         {
+                            pathdir = "E:/Velnomex/Software/TextileShop/Backup/";
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
 
+                            }
+                            else
+                            {
+
+                                DirectoryInfo di = Directory.CreateDirectory(pathdir);
+
+                            }
                         }
                         else
                         {
-                            DirectoryInfo di = Directory.CreateDirectory(pathdir);
+                            pathdir = "C:/Velnomex/Software/TextileShop/Backup/";
+                            if (System.IO.Directory.Exists(pathdir))
+                            {
+
+                            }
+                            else
+                            {
+                                DirectoryInfo di = Directory.CreateDirectory(pathdir);
+
+                            }
 
                         }
 
-                    }
 
+                    }
 
                 }
 
+
+                RFusionBackRes.BackRes bak = new RFusionBackRes.BackRes(connect);
+                // Worked example: at 14:05 on 3 March 2024 the name is "03-03-2024 14-05
+                // TextileShop.bak". The stamp has minute precision, so two exits in the same minute
+                // aim at the same file name.
+                string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
+
+                // Awaiting here hands control back to the UI thread until the backup task completes;
+                // FormClose below runs on its completion.
+                await bak.BackupDatabaseAsync(Backuppath);
+
+
+                FormClose();
             }
-
-
-            RFusionBackRes.BackRes bak = new RFusionBackRes.BackRes(connect);
-            // Worked example: at 14:05 on 3 March 2024 the name is "03-03-2024 14-05
-            // TextileShop.bak". The stamp has minute precision, so two exits in the same minute
-            // aim at the same file name.
-            string Backuppath = pathdir + DateTime.Now.ToString("dd-MM-yyyy HH-mm") + " TextileShop.bak";
-
-            // Awaiting here hands control back to the UI thread until the backup task completes;
-            // FormClose below runs on its completion.
-            await bak.BackupDatabaseAsync(Backuppath);
-
-
-            FormClose();
-
-
-
-
-
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void Noclose_btn_Click(object sender, EventArgs e)
         {

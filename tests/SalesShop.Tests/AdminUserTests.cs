@@ -139,6 +139,35 @@ namespace SalesShop.Tests
             }
         }
 
+        // A backup folder that is not there: the failure is told and the other windows stay open.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void LogOutWithBackupToAMissingFolderSaysSo(bool user)
+        {
+            Env.Exec("insert into DatabasePath_tbl (storepath) values (@p0)", Path.Combine(Env.Fresh(), "missing"));
+            using (Form form = user ? new shop::SalesShop.UserForm("ADMIN", "Admin", "ADMIN") : Admin())
+            {
+                form.Show();
+                ClickIcon(form, "Setting_pic");
+                Click(form, "LogOut_btn");
+                var other = new Form();
+                other.Show();
+                var said = Dialogs.Answer(() =>
+                {
+                    Click(form, "Yesclose_btn");
+                    for (int i = 0; i < 60; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }, DialogResult.OK);
+                Assert.Single(said);
+                Assert.False(other.IsDisposed);
+                other.Close();
+            }
+        }
+
         [Fact]
         public void CashierSeesOnlyPermittedMenusAndSavesShopDetails()
         {
