@@ -541,8 +541,8 @@ namespace SalesShop.Sales
             gststatus1();
 
 
-            // For non-GST bills, only A4, 3Inch and 4Inch have a preview. Any other print size
-            // shows nothing.
+            // For non-GST bills, A4 has its own layout, and any print size other than A4, 3Inch
+            // and 4Inch falls back to the A4 layout, as the save does.
             if (status == "NonGst")
             {
                 if (printstatus == "A4")
@@ -586,6 +586,20 @@ namespace SalesShop.Sales
                     ///Do not print even before clicking on the print button in print preview dialog.
                     printPreviewDialog1.ShowDialog();
 
+                }
+                else
+                {
+                    printer.SetDefaultPrinter(salesprinter);
+                    A4Print.DefaultPageSettings.Landscape = false;
+                    for (int i = 0; i < A4Print.PrinterSettings.PaperSizes.Count; i++)
+                    {
+                        if (A4Print.PrinterSettings.PaperSizes[i].RawKind == (int)PaperKind.A4)
+                        {
+                            A4Print.DefaultPageSettings.PaperSize = A4Print.PrinterSettings.PaperSizes[i];
+                        }
+                    }
+                    printPreviewDialog1.Document = A4Print;
+                    printPreviewDialog1.ShowDialog();
                 }
 
 

@@ -454,8 +454,8 @@ namespace SalesShop.Sales
             gststatus();
             gststatus1();
 
-            // Non-GST bills offer A4, 3-inch and 4-inch layouts; any other setting shows nothing.
-            // GST bills fall back to A4 for any setting not matched.
+            // Non-GST bills offer their own A4, 3-inch and 4-inch layouts; any other setting falls
+            // back to the A4 layout, as it does for GST bills and in the save.
             if (status == "NonGst")
             {
                 if (printstatus == "A4")
@@ -496,7 +496,17 @@ namespace SalesShop.Sales
                 }
                 else
                 {
-
+                    printer.SetDefaultPrinter(salesprinter);
+                    A4Print.DefaultPageSettings.Landscape = false;
+                    for (int i = 0; i < A4Print.PrinterSettings.PaperSizes.Count; i++)
+                    {
+                        if (A4Print.PrinterSettings.PaperSizes[i].RawKind == (int)PaperKind.A4)
+                        {
+                            A4Print.DefaultPageSettings.PaperSize = A4Print.PrinterSettings.PaperSizes[i];
+                        }
+                    }
+                    printPreviewDialog1.Document = A4Print;
+                    printPreviewDialog1.ShowDialog();
                 }
             }
             else

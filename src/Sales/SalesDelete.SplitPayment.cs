@@ -185,9 +185,8 @@ namespace SalesShop.Sales
             shopinfo();
             gststatus();
             gststatus1();
-            // Bills without tax can only be printed as A4, 3Inch or 4Inch, and any other
-            // printstatus shows nothing. Taxed bills fall back to A4 for any value that is not
-            // matched.
+            // Bills without tax have their own A4 layout, and 3Inch and 4Inch. Any other
+            // printstatus, for either kind of bill, falls back to the A4 layout, as the save does.
             if (status == "NonGst")
             {
                 if (printstatus == "A4")
@@ -218,6 +217,20 @@ namespace SalesShop.Sales
                 {
                     printer.SetDefaultPrinter(salesprinter);
                     printPreviewDialog1.Document = print4inch;
+                    printPreviewDialog1.ShowDialog();
+                }
+                else
+                {
+                    printer.SetDefaultPrinter(salesprinter);
+                    A4Print.DefaultPageSettings.Landscape = false;
+                    for (int i = 0; i < A4Print.PrinterSettings.PaperSizes.Count; i++)
+                    {
+                        if (A4Print.PrinterSettings.PaperSizes[i].RawKind == (int)System.Drawing.Printing.PaperKind.A4)
+                        {
+                            A4Print.DefaultPageSettings.PaperSize = A4Print.PrinterSettings.PaperSizes[i];
+                        }
+                    }
+                    printPreviewDialog1.Document = A4Print;
                     printPreviewDialog1.ShowDialog();
                 }
             }

@@ -465,8 +465,8 @@ namespace SalesShop.Sales
 			shopinfo();
 			gststatus();
 			gststatus1();
-			// In non-GST mode, only the A4, 3Inch and 4Inch settings open a preview. Any other
-			// setting does nothing.
+			// In non-GST mode, A4 opens the non-GST layout, and any setting other than A4, 3Inch and
+			// 4Inch falls back to the A4 layout, as the save does.
 			if (status == "NonGst")
 			{
 				if (printstatus == "A4")
@@ -497,6 +497,20 @@ namespace SalesShop.Sales
 				{
 					printer.SetDefaultPrinter(salesprinter);
 					printPreviewDialog1.Document = print4inch;
+					printPreviewDialog1.ShowDialog();
+				}
+				else
+				{
+					printer.SetDefaultPrinter(salesprinter);
+					A4Print.DefaultPageSettings.Landscape = false;
+					for (int k = 0; k < A4Print.PrinterSettings.PaperSizes.Count; k = checked(k + 1))
+					{
+						if (A4Print.PrinterSettings.PaperSizes[k].RawKind == 9)
+						{
+							A4Print.DefaultPageSettings.PaperSize = A4Print.PrinterSettings.PaperSizes[k];
+						}
+					}
+					printPreviewDialog1.Document = A4Print;
 					printPreviewDialog1.ShowDialog();
 				}
 			}

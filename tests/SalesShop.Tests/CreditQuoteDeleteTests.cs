@@ -219,6 +219,42 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // A line whose product's stock record was deleted still saves its edited quantity.
+        [Fact]
+        public void EditedLineWithDeletedStockIsSaved()
+        {
+            SeedBill();
+            Env.Exec("update StockMng_tbl set deletedstatus='Deleted' where prodid='101'");
+            var f = OpenBill();
+            var grid = Get<DataGridView>(f, "dataGridView1");
+            Dialogs.Answer(() =>
+            {
+                ClickCell(grid, 0, grid.Columns["qty"].Index);
+                grid.Rows[0].Cells["qty"].Value = "3";
+                Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns["qty"].Index, 0));
+                C(f, "PaidAmount_txt").Text = C(f, "TotFinal_txt").Text;
+                Click(f, "Update_btn");
+            }, DialogResult.No);
+            Assert.Equal(3.0, Num(Env.Scalar("select qty from SalesDetails_tbl where serialno='5'")));
+            f.Close();
+        }
+
+        // The Print button of a non-GST bill set to A5 previews the A4 layout, as the save prints it.
+        [Fact]
+        public void EditedNonGstBillInA5PreviewsOnPrint()
+        {
+            SeedBill();
+            Env.Exec("update GstDetails_tbl set status='NonGst' where name='Sales'");
+            Env.Exec("update KitchenPrinter_tbl set size='A5', printer='PDF', count=1 where type='Sales'");
+            var f = OpenBill();
+            var preview = Get<PrintPreviewDialog>(f, "printPreviewDialog1");
+            PrintDocument shown = null;
+            preview.Shown += (s, e) => { shown = preview.Document; preview.Close(); };
+            Dialogs.Answer(() => Click(f, "Print_txt"));
+            Assert.Same(Get<PrintDocument>(f, "A4Print"), shown);
+            f.Close();
+        }
+
         [Fact]
         public void DeletedLineGoesBackToStock()
         {
