@@ -459,8 +459,8 @@ namespace SalesShop.Sales
 
             }
 
-            // The redeem amount is taken off each rate share separately before its tax is worked
-            // out.
+            // Each rate share has its part of the redeem amount taken off, in proportion to its
+            // discounted total, before its tax is worked out.
             Decimal ss4 = Convert.ToDecimal(RedeemDis_txt.Text);
             ///AMT BASED GST CALCULATION
             Decimal getgst2 = Convert.ToDecimal(InclVatt);
@@ -486,6 +486,7 @@ namespace SalesShop.Sales
             Decimal getgstmultiply5 = getgst5 * ss1;
             Decimal getgstdiv5 = getgstmultiply5 / 100;
             exclvat5 = getgst5 - getgstdiv5;
+            decimal bandTotal = InclVat8 - InclVat8 * ss1 / 100 + Exclvat2 + exclvat3 + exclvat4 + exclvat5;
 
             s25 = "2.5";
             s6 = "6";
@@ -501,7 +502,7 @@ namespace SalesShop.Sales
                 {
                     decimal Amt;
 
-                    Amt = ((Convert.ToDecimal(Exclvat2) - ss4) * (Convert.ToDecimal(s25)));
+                    Amt = ((Convert.ToDecimal(Exclvat2) - RedeemShare(ss4, Exclvat2, bandTotal)) * (Convert.ToDecimal(s25)));
                     getg2 = Amt / 105;
                 }
 
@@ -512,7 +513,7 @@ namespace SalesShop.Sales
                 {
                     decimal Amt;
 
-                    Amt = ((Convert.ToDecimal(Exclvat2) - ss4) * (Convert.ToDecimal(s25)));
+                    Amt = ((Convert.ToDecimal(Exclvat2) - RedeemShare(ss4, Exclvat2, bandTotal)) * (Convert.ToDecimal(s25)));
                     // Tax-excluded prices divide by 100. For example, 1000 × 2.5 / 100 gives 25
                     // per half.
                     getg2 = Amt / 100;
@@ -527,7 +528,7 @@ namespace SalesShop.Sales
                 if (exclvat3 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat3) - ss4) * (Convert.ToDecimal(s6)));
+                    Amt = ((Convert.ToDecimal(exclvat3) - RedeemShare(ss4, exclvat3, bandTotal)) * (Convert.ToDecimal(s6)));
 
                     // 112 is 100 plus the full 12 percent. For example, 1120 × 6 / 112 gives 60
                     // per half.
@@ -540,7 +541,7 @@ namespace SalesShop.Sales
                 if (exclvat3 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat3) - ss4) * (Convert.ToDecimal(s6)));
+                    Amt = ((Convert.ToDecimal(exclvat3) - RedeemShare(ss4, exclvat3, bandTotal)) * (Convert.ToDecimal(s6)));
 
                     getg3 = Amt / 100;
                 }
@@ -553,7 +554,7 @@ namespace SalesShop.Sales
                 if (exclvat4 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat4) - ss4) * (Convert.ToDecimal(s9)));
+                    Amt = ((Convert.ToDecimal(exclvat4) - RedeemShare(ss4, exclvat4, bandTotal)) * (Convert.ToDecimal(s9)));
 
                     // 118 is 100 plus the full 18 percent.
                     getg4 = Amt / 118;
@@ -565,7 +566,7 @@ namespace SalesShop.Sales
                 if (exclvat4 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat4) - ss4) * (Convert.ToDecimal(s9)));
+                    Amt = ((Convert.ToDecimal(exclvat4) - RedeemShare(ss4, exclvat4, bandTotal)) * (Convert.ToDecimal(s9)));
 
                     getg4 = Amt / 100;
                 }
@@ -576,7 +577,7 @@ namespace SalesShop.Sales
                 if (exclvat5 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat5) - ss4) * (Convert.ToDecimal(s14)));
+                    Amt = ((Convert.ToDecimal(exclvat5) - RedeemShare(ss4, exclvat5, bandTotal)) * (Convert.ToDecimal(s14)));
                     // 128 is 100 plus the full 28 percent.
                     getg5 = Amt / 128;
                 }
@@ -587,7 +588,7 @@ namespace SalesShop.Sales
                 if (exclvat5 > 0)
                 {
                     decimal Amt;
-                    Amt = ((Convert.ToDecimal(exclvat5) - ss4) * (Convert.ToDecimal(s14)));
+                    Amt = ((Convert.ToDecimal(exclvat5) - RedeemShare(ss4, exclvat5, bandTotal)) * (Convert.ToDecimal(s14)));
                     getg5 = Amt / 100;
                 }
             }

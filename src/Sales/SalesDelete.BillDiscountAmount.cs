@@ -395,6 +395,7 @@ namespace SalesShop.Sales
             decimal ggg = Convert.ToDecimal(cc);
             decimal gggg = ggg * d / 100;
             decimal hhhh = ggg - gggg;
+            decimal bandTotal = totperc - totperc * d / 100 + ddd + bbbb + ffff + hhhh;
 
             string sept = "2.5";
             string sx = "6";
@@ -404,9 +405,9 @@ namespace SalesShop.Sales
             {
                 if (ddd > 0)
                 {
-                    // The redeem discount is taken off every taxed slab that has a positive
-                    // amount, not shared out among them.
-                    decimal sg = Convert.ToDecimal(ddd) - op;
+                    // Each taxed slab with a positive amount has its share of the redeem
+                    // discount taken off, in proportion to its discounted total.
+                    decimal sg = Convert.ToDecimal(ddd) - CreditNote.RedeemShare(op, ddd, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(sept);
                     // Pulls the half-rate tax out of a tax-inclusive amount by dividing by 100
                     // plus the full rate. For example, 105 × 2.5 / 105 gives 2.50, so each of SGST
@@ -420,7 +421,7 @@ namespace SalesShop.Sales
             {
                 if (ddd > 0)
                 {
-                    decimal sg = Convert.ToDecimal(ddd) - op;
+                    decimal sg = Convert.ToDecimal(ddd) - CreditNote.RedeemShare(op, ddd, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(sept);
                     // Exclusive pricing applies the half rate to the amount directly. For example,
                     // 100 × 2.5 / 100 gives 2.50.
@@ -433,7 +434,7 @@ namespace SalesShop.Sales
 
                 if (bbbb > 0)
                 {
-                    decimal sg = Convert.ToDecimal(bbbb) - op;
+                    decimal sg = Convert.ToDecimal(bbbb) - CreditNote.RedeemShare(op, bbbb, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(sx);
                     // 112 is 100 plus the full 12 percent rate. For example, 112 × 6 / 112 gives
                     // 6.00 for each half.
@@ -445,7 +446,7 @@ namespace SalesShop.Sales
             {
                 if (bbbb > 0)
                 {
-                    decimal sg = Convert.ToDecimal(bbbb) - op;
+                    decimal sg = Convert.ToDecimal(bbbb) - CreditNote.RedeemShare(op, bbbb, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(sx);
                     six = sgst / 100;
                 }
@@ -457,7 +458,7 @@ namespace SalesShop.Sales
 
                 if (ffff > 0)
                 {
-                    decimal sg = Convert.ToDecimal(ffff) - op;
+                    decimal sg = Convert.ToDecimal(ffff) - CreditNote.RedeemShare(op, ffff, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(eigh);
                     // 118 is 100 plus the full 18 percent rate.
                     eighteen = sgst / 118;
@@ -468,7 +469,7 @@ namespace SalesShop.Sales
             {
                 if (ffff > 0)
                 {
-                    decimal sg = Convert.ToDecimal(ffff) - op;
+                    decimal sg = Convert.ToDecimal(ffff) - CreditNote.RedeemShare(op, ffff, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(eigh);
                     eighteen = sgst / 100;
                 }
@@ -479,7 +480,7 @@ namespace SalesShop.Sales
 
                 if (hhhh > 0)
                 {
-                    decimal sg = Convert.ToDecimal(hhhh) - op;
+                    decimal sg = Convert.ToDecimal(hhhh) - CreditNote.RedeemShare(op, hhhh, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(twel);
                     // 128 is 100 plus the full 28 percent rate. The result goes into the variable
                     // named five, even though this is the 14 percent half of the 28 percent slab.
@@ -491,7 +492,7 @@ namespace SalesShop.Sales
             {
                 if (hhhh > 0)
                 {
-                    decimal sg = Convert.ToDecimal(hhhh) - op;
+                    decimal sg = Convert.ToDecimal(hhhh) - CreditNote.RedeemShare(op, hhhh, bandTotal);
                     decimal sgst = sg * Convert.ToDecimal(twel);
                     five = sgst / 100;
 

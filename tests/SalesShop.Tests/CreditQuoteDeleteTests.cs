@@ -68,6 +68,29 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // A redeem of 100 on lines of 1000 at 5% and 1000 at 12% falls 50 to each rate:
+        // 950 x 2.5% + 950 x 6% = 80.75 a half.
+        [Fact]
+        public void CreditNoteRedeemIsSplitBetweenTaxRates()
+        {
+            Seed();
+            foreach (var (id, vat) in new[] { ("103", "5"), ("104", "12") })
+                Env.Exec("insert into StockMng_tbl (prodid,prodname,cat,type,brand,gender,hsn,vat,curstock,saleamount,wsalesamount,mrpamount,purdt,deletedstatus) values(@p0,'Shirt','Men','M','Acme','Male','6205',@p1,10,1000,900,1200,'2024-01-01','')", id, vat);
+            var f = Open(() => new CreditNote("ADMIN", "", "", ""));
+            Dialogs.Answer(() =>
+            {
+                foreach (var id in new[] { "103", "104" })
+                {
+                    C(f, "Quantity_txt").Text = "1";
+                    Enter(f, "Id_txt", id);
+                }
+                C(f, "RedeemDis_txt").Text = "100";
+                Enter(f, "Discount_txt", "0");
+            });
+            Assert.Equal("80.75", C(f, "Totcgst_txt").Text);
+            f.Close();
+        }
+
         [Fact]
         public void QuotationSavesWithoutMovingStock()
         {
