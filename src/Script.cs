@@ -28,8 +28,8 @@ namespace SalesShop
         public void Scripts()
         {
 
-            // Any exception ends the run at that step with no message, and every later step is
-            // skipped, including the version stamp at the end. Guarded steps that already ran are
+            // Any exception ends the run at that step with its message shown, and every later step
+            // is skipped, including the version stamp at the end. Guarded steps that already ran are
             // skipped on the next start, and the rest are tried again.
             try
             {
@@ -1990,7 +1990,7 @@ namespace SalesShop
 
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
 
         }
