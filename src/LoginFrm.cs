@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -1046,7 +1047,7 @@ namespace SalesShop
                     }
                     else
                     {                       
-                            if (Roll_combo.Text == "SuperAdmin" && UserName_txt.Text == "SuperAdmin" && Password_txt.Text == "<SUPERADMIN_PASSWORD>")
+                            if (Roll_combo.Text == "SuperAdmin" && UserName_txt.Text == "SuperAdmin" && Password_txt.Text == ConfigurationManager.AppSettings["SuperAdminPassword"])
                             {
                                 string atndr = "insert into LogReport_tbl values(@username,@dt,'Login')";
                                 SqlCommand cmd = new SqlCommand(atndr, DataBase.con);

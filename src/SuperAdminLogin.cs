@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Guna.UI2.WinForms;
@@ -17,7 +18,7 @@ namespace SalesShop
             try
             {
                 // Exact, case-sensitive match; the role box starts filled with "SuperAdmin".
-                if (Roll_combo.Text == "SuperAdmin" && UserName_txt.Text == "SuperAdmin" && Password_txt.Text == "<SUPERADMIN_PASSWORD>")
+                if (Roll_combo.Text == "SuperAdmin" && UserName_txt.Text == "SuperAdmin" && Password_txt.Text == ConfigurationManager.AppSettings["SuperAdminPassword"])
                 {
                     Cursor.Current = Cursors.WaitCursor;
 
