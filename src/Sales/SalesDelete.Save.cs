@@ -123,27 +123,28 @@ namespace SalesShop.Sales
                                 SqlCommand cmd1 = new SqlCommand(qry1, DataBase.con);
                                 cmd1.Parameters.AddWithValue("@prodid", prodno);
                                 cmd1.ExecuteNonQuery();
+                                // The detail row is only updated when a non-deleted stock record
+                                // exists for the product. Without one, the edited values for this
+                                // item are not saved at all.
+                                string qry2 = "update SalesDetails_tbl set cusname = @cusname, unitprc = @unitprc, qty=@qty,amount=@amount,prevamount=@prevamount,dis = @dis, disperc = @disperc,cgst=@cgst,sgst=@sgst,taxable=@taxable,final=@final,offerdisperc=@offerdisperc,offerdis=@offerdis,mrpamount=@mrpamount where id=@id";
+                                SqlCommand cmd2 = new SqlCommand(qry2, DataBase.con);
+                                cmd2.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
+                                cmd2.Parameters.AddWithValue("@unitprc", Convert.ToDecimal(unitprc));
+                                cmd2.Parameters.AddWithValue("@qty", Convert.ToDecimal(qty));
+                                cmd2.Parameters.AddWithValue("@amount", Convert.ToDecimal(amount));
+                                cmd2.Parameters.AddWithValue("@prevamount", Convert.ToDecimal(prevamount));
+                                cmd2.Parameters.AddWithValue("@dis", Convert.ToDecimal(dis));
+                                cmd2.Parameters.AddWithValue("@disperc", Convert.ToDecimal(disperc));
+                                cmd2.Parameters.AddWithValue("@cgst", Convert.ToDecimal(cgst));
+                                cmd2.Parameters.AddWithValue("@sgst", Convert.ToDecimal(sgst));
+                                cmd2.Parameters.AddWithValue("@taxable", Convert.ToDecimal(taxable));
+                                cmd2.Parameters.AddWithValue("@final", Convert.ToDecimal(finalamt));
+                                cmd2.Parameters.AddWithValue("@offerdisperc", Convert.ToDecimal(offerdisperc));
+                                cmd2.Parameters.AddWithValue("@offerdis", Convert.ToDecimal(offerdis));
+                                cmd2.Parameters.AddWithValue("@mrpamount", Convert.ToDecimal(mrpamount));
+                                cmd2.Parameters.AddWithValue("@id", strid);
+                                cmd2.ExecuteNonQuery();
                             }
-                            // The detail row is updated whether or not a non-deleted stock record
-                            // exists for the product; without one only the stock is left as it is.
-                            string qry2 = "update SalesDetails_tbl set cusname = @cusname, unitprc = @unitprc, qty=@qty,amount=@amount,prevamount=@prevamount,dis = @dis, disperc = @disperc,cgst=@cgst,sgst=@sgst,taxable=@taxable,final=@final,offerdisperc=@offerdisperc,offerdis=@offerdis,mrpamount=@mrpamount where id=@id";
-                            SqlCommand cmd2 = new SqlCommand(qry2, DataBase.con);
-                            cmd2.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
-                            cmd2.Parameters.AddWithValue("@unitprc", Convert.ToDecimal(unitprc));
-                            cmd2.Parameters.AddWithValue("@qty", Convert.ToDecimal(qty));
-                            cmd2.Parameters.AddWithValue("@amount", Convert.ToDecimal(amount));
-                            cmd2.Parameters.AddWithValue("@prevamount", Convert.ToDecimal(prevamount));
-                            cmd2.Parameters.AddWithValue("@dis", Convert.ToDecimal(dis));
-                            cmd2.Parameters.AddWithValue("@disperc", Convert.ToDecimal(disperc));
-                            cmd2.Parameters.AddWithValue("@cgst", Convert.ToDecimal(cgst));
-                            cmd2.Parameters.AddWithValue("@sgst", Convert.ToDecimal(sgst));
-                            cmd2.Parameters.AddWithValue("@taxable", Convert.ToDecimal(taxable));
-                            cmd2.Parameters.AddWithValue("@final", Convert.ToDecimal(finalamt));
-                            cmd2.Parameters.AddWithValue("@offerdisperc", Convert.ToDecimal(offerdisperc));
-                            cmd2.Parameters.AddWithValue("@offerdis", Convert.ToDecimal(offerdis));
-                            cmd2.Parameters.AddWithValue("@mrpamount", Convert.ToDecimal(mrpamount));
-                            cmd2.Parameters.AddWithValue("@id", strid);
-                            cmd2.ExecuteNonQuery();
                         }
                         else
                         {

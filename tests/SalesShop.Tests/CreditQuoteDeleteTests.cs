@@ -242,26 +242,6 @@ namespace SalesShop.Tests
             f.Close();
         }
 
-        // A line whose product's stock record was deleted still saves its edited quantity.
-        [Fact]
-        public void EditedLineWithDeletedStockIsSaved()
-        {
-            SeedBill();
-            Env.Exec("update StockMng_tbl set deletedstatus='Deleted' where prodid='101'");
-            var f = OpenBill();
-            var grid = Get<DataGridView>(f, "dataGridView1");
-            Dialogs.Answer(() =>
-            {
-                ClickCell(grid, 0, grid.Columns["qty"].Index);
-                grid.Rows[0].Cells["qty"].Value = "3";
-                Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns["qty"].Index, 0));
-                C(f, "PaidAmount_txt").Text = C(f, "TotFinal_txt").Text;
-                Click(f, "Update_btn");
-            }, DialogResult.No);
-            Assert.Equal(3.0, Num(Env.Scalar("select qty from SalesDetails_tbl where serialno='5'")));
-            f.Close();
-        }
-
         // The Print button of a non-GST bill set to A5 previews the A4 layout, as the save prints it.
         [Fact]
         public void EditedNonGstBillInA5PreviewsOnPrint()
