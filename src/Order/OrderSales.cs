@@ -615,6 +615,11 @@ namespace SalesShop.Order
                     com.Parameters.AddWithValue("@login", login);
                     com.ExecuteNonQuery();
 
+                    // Product id and quantity of each line whose stock has been lowered, so a
+                    // failed line can give the stock back.
+                    List<string[]> lowered = new List<string[]>();
+                    try
+                    {
                     foreach (DataGridViewRow rw in dataGridView1.Rows)
                     {
                         string str4 = rw.Cells[0].Value.ToString();
@@ -674,6 +679,7 @@ namespace SalesShop.Order
                                     SqlCommand com2q = new SqlCommand(str2q, DataBase.con);
                                     com2q.Parameters.AddWithValue("@prodid", prono1);
                                     com2q.ExecuteNonQuery();
+                                    lowered.Add(new string[] { prono1, qty });
                                 }
                                 else
                                 {
@@ -692,6 +698,26 @@ namespace SalesShop.Order
                             adrp.Close();
                             adrp.Dispose();
                         }
+                    }
+                    }
+                    catch
+                    {
+                        // A failed line gives back the stock already taken and removes the order
+                        // and lines already written, so the number is not left taken without its
+                        // serial row.
+                        foreach (string[] low in lowered)
+                        {
+                            SqlCommand backcmd = new SqlCommand("update StockMng_tbl set curstock=curstock+@qty where prodid=@prodid", DataBase.con);
+                            backcmd.Parameters.AddWithValue("@qty", Convert.ToDouble(low[1]));
+                            backcmd.Parameters.AddWithValue("@prodid", low[0]);
+                            backcmd.ExecuteNonQuery();
+                        }
+                        string undoqry = "delete from OrderDetails_tbl where serialno=@serialno and dt=@dt; delete from OrderRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", str2);
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
                     }
 
                     // The bill number in the income reference comes from SerialNo_txt. That box

@@ -276,6 +276,34 @@ namespace SalesShop.Tests
             form.Close();
         }
 
+        // The second line fails (its stock row has no purchase date): the first line's stock comes
+        // back and no order or line is left behind.
+        [Fact]
+        public void OrderSalesFailedLineLeavesNoPartBill()
+        {
+            Shop();
+            Env.Exec("insert into StockMng_tbl(prodid,prodname,saleamount,curstock,purdt) values('2612101','Shirt-M',150,10,'2026-12-01')");
+            Env.Exec("insert into StockMng_tbl(prodid,prodname,saleamount,curstock) values('2612102','Pant-M',200,10)");
+            Env.Exec("insert into ProductInfo_tbl(prodname,stock) values('Shirt-M',10),('Pant-M',10)");
+            var form = new shop::SalesShop.Order.OrderSales("ADMIN");
+            form.Show();
+            Capture(form, "printDocument1");
+            Set(form, "comboBox1", "Shop A");
+            foreach (string id in new[] { "ABCD2612101", "ABCD2612102" })
+            {
+                Set(form, "Id_txt", id);
+                Key(form, "Id_txt");
+                Set(form, "Quantity_txt", "2");
+                Key(form, "Quantity_txt");
+                Click(form, "Add_btn");
+            }
+            Assert.Single(Click(form, "Save_btn"));
+            Assert.Equal(0.0, Num("select count(*) from OrderRound_tbl"));
+            Assert.Equal(0.0, Num("select count(*) from OrderDetails_tbl"));
+            Assert.Equal(10.0, Num("select curstock from StockMng_tbl where prodid='2612101'"));
+            form.Close();
+        }
+
         [Fact]
         public void DebitNoteIncludingSplitTaxStaysAtTheSplitRate()
         {
