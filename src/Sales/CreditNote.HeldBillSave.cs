@@ -405,7 +405,9 @@ namespace SalesShop.Sales
                     // Item lines are saved for every pay type, including ones other than Cash or
                     // Credit, which write no header. Cells are read partly by position and partly
                     // by column name. A null cell value throws at ToString and ends the save at
-                    // that row. Rows and the header already written stay in the database.
+                    // that row. The header and rows already written are then removed.
+                    try
+                    {
                     foreach (DataGridViewRow row in dataGridView1.Rows)
                     {
 
@@ -536,6 +538,16 @@ namespace SalesShop.Sales
 
 
                     }
+                    }
+                    catch
+                    {
+                        string undoqry = "delete from TempSalesdetails_tbl where serialno=@serialno and dt=@dt; delete from StoreTempSalesRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", docno + "");
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
+                    }
                     if (Discount_txt.Text == "")
                     {
                         Discount_txt.Text = "0";
@@ -648,8 +660,9 @@ namespace SalesShop.Sales
             }
             catch (Exception sander)
             {
-                // Any failure only shows its message. Inserts and updates already run are not
-                // undone, and the wait cursor is not reset here.
+                // Any failure only shows its message. Apart from a failed item line, whose header
+                // and lines are removed above, inserts and updates already run are not undone,
+                // and the wait cursor is not reset here.
                 MessageBox.Show(sander.Message);
             }
         }

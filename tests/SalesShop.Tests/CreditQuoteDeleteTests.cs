@@ -91,6 +91,30 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // The held save's second line fails (its stock row has no purchase date): no header or line
+        // is left behind.
+        [Fact]
+        public void CreditNoteHeldSaveFailedLineLeavesNoPartBill()
+        {
+            Seed();
+            Env.Exec("insert into StockMng_tbl (prodid,prodname,cat,type,brand,gender,hsn,vat,curstock,saleamount,wsalesamount,mrpamount,deletedstatus) values('102','Pant','Men','L','Acme','Male','6203','0',5,300,280,350,'')");
+            var f = Open(() => new CreditNote("ADMIN", "", "", ""));
+            var boxes = Dialogs.Answer(() =>
+            {
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "101");
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "102");
+                C(f, "CustomerName_txt").Text = "Ravi";
+                Click(f, "guna2GradientButton3");
+            });
+            Assert.Equal(2, Get<DataGridView>(f, "dataGridView1").Rows.Count);
+            Assert.Single(boxes);
+            Assert.Equal(0, Env.Rows("select * from StoreTempSalesRound_tbl").Rows.Count);
+            Assert.Equal(0, Env.Rows("select * from TempSalesdetails_tbl").Rows.Count);
+            f.Close();
+        }
+
         [Fact]
         public void QuotationSavesWithoutMovingStock()
         {
