@@ -207,9 +207,9 @@ namespace SalesShop.Employee
         {
             try
             {
-                // All three inputs must be filled, but the quantity is not checked to be numeric
-                // here. A non-integer fails later in Convert.ToDecimal or Convert.ToInt32.
-                if (EmpNo_txt.Text != ""&& Empname_combo.Text != "" && Quan_txt.Text != "")
+                // All three inputs must be filled, and the quantity must be a whole number, as
+                // the print handlers read it with Convert.ToInt32.
+                if (EmpNo_txt.Text != ""&& Empname_combo.Text != "" && int.TryParse(Quan_txt.Text, out _))
                 {
                     int index = dataGridView1.Rows.Add();
                     dataGridView1.Rows[index].Cells[0].Value = EmpNo_txt.Text;

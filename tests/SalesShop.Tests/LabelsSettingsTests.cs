@@ -189,6 +189,35 @@ namespace SalesShop.Tests
             Assert.True(f.IsDisposed);
         }
 
+        static E.EmployeeBarcode Emp(string size)
+        {
+            Env.Fresh();
+            Env.Exec("insert into Employee_tbl(employeeid,name,status) values('E1','Anu','Active')");
+            E.EmployeeBarcode f = null;
+            Said(() => { f = new E.EmployeeBarcode(); f.Show(); });
+            Pick(f, "Size_Combo", size);
+            return f;
+        }
+
+        // Adds a row for E1 with the quantity typed, as the user does; returns the messages shown.
+        static List<string> Label(E.EmployeeBarcode f, string qty)
+        {
+            C(f, "EmpNo_txt").Text = "E1";
+            Key(f, "EmpNo_txt", Keys.Enter);
+            C(f, "Quan_txt").Text = qty;
+            return Click(f, "Gen_btn");
+        }
+
+        [Fact]
+        public void EmployeeLabelQuantityMustBeANumber()
+        {
+            var f = Emp("MEDIUM");
+            Label(f, "2");
+            Assert.Contains(Label(f, "two"), t => t.Contains("check your details"));
+            Assert.Single(Grid(f).Rows.Cast<DataGridViewRow>());
+            Assert.Equal("2", C(f, "Totqty_txt").Text);
+        }
+
         static S.AdminUserControl Rights()
         {
             var f = new S.AdminUserControl("ADMIN", "Admin", "ADMIN");
