@@ -1541,7 +1541,14 @@ namespace SalesShop.Employee
             printer.SetDefaultPrinter(printername);
             printDocument1.DefaultPageSettings.PaperSize = pze;
 
-            if (Size_Combo.Text != "")
+            // The print handlers read the total box as a whole number, and it stays empty until a
+            // row is added.
+            if (Totqty_txt.Text == "")
+            {
+                MessageBox.Show("Kindly add employee details..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                EmpNo_txt.Focus();
+            }
+            else if (Size_Combo.Text != "")
             {
                 if (Size_Combo.Text == "LARGE")
                 {

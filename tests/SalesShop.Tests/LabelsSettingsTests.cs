@@ -218,6 +218,17 @@ namespace SalesShop.Tests
             Assert.Equal("2", C(f, "Totqty_txt").Text);
         }
 
+        [Theory]
+        [InlineData("MEDIUM")]
+        [InlineData("LARGE")]
+        public void EmployeeLabelsPrintAllBeforeAnyRowSaysSo(string size)
+        {
+            var f = Emp(size);
+            Capture(f, size == "LARGE" ? "LargeBarcode" : "MediumBarcode");
+            Assert.Contains(Click(f, "PrintAll_btn"), t => t.Contains("add employee"));
+            Assert.False(f.IsDisposed);
+        }
+
         static S.AdminUserControl Rights()
         {
             var f = new S.AdminUserControl("ADMIN", "Admin", "ADMIN");
