@@ -826,6 +826,8 @@ namespace SalesShop.Employee
                     decimal vage1 = Convert.ToDecimal(VATS1);
                     Totqty_txt.Text = vage1.ToString("0");
                 }
+                // The next selected row counts its labels from 0 again.
+                totalnumber = 0;
 
 
 

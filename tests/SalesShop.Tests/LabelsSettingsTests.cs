@@ -229,6 +229,19 @@ namespace SalesShop.Tests
             Assert.False(f.IsDisposed);
         }
 
+        [Fact]
+        public void EmployeeLabelsPrintEverySelectedRowInMedium()
+        {
+            var f = Emp("MEDIUM");
+            Label(f, "2");
+            Label(f, "2");
+            foreach (DataGridViewRow r in Grid(f).Rows) r.Selected = true;
+            Capture(f, "printDocument1");
+            Assert.Empty(Click(f, "Print_btn"));
+            Assert.Empty(Grid(f).Rows);
+            Assert.Equal("0", C(f, "Totqty_txt").Text);
+        }
+
         static S.AdminUserControl Rights()
         {
             var f = new S.AdminUserControl("ADMIN", "Admin", "ADMIN");
