@@ -645,14 +645,10 @@ namespace SalesShop.Employee
 
 
                 }
-                // After a row is removed, the page state is reset so the next selected row starts
-                // at the top-left position.
+                // After a row is removed, only the row's count is reset: the next selected row
+                // goes on from the current position on the same page.
                 dataGridView1.Rows.RemoveAt(j);
                 totalnumber = 0;
-                itemperpage = 0;
-
-                xCord = 40;
-                yCord = 0;
 
 
 

@@ -242,6 +242,21 @@ namespace SalesShop.Tests
             Assert.Equal("0", C(f, "Totqty_txt").Text);
         }
 
+        [Fact]
+        public void EmployeeLabelsOfTwoRowsSitSideBySideInLarge()
+        {
+            var f = Emp("LARGE");
+            Label(f, "1");
+            Label(f, "1");
+            foreach (DataGridViewRow r in Grid(f).Rows) r.Selected = true;
+            var preview = new PreviewPrintController();
+            C<PrintDocument>(f, "LargeBarcode1").PrintController = preview;
+            Assert.Empty(Click(f, "Print_btn"));
+            // The second row's label goes beside the first (x 40 and 240), not over it.
+            using (var page = new System.Drawing.Bitmap(preview.GetPreviewPageInfo()[0].Image))
+                Assert.Contains(Enumerable.Range(200, 100), x => Enumerable.Range(0, 80).Any(y => page.GetPixel(x, y).GetBrightness() < 0.5f));
+        }
+
         static S.AdminUserControl Rights()
         {
             var f = new S.AdminUserControl("ADMIN", "Admin", "ADMIN");
