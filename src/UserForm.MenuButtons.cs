@@ -228,11 +228,9 @@ namespace SalesShop
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The original exception is dropped here, and this one escapes the click handler
-                // to the application's unhandled-exception path.
-                throw new ApplicationException("Failed loading image");
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

@@ -193,6 +193,22 @@ namespace SalesShop.Tests
                 Assert.Contains(Field<Control>(form, "Desktop").Controls.OfType<Form>(), f => f.GetType().Name == "SalesReport");
 
                 ClickIcon(form, "InfoPic_pic");
+                // A logo file that is not an image is refused with a message.
+                string notImage = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                File.WriteAllText(notImage, "not an image");
+                var pick = new Timer { Interval = 50 };
+                pick.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+                    if (dialog == null) return;
+                    pick.Stop();
+                    var files = (FileDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).Text = notImage;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files)).PerformClick();
+                };
+                pick.Start();
+                Assert.Single(Dialogs.Answer(() => ClickIcon(form, "iconPictureBox1"), DialogResult.OK));
+                pick.Dispose();
                 Field<TextBox>(form, "ShopName_txt").Text = "Rani Stores";
                 Field<TextBox>(form, "Addres_txt").Text = "2 Main Road";
                 Field<TextBox>(form, "Place_txt").Text = "Salem";
