@@ -308,10 +308,9 @@ namespace SalesShop.Sales
                                 SqlCommand cmd10 = new SqlCommand(qry10, DataBase.con);
                                 cmd10.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                                 cmd10.Parameters.AddWithValue("@type", PayType_combo.Text);
-                                // The update stores the bill's final total as the amount. A newly
-                                // inserted payment stores the paid amount instead, so the two
-                                // branches record different figures.
-                                cmd10.Parameters.AddWithValue("@amount", TotFinal_txt.Text);
+                                // The amount is the paid amount, as a newly inserted payment
+                                // stores it.
+                                cmd10.Parameters.AddWithValue("@amount", PaidAmount_txt.Text);
                                 cmd10.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd10.ExecuteNonQuery();
                             }

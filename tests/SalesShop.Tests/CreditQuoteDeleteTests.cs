@@ -239,6 +239,24 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // A credit bill edited with part of it paid records the paid part as its payment.
+        [Fact]
+        public void EditedPartPaidBillRecordsThePaidAmount()
+        {
+            SeedBill();
+            var f = OpenBill();
+            Dialogs.Answer(() =>
+            {
+                C(f, "PayType_combo").Text = "Credit";
+                C(f, "PaidAmount_txt").Text = "50";
+                C(f, "BalanceAmoount_txt").Text = "150";
+                Click(f, "Update_btn");
+            }, DialogResult.No);
+            Assert.Equal(50.0, Num(Env.Scalar("select Amount from SalesPayment_tbl where Billno='5'")));
+            Assert.Equal(50.0, Num(Env.Scalar("select paid from SalesRound_tbl where serialno='5'")));
+            f.Close();
+        }
+
         // The bill's shirt line carries a 10% offer; scanning the shirt again merges into that line,
         // which keeps the offer off the new gross (3 x 100 - 30), as a freshly added line would.
         [Theory]
