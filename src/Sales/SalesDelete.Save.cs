@@ -24,8 +24,9 @@ namespace SalesShop.Sales
         /// <summary>
         /// Saves an edited bill: item rows, stock, payments, bill totals, loyalty points, customer
         /// record, income entry and audit log, in that order, then offers printing and a WhatsApp
-        /// PDF copy. Each statement runs on its own, with no transaction, so an exception partway
-        /// through leaves the earlier writes in place. The catch shows only the message text.
+        /// PDF copy. Each statement runs on its own, with no transaction; an exception before the
+        /// bill header is written takes back the earlier line, stock and payment writes. The
+        /// catch shows only the message text.
         /// </summary>
         private async void update()
         {
@@ -44,6 +45,10 @@ namespace SalesShop.Sales
                     // is written to the bill as itemcount later on.
                     int count = dataGridView1.Rows.Count;
                     NoOfItems_txt.Text = count.ToString();
+                    // Each write below adds the command that takes it back, up to the bill header.
+                    List<SqlCommand> undo = new List<SqlCommand>();
+                    try
+                    {
                     foreach (DataGridViewRow row in (IEnumerable)dataGridView1.Rows)
                     {
                         // Every cell read calls Value.ToString(), so an empty cell in a row throws
@@ -123,6 +128,10 @@ namespace SalesShop.Sales
                                 SqlCommand cmd1 = new SqlCommand(qry1, DataBase.con);
                                 cmd1.Parameters.AddWithValue("@prodid", prodno);
                                 cmd1.ExecuteNonQuery();
+                                SqlCommand backcmd1 = new SqlCommand("update StockMng_tbl set curstock=curstock+@qty where prodid=@prodid", DataBase.con);
+                                backcmd1.Parameters.AddWithValue("@qty", prevres);
+                                backcmd1.Parameters.AddWithValue("@prodid", prodno);
+                                undo.Add(backcmd1);
                                 // The detail row is only updated when a non-deleted stock record
                                 // exists for the product. Without one, the edited values for this
                                 // item are not saved at all.
@@ -144,6 +153,13 @@ namespace SalesShop.Sales
                                 cmd2.Parameters.AddWithValue("@mrpamount", Convert.ToDecimal(mrpamount));
                                 cmd2.Parameters.AddWithValue("@id", strid);
                                 cmd2.ExecuteNonQuery();
+                                // The line's saved values, to put back if a later step fails.
+                                SqlCommand backcmd2 = new SqlCommand(qry2, DataBase.con);
+                                foreach (string col in new string[] { "cusname", "unitprc", "qty", "amount", "prevamount", "dis", "disperc", "cgst", "sgst", "taxable", "final", "offerdisperc", "offerdis", "mrpamount", "id" })
+                                {
+                                    backcmd2.Parameters.AddWithValue("@" + col, fndrdr[col]);
+                                }
+                                undo.Add(backcmd2);
                             }
                         }
                         else
@@ -191,6 +207,9 @@ namespace SalesShop.Sales
                             cmd1.Parameters.AddWithValue("@offerdis", Convert.ToDecimal(offerdis));
                             cmd1.Parameters.AddWithValue("@mrpamount", Convert.ToDecimal(mrpamount));
                             cmd1.ExecuteNonQuery();
+                            SqlCommand backcmd1 = new SqlCommand("delete from SalesDetails_tbl where id=(select max(id) from SalesDetails_tbl where serialno=@billno)", DataBase.con);
+                            backcmd1.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                            undo.Add(backcmd1);
                             string ans = "";
                             string chkqry = "select * from Permissions_tbl where id=1";
                             SqlCommand chkcmd = new SqlCommand(chkqry, DataBase.con);
@@ -218,6 +237,10 @@ namespace SalesShop.Sales
                                         SqlCommand cmd5 = new SqlCommand(qry5, DataBase.con);
                                         cmd5.Parameters.AddWithValue("@prodid", prodno);
                                         cmd5.ExecuteNonQuery();
+                                        SqlCommand backcmd5 = new SqlCommand("update StockMng_tbl set curstock=curstock+@qty where prodid=@prodid", DataBase.con);
+                                        backcmd5.Parameters.AddWithValue("@qty", Convert.ToDouble(qty));
+                                        backcmd5.Parameters.AddWithValue("@prodid", prodno);
+                                        undo.Add(backcmd5);
                                     }
                                     else
                                     {
@@ -254,6 +277,21 @@ namespace SalesShop.Sales
                                 SqlCommand cmd10u = new SqlCommand(qry10u, DataBase.con);
                                 cmd10u.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                                 cmd10u.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                // The rows about to be deleted are kept, so a failed save can put
+                                // them back.
+                                SqlCommand oldcmd = new SqlCommand("select * from SalesPayment_tbl where Billno = @billno and dt=@dt", DataBase.con);
+                                oldcmd.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                                oldcmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                SqlDataReader oldrdr = oldcmd.ExecuteReader();
+                                while (oldrdr.Read())
+                                {
+                                    SqlCommand backcmd10 = new SqlCommand("insert into SalesPayment_tbl values(@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12)", DataBase.con);
+                                    for (int c = 1; c <= 12; c++)
+                                    {
+                                        backcmd10.Parameters.AddWithValue("@p" + c, oldrdr[c]);
+                                    }
+                                    undo.Add(backcmd10);
+                                }
                                 cmd10u.ExecuteNonQuery();
                             }
                             foreach (DataGridViewRow row in (IEnumerable)guna2DataGridView2.Rows)
@@ -279,6 +317,9 @@ namespace SalesShop.Sales
                                     cmd10.Parameters.AddWithValue("@contact", Contact_txt.Text);
                                     cmd10.Parameters.AddWithValue("@paid", Convert.ToDecimal(PaidAmount_txt.Text));
                                     cmd10.ExecuteNonQuery();
+                                    SqlCommand backcmd10 = new SqlCommand("delete from SalesPayment_tbl where id=(select max(id) from SalesPayment_tbl where Billno=@billno)", DataBase.con);
+                                    backcmd10.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                                    undo.Add(backcmd10);
                                 }
                                 // Runs once for every grid row, inserted or not. It sets the type
                                 // to "Other" on all payment rows of the bill and date; setting dt
@@ -313,6 +354,12 @@ namespace SalesShop.Sales
                                 cmd10.Parameters.AddWithValue("@amount", PaidAmount_txt.Text);
                                 cmd10.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                 cmd10.ExecuteNonQuery();
+                                SqlCommand backcmd10 = new SqlCommand("update SalesPayment_tbl set type=@type,Paytype=@paytype,Amount=@amount where id=@id", DataBase.con);
+                                backcmd10.Parameters.AddWithValue("@type", rdrs0["type"]);
+                                backcmd10.Parameters.AddWithValue("@paytype", rdrs0["Paytype"]);
+                                backcmd10.Parameters.AddWithValue("@amount", rdrs0["Amount"]);
+                                backcmd10.Parameters.AddWithValue("@id", payid);
+                                undo.Add(backcmd10);
                             }
                             else
                             {
@@ -328,6 +375,10 @@ namespace SalesShop.Sales
                                 cmd10.Parameters.AddWithValue("@contact", Contact_txt.Text);
                                 cmd10.Parameters.AddWithValue("@paid", Convert.ToDecimal(PaidAmount_txt.Text));
                                 cmd10.ExecuteNonQuery();
+                                SqlCommand backcmd10 = new SqlCommand("delete from SalesPayment_tbl where Billno=@billno and dt=@dt", DataBase.con);
+                                backcmd10.Parameters.AddWithValue("@billno", BillNo_txt.Text);
+                                backcmd10.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                                undo.Add(backcmd10);
                             }
                         }
 
@@ -409,6 +460,17 @@ namespace SalesShop.Sales
                     cmd3.Parameters.AddWithValue("@billno", BillNo_txt.Text);
                     cmd3.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                     cmd3.ExecuteNonQuery();
+                    }
+                    catch
+                    {
+                        // A failed step takes back the writes made before it, newest first, so the
+                        // bill's lines, stock and payments stay as they were last saved.
+                        for (int u = undo.Count - 1; u >= 0; u--)
+                        {
+                            undo[u].ExecuteNonQuery();
+                        }
+                        throw;
+                    }
 
                     if (CustomerName1_txt.Text != "")
                     {

@@ -239,6 +239,38 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // A save that fails partway, on a later line's discount typed as letters or on an emptied
+        // bill discount box, takes back the lines, stock and payment it had already written.
+        [Theory]
+        [InlineData("line")]
+        [InlineData("bill")]
+        public void EditedBillThatFailsPartwayStaysAsSaved(string failing)
+        {
+            SeedBill();
+            var f = OpenBill();
+            var grid = Get<DataGridView>(f, "dataGridView1");
+            var said = Dialogs.Answer(() =>
+            {
+                ClickCell(grid, 0, grid.Columns["qty"].Index);
+                grid.Rows[0].Cells["qty"].Value = "3";
+                Raise(grid, "OnCellEndEdit", new DataGridViewCellEventArgs(grid.Columns["qty"].Index, 0));
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "102");
+                if (failing == "line") grid.Rows[1].Cells["Dis"].Value = "ab";
+                else C(f, "Discount_txt").Text = "";
+                C(f, "PayType_combo").Text = "Cash";
+                C(f, "PaidAmount_txt").Text = C(f, "TotFinal_txt").Text;
+                Click(f, "Update_btn");
+            }, DialogResult.No);
+            Assert.Contains(said, t => t.Contains("format"));
+            Assert.Equal(2.0, Num(Env.Scalar("select qty from SalesDetails_tbl where prodname='Shirt'")));
+            Assert.Equal(0, Env.Rows("select * from SalesDetails_tbl where prodname='Pant'").Rows.Count);
+            Assert.Equal(8.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='101'")));
+            Assert.Equal(5.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='102'")));
+            Assert.Equal(200.0, Num(Env.Scalar("select Amount from SalesPayment_tbl where Billno='5'")));
+            f.Close();
+        }
+
         // A credit bill edited with part of it paid records the paid part as its payment.
         [Fact]
         public void EditedPartPaidBillRecordsThePaidAmount()
