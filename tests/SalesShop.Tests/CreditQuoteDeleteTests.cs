@@ -271,15 +271,16 @@ namespace SalesShop.Tests
             f.Close();
         }
 
-        // A credit bill edited with part of it paid records the paid part as its payment.
+        // A bill edited to a card payment of part of it records the paid part as its payment.
         [Fact]
         public void EditedPartPaidBillRecordsThePaidAmount()
         {
             SeedBill();
+            Env.Exec("insert into PaytypeSetting_tbl (paytype) values('Card')");
             var f = OpenBill();
             Dialogs.Answer(() =>
             {
-                C(f, "PayType_combo").Text = "Credit";
+                C(f, "PayType_combo").Text = "Card";
                 C(f, "PaidAmount_txt").Text = "50";
                 C(f, "BalanceAmoount_txt").Text = "150";
                 Click(f, "Update_btn");
