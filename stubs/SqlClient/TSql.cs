@@ -29,6 +29,7 @@ namespace System.Data.SqlClient
         }
 
         static readonly string[] TextTypes = { "char", "varchar", "nchar", "nvarchar", "text", "ntext", "sysname" };
+        static readonly string[] NumberTypes = { "float", "real", "int", "bigint", "smallint", "tinyint", "decimal", "numeric", "money", "smallmoney" };
         static readonly string[] Comparisons = { "=", "<", ">", "<=", ">=", "!=", "<>" };
         static readonly Dictionary<string, string> Units = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
@@ -400,7 +401,15 @@ namespace System.Data.SqlClient
                 List<List<Tok>> items = Split(tuple.GetRange(1, tuple.Count - 2), ",");
                 for (int n = 0; n < items.Count && n < names.Count; n++)
                     if (items[n].Count == 1)
-                        Coerce(items[n][0], info.FirstOrDefault(c => c[0].Equals(names[n], StringComparison.OrdinalIgnoreCase))?[1], values);
+                    {
+                        string type = info.FirstOrDefault(c => c[0].Equals(names[n], StringComparison.OrdinalIgnoreCase))?[1];
+                        string bare = Regex.Replace(type ?? "", @"\(.*", "").Trim().ToLowerInvariant();
+                        // Text that is no number fails for a number column, as on SQL Server.
+                        if (NumberTypes.Contains(bare) && items[n][0].Kind == 'p' && values.TryGetValue(items[n][0].Text, out object v) && v is string text
+                            && text.Trim() != "" && !double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out _))
+                            throw new SqlException("Error converting data type nvarchar to " + bare + ".");
+                        Coerce(items[n][0], type, values);
+                    }
             }
         }
 
