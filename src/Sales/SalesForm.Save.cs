@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -262,10 +263,15 @@ namespace SalesShop.Sales
 
                     // Each grid row is stored as a detail line, then stock is reduced. Cells 0–8
                     // are read by index, so reordering the grid columns changes what gets stored.
+                    // Product id and quantity of each line whose stock has been lowered, so a
+                    // failed line can give the stock back.
+                    List<string[]> lowered = new List<string[]>();
+                    try
+                    {
                     foreach (DataGridViewRow row in dataGridView1.Rows)
                     {
                         // A null cell throws NullReferenceException here. The header row is
-                        // already inserted by this point and is not rolled back.
+                        // already inserted by this point; the catch below removes it.
                         string prodno = row.Cells[1].Value.ToString();
                         string prodname = row.Cells[2].Value.ToString();
                         string qty = row.Cells[4].Value.ToString();
@@ -379,6 +385,7 @@ namespace SalesShop.Sales
                                     SqlCommand cmd5 = new SqlCommand(qry5, DataBase.con);
                                     cmd5.Parameters.AddWithValue("@prodno", prodno);
                                     cmd5.ExecuteNonQuery();
+                                    lowered.Add(new string[] { prodno, qty });
                                 }
                                 else
                                 {
@@ -402,6 +409,26 @@ namespace SalesShop.Sales
                             chkrdr.Dispose();
                         }
 
+                    }
+                    }
+                    catch
+                    {
+                        // A failed line gives back the stock already taken and removes the bill
+                        // and lines already written, so the number is not left taken without its
+                        // serial row.
+                        foreach (string[] low in lowered)
+                        {
+                            SqlCommand backcmd = new SqlCommand("update StockMng_tbl set curstock=curstock+@qty where prodid=@prodid", DataBase.con);
+                            backcmd.Parameters.AddWithValue("@qty", Convert.ToDouble(low[1]));
+                            backcmd.Parameters.AddWithValue("@prodid", low[0]);
+                            backcmd.ExecuteNonQuery();
+                        }
+                        string undoqry = "delete from SalesDetails_tbl where serialno=@serialno and dt=@dt; delete from SalesRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", serialno);
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
                     }
                     string payno = "";
 

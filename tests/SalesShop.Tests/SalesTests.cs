@@ -314,6 +314,23 @@ namespace SalesShop.Tests
             Assert.Equal(1, C<DataGridView>(f, "dataGridView4").Rows.Count);
         }
 
+        // The second line's discount is typed as text, so that line fails to save: the first
+        // line's stock comes back and no bill or line is left behind.
+        [Fact]
+        public void SaveWithAFailedLineLeavesNoPartBill()
+        {
+            Shop();
+            var f = Open();
+            Scan(f, "1001");
+            Scan(f, "1002");
+            Grid(f).Rows[1].Cells["discount"].Value = "ten";
+            C(f, "PaidAmount_txt").Text = C(f, "FinalAmount_txt").Text;
+            Click(f, "Save_btn", DialogResult.No);
+            Assert.Equal(0, Env.Rows("select * from SalesRound_tbl where serialno='A1'").Rows.Count);
+            Assert.Equal(0, Env.Rows("select * from SalesDetails_tbl where serialno='A1'").Rows.Count);
+            Assert.Equal(10m, Convert.ToDecimal(Env.Scalar("select curstock from StockMng_tbl where prodid='1001'")));
+        }
+
         [Fact]
         public void SaveWithThreeInchSettingPrintsToThePdfQueueAndReprints()
         {
