@@ -260,7 +260,9 @@ namespace SalesShop.Sales
 
                     // Each grid row becomes one line in TempSalesdetails_tbl. Every cell listed
                     // must be non-null, otherwise .ToString() throws and the remaining rows are
-                    // not saved. Rows written before the failure, and the header, stay saved.
+                    // not saved. Rows written before the failure, and the header, are then removed.
+                    try
+                    {
                     foreach (DataGridViewRow dr1 in dataGridView1.Rows)
                     {
                         string proname = dr1.Cells[1].Value.ToString();
@@ -394,6 +396,16 @@ namespace SalesShop.Sales
                             cmdact.Parameters.AddWithValue("@needs5", needs5);
                             cmdact.ExecuteNonQuery();
                         }
+                    }
+                    }
+                    catch
+                    {
+                        string undoqry = "delete from TempSalesdetails_tbl where serialno=@serialno and dt=@dt; delete from StoreTempSalesRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", docno + "");
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
                     }
 
 

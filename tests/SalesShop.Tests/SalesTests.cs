@@ -405,6 +405,23 @@ namespace SalesShop.Tests
             Assert.Equal("A2", C(g, "SerialNo_txt").Text);
         }
 
+        // The held bill's second line has its discount typed as text, so that line fails to save:
+        // no held bill or line is left behind.
+        [Fact]
+        public void HoldBillWithAFailedLineLeavesNoPartBill()
+        {
+            Shop();
+            var f = Open();
+            Scan(f, "1001");
+            Scan(f, "1002");
+            Grid(f).Rows[1].Cells["discount"].Value = "ten";
+            C(f, "CustomerName_txt").Text = "RAMU";
+            Assert.Single(Click(f, "guna2GradientButton3"));
+            Assert.Equal(0, Env.Rows("select * from StoreTempSalesRound_tbl").Rows.Count);
+            Assert.Equal(0, Env.Rows("select * from TempSalesDetails_tbl").Rows.Count);
+            Assert.Equal(10m, Convert.ToDecimal(Env.Scalar("select curstock from StockMng_tbl where prodid='1001'")));
+        }
+
         [Fact]
         public void DummySalesSavesManualBillAndLeavesStock()
         {
