@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.IO;
@@ -275,6 +276,11 @@ namespace SalesShop.Sales
                         cmd.ExecuteNonQuery();
                     }
                     // Each grid row becomes one details row, a stock update and two lookups.
+                    // Product id and quantity of each line whose stock has been raised, so a
+                    // failed line can take the stock back off.
+                    List<string[]> raised = new List<string[]>();
+                    try
+                    {
                     foreach (DataGridViewRow row in dataGridView1.Rows)
                     {
                         // Cells 0–8 are read by position, so the grid column order must stay
@@ -401,6 +407,7 @@ namespace SalesShop.Sales
                                     cmd5.Parameters.AddWithValue("@res", res);
                                     cmd5.Parameters.AddWithValue("@prodno", prodno);
                                     cmd5.ExecuteNonQuery();
+                                    raised.Add(new string[] { prodno, qty });
                                 }
                                 else
                                 {
@@ -419,6 +426,26 @@ namespace SalesShop.Sales
                             chkrdr.Close();
                             chkrdr.Dispose();
                         }
+                    }
+                    }
+                    catch
+                    {
+                        // A failed line takes back the stock already given back and removes the
+                        // note and lines already written, so the number is not left taken without
+                        // its serial row.
+                        foreach (string[] rise in raised)
+                        {
+                            SqlCommand backcmd = new SqlCommand("update StockMng_tbl set curstock=curstock-@qty where prodid=@prodid", DataBase.con);
+                            backcmd.Parameters.AddWithValue("@qty", Convert.ToDouble(rise[1]));
+                            backcmd.Parameters.AddWithValue("@prodid", rise[0]);
+                            backcmd.ExecuteNonQuery();
+                        }
+                        string undoqry = "delete from CreditNoteDetails_tbl where serialno=@serialno and dt=@dt; delete from CreditNoteRound_tbl where serialno=@serialno and dt=@dt";
+                        SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
+                        undocmd.Parameters.AddWithValue("@serialno", serialno ?? "");
+                        undocmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
+                        undocmd.ExecuteNonQuery();
+                        throw;
                     }
 
                     // The counters are recorded only after the note and all its items have been

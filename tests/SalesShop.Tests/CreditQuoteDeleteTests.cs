@@ -91,6 +91,30 @@ namespace SalesShop.Tests
             f.Close();
         }
 
+        // The note's second line has its discount typed as text, so that line fails to save: the
+        // first line's returned stock is taken back off and no note or line is left behind.
+        [Fact]
+        public void CreditNoteSaveFailedLineLeavesNoPartNote()
+        {
+            Seed();
+            Env.Exec("insert into StockMng_tbl (prodid,prodname,cat,type,brand,gender,hsn,vat,curstock,saleamount,wsalesamount,mrpamount,purdt,deletedstatus) values('102','Pant','Men','L','Acme','Male','6203','0',5,300,280,350,'2024-01-01','')");
+            var f = Open(() => new CreditNote("ADMIN", "", "", ""));
+            Dialogs.Answer(() =>
+            {
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "101");
+                C(f, "Quantity_txt").Text = "1";
+                Enter(f, "Id_txt", "102");
+                Get<DataGridView>(f, "dataGridView1").Rows[1].Cells["discount"].Value = "ten";
+                C(f, "PaidAmount_txt").Text = C(f, "FinalAmount_txt").Text;
+                Click(f, "Save_btn");
+            }, DialogResult.No);
+            Assert.Equal(0, Env.Rows("select * from CreditNoteRound_tbl").Rows.Count);
+            Assert.Equal(0, Env.Rows("select * from CreditNoteDetails_tbl").Rows.Count);
+            Assert.Equal(10.0, Num(Env.Scalar("select curstock from StockMng_tbl where prodid='101'")));
+            f.Close();
+        }
+
         // The held save's second line fails (its stock row has no purchase date): no header or line
         // is left behind.
         [Fact]
