@@ -545,10 +545,11 @@ namespace SalesShop.Sales
                     // Matches the day-sheet income row by the exact description text
                     // "BillNo:<serialno> - CustomerName:<name>". If the customer name was changed
                     // during this edit, no row matches and the income amount stays as it was.
+                    // The amount is the paid amount, as a new bill's income entry records it.
                     string get = serialno + " - Customer Name: " + CustomerName1_txt.Text;
                     string daysheetqry = "Update Income_tbl set amount=@amount where des = @des";
                     SqlCommand daysheetcmd = new SqlCommand(daysheetqry, DataBase.con);
-                    daysheetcmd.Parameters.AddWithValue("@amount", Convert.ToDecimal(TotFinal_txt.Text));
+                    daysheetcmd.Parameters.AddWithValue("@amount", Convert.ToDecimal(PaidAmount_txt.Text));
                     daysheetcmd.Parameters.AddWithValue("@des", "BillNo:" + serialno + " - CustomerName:" + CustomerName1_txt.Text);
                     daysheetcmd.ExecuteNonQuery();
 

@@ -311,6 +311,7 @@ namespace SalesShop.Tests
             }, DialogResult.No);
             Assert.Equal(50.0, Num(Env.Scalar("select Amount from SalesPayment_tbl where Billno='5'")));
             Assert.Equal(50.0, Num(Env.Scalar("select paid from SalesRound_tbl where serialno='5'")));
+            Assert.Equal(50.0, Num(Env.Scalar("select amount from Income_tbl where des='BillNo:5 - CustomerName:Ravi'")));
             f.Close();
         }
 
