@@ -435,10 +435,7 @@ namespace SalesShop.Sales
                         // its serial row.
                         foreach (string[] rise in raised)
                         {
-                            SqlCommand backcmd = new SqlCommand("update StockMng_tbl set curstock=curstock-@qty where prodid=@prodid", DataBase.con);
-                            backcmd.Parameters.AddWithValue("@qty", Convert.ToDouble(rise[1]));
-                            backcmd.Parameters.AddWithValue("@prodid", rise[0]);
-                            backcmd.ExecuteNonQuery();
+                            BillTools.Stock(rise[0], -Convert.ToDouble(rise[1]));
                         }
                         string undoqry = "delete from CreditNoteDetails_tbl where serialno=@serialno and dt=@dt; delete from CreditNoteRound_tbl where serialno=@serialno and dt=@dt";
                         SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);

@@ -418,10 +418,7 @@ namespace SalesShop.Sales
                         // serial row.
                         foreach (string[] low in lowered)
                         {
-                            SqlCommand backcmd = new SqlCommand("update StockMng_tbl set curstock=curstock+@qty where prodid=@prodid", DataBase.con);
-                            backcmd.Parameters.AddWithValue("@qty", Convert.ToDouble(low[1]));
-                            backcmd.Parameters.AddWithValue("@prodid", low[0]);
-                            backcmd.ExecuteNonQuery();
+                            BillTools.Stock(low[0], Convert.ToDouble(low[1]));
                         }
                         string undoqry = "delete from SalesDetails_tbl where serialno=@serialno and dt=@dt; delete from SalesRound_tbl where serialno=@serialno and dt=@dt";
                         SqlCommand undocmd = new SqlCommand(undoqry, DataBase.con);
